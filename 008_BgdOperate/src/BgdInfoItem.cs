@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Web;
-using DevExpress.XtraEditors;
 using BgdSingleWindow;
 
 namespace BgdOperate

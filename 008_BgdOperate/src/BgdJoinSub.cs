@@ -6,22 +6,21 @@ using System.Windows.Forms;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Web;
-using DevExpress.XtraEditors;
 using BgdSingleWindow;
 
 namespace BgdOperate
 {
     public class BgdJoinSub
     {
-        private T_ckbgd_info _CkMainRecord;
-        public T_ckbgd_info CkMainRecord
+        private EmsInvtDecHeadCK _CkMainRecord;
+        public EmsInvtDecHeadCK CkMainRecord
         {
             get { return _CkMainRecord; }
             set { _CkMainRecord = value; }
         }
 
-        private T_ckbgdSub_info _ckbgdSub;
-        public T_ckbgdSub_info ckbgdSub
+        private EmsInvtDecItemCK _ckbgdSub;
+        public EmsInvtDecItemCK ckbgdSub
         {
             get { return _ckbgdSub; }
             set { _ckbgdSub = value; }

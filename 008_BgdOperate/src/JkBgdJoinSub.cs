@@ -6,22 +6,21 @@ using System.Windows.Forms;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Web;
-using DevExpress.XtraEditors;
 using BgdSingleWindow;
 
 namespace BgdOperate
 {
     public class JkBgdJoinSub
     {
-        private T_jkbgd_info _JkMainRecord;
-        public T_jkbgd_info JkMainRecord
+        private EmsInvtDecHeadJK _JkMainRecord;
+        public EmsInvtDecHeadJK JkMainRecord
         {
             get { return _JkMainRecord; }
             set { _JkMainRecord = value; }
         }
 
-        private T_jkbgdSub_info _JkSubRecord;
-        public T_jkbgdSub_info JkSubRecord
+        private EmsInvtDecItemJK _JkSubRecord;
+        public EmsInvtDecItemJK JkSubRecord
         {
             get { return _JkSubRecord; }
             set { _JkSubRecord = value; }
