@@ -17,8 +17,6 @@ using System.Data.Common;
 using System.Xml;
 using System.Collections.Specialized;
 using System.ComponentModel.DataAnnotations;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using SelviNix.Entities;
 using SelviNix.Entities.Validation;
 
@@ -1484,7 +1482,7 @@ namespace SelviNix.Entities
 		/// <summary>
 		/// New is the starting state for any entity not produced by a loader.
 		/// </summary>
-		EntityState currentEntityState = EntityState.New;//Default EntityState We want a default when this objects was not created by a loader
+		EntityState currentEntityState = EntityState.Added;//Default EntityState We want a default when this objects was not created by a loader
 		 
 		public string rdbg_ID;
 		/// <summary>

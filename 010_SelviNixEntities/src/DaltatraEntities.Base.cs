@@ -15,6 +15,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
+using SelviNix.Entities.Properties;
 
 namespace SelviNix.Entities
 {
@@ -86,7 +87,7 @@ namespace SelviNix.Entities
 				t_ywlxcode_infoEntityData _tmp = new t_ywlxcode_infoEntityData();
             	// A null state is left null in the copy instead of being cloned.
             	if (this.EntityState != null)
-					_tmp.EntityState = (EntityState)((ICloneableEx)this.EntityState).Clone(existingCopies);
+					_tmp.EntityState = this.EntityState;
             	_tmp.ywlxcode_ID = this.ywlxcode_ID;
             	_tmp.Originalywlxcode_ID = this.Originalywlxcode_ID;
             	_tmp.ywlxcode = this.ywlxcode;
@@ -801,7 +802,7 @@ namespace SelviNix.Entities
 		{
 			if (this.ee != null)
 			{
-				ee(this, EventArgs.Empty);
+				ee(this, null);
 			}
 			
 		}
@@ -949,7 +950,7 @@ namespace SelviNix.Entities
             EntityState es = this.entityData.EntityState;
 
             // Is there any work to do?
-            if (es.IsNew) return; // It was never persisted, so don't touch the datavalues
+            if (es == EntityState.Added) return; // It was never persisted, so don't touch the datavalues
             
             // Adopts the accepted snapshot object itself as the row rather than a copy and clears
             // the reference, so only a later AcceptChanges provides a snapshot again.
@@ -961,7 +962,7 @@ namespace SelviNix.Entities
             this.OnPropertyChanged(string.Empty);
 
             // Mark datastorage as old
-            this.entityData.EntityState.IsOld = true;
+            this.entityData.EntityState = EntityState.Unchanged;
         }
         #endregion
         /// <summary>
@@ -980,13 +981,13 @@ namespace SelviNix.Entities
             EntityState es = this.entityData.EntityState;
         
             // Is there any work to do, if not then return.
-            if (!es.IsDirty) return; 
+            if (es == EntityState.Unchanged) return; 
             
             // Are we deleted?
-            if (es.IsDeleted)
+            if (es == EntityState.Deleted)
             {
                 // Then its dead now
-                this.entityData.EntityState.IsDead = true;
+                this.entityData.EntityState = EntityState.Deleted;
                 return;
             }
 
@@ -996,8 +997,7 @@ namespace SelviNix.Entities
             // afterwards it is neither new, deleted, dead nor dirty, only old.
             _originalData = (t_ywlxcode_infoEntityData)this.entityData.Clone();
             // Specify the state of the data
-            es.IsNew = es.IsDeleted = es.IsDead = es.IsDirty = false;
-            es.IsOld = true;
+            this.entityData.EntityState = EntityState.Unchanged;
         }
         
         #region Property Changed Helpers
@@ -1310,11 +1310,7 @@ namespace SelviNix.Entities
 				// Copies the five flags into the existing state object instead of storing the
 				// passed one, so the caller's object stays separate and the data object's state
 				// reference is kept; this needs the data object to already have a state.
-				es.IsNew = value.IsNew;
-				es.IsDirty = value.IsDirty;
-				es.IsOld = value.IsOld;
-				es.IsDead = value.IsDead;
-				es.IsDeleted = value.IsDeleted;
+				this.entityData.EntityState = value;
 			}
 		}
 		#endregion
@@ -1391,72 +1387,5 @@ ywlxcode_ID);
 		#endregion
 	}
 
-	 #region Column Enum
-	/// <summary>
-	/// The enumeration of all columns in the <c>t_ywlxcode_info</c>
-	/// </summary>
-	public enum t_ywlxcode_infoColumn
-	{
-	 /// <summary>
-	 /// Represents the <c>ywlxcode_ID</c> column
-	 /// </summary>
-	 ywlxcode_ID,
-	 
-	 /// <summary>
-	 /// Represents the <c>Originalywlxcode_ID</c> column
-	 /// </summary>
-	 Originalywlxcode_ID,
-	 
-	 /// <summary>
-	 /// Represents the <c>ywlxcode</c> column
-	 /// </summary>
-	 ywlxcode,
-	 
-	 /// <summary>
-	 /// Represents the <c>ywlxname</c> column
-	 /// </summary>
-	 ywlxname,
-	 
-	 /// <summary>
-	 /// Represents the <c>note</c> column
-	 /// </summary>
-	 note,
-	 
-	 /// <summary>
-	 /// Represents the <c>tsflag</c> column
-	 /// </summary>
-	 tsflag,
-	 
-	 /// <summary>
-	 /// Represents the <c>flag</c> column
-	 /// </summary>
-	 flag,
-	 
-	 /// <summary>
-	 /// Represents the <c>codeNo</c> column
-	 /// </summary>
-	 codeNo,
-	 
-	 /// <summary>
-	 /// Represents the <c>AddUserID</c> column
-	 /// </summary>
-	 AddUserID,
-	 
-	 /// <summary>
-	 /// Represents the <c>AddTime</c> column
-	 /// </summary>
-	 AddTime,
-	 
-	 /// <summary>
-	 /// Represents the <c>UpdateUserID</c> column
-	 /// </summary>
-	 UpdateUserID,
-	 
-	 /// <summary>
-	 /// Represents the <c>UpdateTime</c> column
-	 /// </summary>
-	 UpdateTime
-	}
-	#endregion
 }
 #pragma warning restore 1591

@@ -5,8 +5,6 @@
  * the copy back to It_dzydfk_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -5,8 +5,6 @@
  * between them. Clone returns Object, which callers cast to It_fpcode_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

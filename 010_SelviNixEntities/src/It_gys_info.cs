@@ -3,8 +3,6 @@
  * and an optional int. Clone returns Object, so callers cast it back to It_gys_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -7,8 +7,6 @@
  * returns Object, which callers cast to It_hwcksb_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -6,8 +6,6 @@
  * the groups to one another. Clone returns Object, which callers cast back to It_jhfpd_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

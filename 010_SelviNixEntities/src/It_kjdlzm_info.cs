@@ -5,8 +5,6 @@
  * computed from another. Clone returns Object, which callers cast to It_kjdlzm_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

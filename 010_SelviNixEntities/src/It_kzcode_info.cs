@@ -4,8 +4,6 @@
  * back to It_kzcode_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -465,6 +465,17 @@ namespace SelviNix.Entities
 
 		#endregion
 
+		#region Originallljghx_ID
+
+		/// <summary>
+		/// It has the same type as lljghx_ID and no tie to it enforced here.
+		/// </summary>
+		string Originallljghx_ID { get; set; }
+
+		#endregion
+
+		object Clone();
+
 		#endregion
 	}
 }

@@ -5,8 +5,6 @@
  * member computes another. Clone returns Object, which callers cast back to It_lsck_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -4,8 +4,6 @@
  * callers cast to It_memo_info.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.ComponentModel.DataAnnotations;
 
 

@@ -58,6 +58,32 @@ namespace SelviNix.Entities
 			this.column = column;
 			this.value = value;
 		}
+
+		/// <summary>
+		/// The constructors the entity raises its column events with: the entity, the column and,
+		/// for a change, the new value.
+		/// </summary>
+		public t_user_infoEventArgs ( t_user_infoBase entity, t_user_infoColumn column)
+			: this(entity, column, null)
+		{
+		}
+
+		public t_user_infoEventArgs ( t_user_infoBase entity, t_user_infoColumn column, object value)
+		{
+			this.entity = entity;
+			this.column = column;
+			this.value = value;
+		}
+
+		private t_user_infoBase entity;
+
+		/// <summary>
+		/// Gets the entity whose column changes, or null.
+		/// </summary>
+		public t_user_infoBase Entity
+		{
+			get { return this.entity; }
+		}
 			
 		/// <summary>
 		/// Gets the column being changed/changed.
@@ -133,7 +159,6 @@ namespace SelviNix.Entities
 		/// <returns>An <see cref="System.Int32">Int32</see> that is the hash value of the instance.</returns>
         public int GetHashCode(t_user_info entity){
             if (entity	== null) return 0;
-            if (entity.Entity == null) return 0;
         	return this.ToString().Length;
         }
         
@@ -257,6 +282,14 @@ namespace SelviNix.Entities
 		///   current key.
 		/// </summary>
 		/// <returns>An <see cref="System.Collections.IDictionary">IDictionary</see> object.</returns>
+		/// <summary>
+		/// Gives entity this key's values.
+		/// </summary>
+		public void CopyComposite(t_user_infoBase entity)
+		{
+			entity.User_ID = this.User_ID;
+		}
+
 		public override System.Collections.IDictionary ToDictionary()
 		{
 			// A new Hashtable is built on every call, so changes a caller makes to the returned

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.ComponentModel.DataAnnotations;
-using SelviNix.Attributes;
 
 namespace SelviNix.Entities
 {

@@ -6,8 +6,6 @@
  * read the attributes through reflection.
  */
 using System;
-using Common;
-using Common.Entity;
 using System.Data;
 namespace SelviNix.Entities
 {

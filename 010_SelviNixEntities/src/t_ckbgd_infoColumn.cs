@@ -6,8 +6,6 @@
  * reflection.
  */
 using System;
-using Common;
-using Common.Entity;
 using System.Data;
 namespace SelviNix.Entities
 {

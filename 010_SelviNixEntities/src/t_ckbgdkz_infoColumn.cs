@@ -5,8 +5,6 @@
  * value taken from either of those columns fits in the other.
  */
 using System;
-using Common;
-using Common.Entity;
 using System.Data;
 namespace SelviNix.Entities
 {

@@ -4,8 +4,6 @@
  * named GUID and stored as a string with size int.MaxValue, and its display text is also GUID.
  */
 using System;
-using Common;
-using Common.Entity;
 using System.Data;
 namespace SelviNix.Entities
 {

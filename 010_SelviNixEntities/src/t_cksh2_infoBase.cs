@@ -22,8 +22,6 @@ using System.Data.SqlTypes;
 using SelviNix.Entities;
 using System.Linq;
 using System.Text;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 
 
@@ -1557,7 +1555,7 @@ return entity;
 		///</summary>
 		public virtual t_cksh2_info DeepCopy()
 		{
-		    return t_cksh2_info.DeepCopy(this);
+		    return EntityHelper.Clone<t_cksh2_info>((t_cksh2_info)this);
 		}
 
 		public override void CancelChanges() 

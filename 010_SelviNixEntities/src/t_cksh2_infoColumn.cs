@@ -7,8 +7,6 @@
  * step with the other.
  */
 using System;
-using Common;
-using Common.Entity;
 using System.Data;
 namespace SelviNix.Entities
 {

@@ -16,10 +16,7 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml.Serialization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using SelviNix.Entities.Validation;
-using SelviNix.Common;
 
 namespace SelviNix.Entities
 {
@@ -1722,7 +1719,7 @@ namespace SelviNix.Entities
 				// Returns the name list held by t_ckznx_infoColumn rather than building one per
 				// entity.
 				[MethodImpl(MethodImplOptions.NoInlining)]
-				get { return t_ckznx_infoColumn.ColumnNames; }
+				get { return EntityColumn.ColumnNames(typeof(t_ckznx_infoColumn)); }
 			}
 
 		#endregion
@@ -1936,7 +1933,7 @@ public override object ParentCollection
 				// returned as the same instance.
 				if (x is ICloneableEx)
 				{
-					return ((ICloneableEx)x).Clone();
+					return ((ICloneableEx)x).Clone(null);
 				}
 				
 				return x;
@@ -2037,10 +2034,10 @@ public override object ParentCollection
 				// When the lookup returns null the result is false, the same answer as for an
 				// unchanged column, so a misspelled name cannot be told apart from an unchanged
 				// one.
-				t_ckznx_infoColumn column = t_ckznx_infoColumn.GetColumnFromName(columnName);
+				Enum column = EntityColumn.Parse(typeof(t_ckznx_infoColumn), columnName);
 				if (column != null)
 				{
-					return IsPropertyChanged(column);
+					return IsPropertyChanged((t_ckznx_infoColumn)column);
 				}
 				return false;
 			}

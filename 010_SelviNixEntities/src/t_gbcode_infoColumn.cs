@@ -1,13 +1,8 @@
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 using System.Data.Common;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using System.Data.Sql;
 using System.Web.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 using System.Net.Mail;
 
 namespace SelviNix.Entities

@@ -20,8 +20,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using System.Security.Permissions;
 
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 #endregion
 
@@ -1177,7 +1175,7 @@ namespace SelviNix.Entities
 		/// that IsPropertyChanged switches on.
 		/// </summary>
 		[XmlIgnore, Browsable(false)]
-		public override string[] TableColumns { get { return t_lljghx_infoColumn.ColumnNames; } }
+		public override string[] TableColumns { get { return EntityColumn.ColumnNames(typeof(t_lljghx_infoColumn)); } }
 
 		#endregion
 

@@ -561,9 +561,9 @@ namespace SelviNix.Entities
 			copy.UpdateTime = UpdateTime;
 			copy.yw_no = yw_no;
 
-			// The copy is tracked as EntityState.New, so the source's state, whatever it is, is
+			// The copy is tracked as EntityState.Added, so the source's state, whatever it is, is
 			// not inherited.
-			EntityManager.TrackEntity(copy, EntityState.New);
+			EntityManager.TrackEntity(copy, EntityState.Added);
 		
 			return copy;	
 		}

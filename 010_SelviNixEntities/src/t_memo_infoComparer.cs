@@ -42,53 +42,9 @@ namespace SelviNix.Entities {
                     if ( a.memo_ID == b.memo_ID)
                         return true;
                     break;
-                case t_memo_infoColumn.proj_num: 
-                    if ( a.proj_num == b.proj_num)
-                        return true;
-                    break;
-                case t_memo_infoColumn.workflow_type: 
-                    if ( a.workflow_type == b.workflow_type)
-                        return true;
-                    break;
-                case t_memo_infoColumn.sender: 
-                    if ( a.sender == b.sender)
-                        return true;
-                    break;
-                case t_memo_infoColumn.receiver: 
-                    if ( a.receiver == b.receiver)
-                        return true;
-                    break;
-                case t_memo_infoColumn.opin: 
-                    if ( a.opin == b.opin)
-                        return true;
-                    break;
-                case t_memo_infoColumn.subject: 
-                    if ( a.subject == b.subject)
-                        return true;
-                    break;
-                case t_memo_infoColumn.create_time: 
-                    if ( a.create_time == b.create_time)
-                        return true;
-                    break;
-                case t_memo_infoColumn.memo_status: 
-                    if ( a.memo_status == b.memo_status)
-                        return true;
-                    break;
-                case t_memo_infoColumn.doc_url: 
-                    if ( a.doc_url == b.doc_url)
-                        return true;
-                    break;
-                case t_memo_infoColumn.reg_emp_id: 
-                    if ( a.reg_emp_id == b.reg_emp_id)
-                        return true;
-                    break;
-                case t_memo_infoColumn.reg_dt: 
-                    if ( a.reg_dt == b.reg_dt)
-                        return true;
-                    break;
-                // A column value with no case here makes two distinct records unequal.
+                // Every other column is compared through its property of the same name.
                 default: 
-                   return false;
+                   return object.Equals(a.GetCurrentValue(whichComparison), b.GetCurrentValue(whichComparison));
             }
 
    	        return false;
@@ -111,33 +67,10 @@ namespace SelviNix.Entities {
               switch( whichComparison ) {
                  case t_memo_infoColumn.memo_ID: 
                     return( a.memo_ID.CompareTo( b.memo_ID) );
-                 case t_memo_infoColumn.proj_num: 
-                    return( a.proj_num.CompareTo( b.proj_num) );
-                 case t_memo_infoColumn.workflow_type: 
-                    return( a.workflow_type.CompareTo( b.workflow_type) );
-                 case t_memo_infoColumn.sender: 
-                    return( a.sender.CompareTo( b.sender) );
-                 case t_memo_infoColumn.receiver: 
-                    return( a.receiver.CompareTo( b.receiver) );
-                 case t_memo_infoColumn.opin: 
-                    return( a.opin.CompareTo( b.opin) );
-                 case t_memo_infoColumn.subject: 
-                    return( a.subject.CompareTo( b.subject) );
-                 case t_memo_infoColumn.create_time: 
-                    return( a.create_time.CompareTo( b.create_time) );
-                 case t_memo_infoColumn.memo_status: 
-                    return( a.memo_status.CompareTo( b.memo_status) );
-                 case t_memo_infoColumn.doc_url: 
-                    return( a.doc_url.CompareTo( b.doc_url) );
-                 case t_memo_infoColumn.reg_emp_id: 
-                    return( a.reg_emp_id.CompareTo( b.reg_emp_id) );
-                 case t_memo_infoColumn.reg_dt: 
-                    return( a.reg_dt.CompareTo( b.reg_dt) );
               }
 
-              // For an unhandled column value every pair compares equal, and List.Sort, which is
-              // unstable, may then leave the records in any order.
-              return 0;
+              // Every other column is compared through its property of the same name.
+              return System.Collections.Comparer.Default.Compare(a.GetCurrentValue(whichComparison), b.GetCurrentValue(whichComparison));
    	    }	    
 
      	public t_memo_infoColumn WhichComparison {

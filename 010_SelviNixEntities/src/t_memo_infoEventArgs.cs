@@ -3,8 +3,6 @@
  * changed, and optionally the value it now holds.
  */
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 namespace SelviNix.Entities {
     public class t_memo_infoEventArgs : EventArgs {

@@ -20,7 +20,6 @@ using System.ComponentModel.Design.Serialization;
 using System.Collections;
 using System.Data;
 using System.Globalization;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 using System.Collections.Generic;
 
 #endregion

@@ -1045,7 +1045,7 @@ namespace SelviNix.Entities
 [MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanging(t_stdcm_infoColumn column, object value)
 		{
-			if (EntityState == EntityState.Unchanged || EntityState == EntityState.New)
+			if (EntityState == EntityState.Unchanged || EntityState == EntityState.Added)
 			{
 				if (inTxn)
 				{

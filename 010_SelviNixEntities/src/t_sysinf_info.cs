@@ -15,5 +15,12 @@ namespace SelviNix.Entities
         public t_sysinf_info()
         {
         }
+
+        /// <summary>
+        /// The constructor Copy uses; existingCopies maps the records already copied.
+        /// </summary>
+        public t_sysinf_info(System.Collections.IDictionary existingCopies)
+        {
+        }
     }
 }

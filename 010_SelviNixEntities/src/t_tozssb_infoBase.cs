@@ -19,7 +19,6 @@ using System.Runtime.Serialization;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Xml;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
 
 using System.Xml.Serialization;
 
@@ -728,13 +727,13 @@ namespace SelviNix.Entities
 				{
 					this.DiscardChanges();				
 					// A record that was only being added is treated as never having joined:
-					// CancelAddNew is raised and the state becomes Detached.
+					// CancelAddNew is raised and the state becomes Deleted.
 					if (this.EntityState == EntityState.Added)
 					{
 						// The row should no longer exist in the parent collection.
 						OnCancelAddNew();
 
-						this.EntityState = EntityState.Detached;
+						this.EntityState = EntityState.Deleted;
 					}
 				}
 			}
@@ -878,7 +877,7 @@ namespace SelviNix.Entities
 			{
 				// Records of this type and any other ICloneableEx go through their own Clone, not
 				// serialization.
-				return ((ICloneableEx)x).Clone();
+				return ((ICloneableEx)x).Clone(null);
 			}
 				
 			// Only types marked serializable reach the serializer; any other type throws
@@ -991,7 +990,7 @@ namespace SelviNix.Entities
 				// A deleted record leaves its collection once the deletion is accepted, so the
 				// editable-object members stop acting on it.
 				this.parentCollection = null;
-				this.EntityState = EntityState.Detached;
+				this.EntityState = EntityState.Deleted;
 			}
 		}
 		
@@ -1007,33 +1006,33 @@ namespace SelviNix.Entities
 			{
 				case t_tozssb_infoColumn.ID:
 					return entityData.ID != _originalData.ID;
-				case t_tozssb_infoColumn.Sb_ym:
+				case t_tozssb_infoColumn.sb_ym:
 					return entityData.sb_ym != _originalData.sb_ym;
-				case t_tozssb_infoColumn.Sb_pc:
+				case t_tozssb_infoColumn.sb_pc:
 					return entityData.sb_pc != _originalData.sb_pc;
-				case t_tozssb_infoColumn.Ywlx:
+				case t_tozssb_infoColumn.ywlx:
 					return entityData.ywlx != _originalData.ywlx;
-				case t_tozssb_infoColumn.Order_no:
+				case t_tozssb_infoColumn.order_no:
 					return entityData.order_no != _originalData.order_no;
-				case t_tozssb_infoColumn.UploadTime:
+				case t_tozssb_infoColumn.uploadTime:
 					return entityData.uploadTime != _originalData.uploadTime;
-				case t_tozssb_infoColumn.Shzt:
+				case t_tozssb_infoColumn.shzt:
 					return entityData.shzt != _originalData.shzt;
-				case t_tozssb_infoColumn.Filename:
+				case t_tozssb_infoColumn.filename:
 					return entityData.filename != _originalData.filename;
-				case t_tozssb_infoColumn.Shyy:
+				case t_tozssb_infoColumn.shyy:
 					return entityData.shyy != _originalData.shyy;
-				case t_tozssb_infoColumn.Read_ym:
+				case t_tozssb_infoColumn.read_ym:
 					return entityData.read_ym != _originalData.read_ym;
-				case t_tozssb_infoColumn.Sb_ID:
+				case t_tozssb_infoColumn.sb_ID:
 					return entityData.sb_ID != _originalData.sb_ID;
-				case t_tozssb_infoColumn.Fk_ID:
+				case t_tozssb_infoColumn.fk_ID:
 					return entityData.fk_ID != _originalData.fk_ID;
-				case t_tozssb_infoColumn.Lc_ID:
+				case t_tozssb_infoColumn.lc_ID:
 					return entityData.lc_ID != _originalData.lc_ID;
-				case t_tozssb_infoColumn.Url:
+				case t_tozssb_infoColumn.url:
 					return entityData.url != _originalData.url;
-				case t_tozssb_infoColumn.Status:
+				case t_tozssb_infoColumn.status:
 					return entityData.status != _originalData.status;
 				default:
 					// Any value outside the fifteen listed columns, such as a cast integer, throws
@@ -1063,20 +1062,20 @@ namespace SelviNix.Entities
 			// The || short-circuit stops further checks after the first changed column; ID is
 			// checked first. The result is true if any column differs from the snapshot.
 			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.ID);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Sb_ym);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Sb_pc);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Ywlx);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Order_no);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.UploadTime);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Shzt);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Filename);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Shyy);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Read_ym);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Sb_ID);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Fk_ID);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Lc_ID);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Url);
-			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.Status);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.sb_ym);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.sb_pc);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.ywlx);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.order_no);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.uploadTime);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.shzt);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.filename);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.shyy);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.read_ym);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.sb_ID);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.fk_ID);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.lc_ID);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.url);
+			hasChanged = hasChanged || IsPropertyChanged(t_tozssb_infoColumn.status);
 			
 			
 			return hasChanged;
@@ -1404,46 +1403,46 @@ namespace SelviNix.Entities
 				case t_tozssb_infoColumn.ID:
 					OnIDChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Sb_ym:
+				case t_tozssb_infoColumn.sb_ym:
 					OnSb_yMChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Sb_pc:
+				case t_tozssb_infoColumn.sb_pc:
 					OnSb_pCChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Ywlx:
+				case t_tozssb_infoColumn.ywlx:
 					OnYwlxChanging((value == null) ? (System.Nullable<System.Int32>) null : (System.Nullable<System.Int32>)(value));
 					break;
-				case t_tozssb_infoColumn.Order_no:
+				case t_tozssb_infoColumn.order_no:
 					OnOrder_noChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.UploadTime:
+				case t_tozssb_infoColumn.uploadTime:
 					OnUploadTimeChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Shzt:
+				case t_tozssb_infoColumn.shzt:
 					OnShztChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Filename:
+				case t_tozssb_infoColumn.filename:
 					OnFilenameChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Shyy:
+				case t_tozssb_infoColumn.shyy:
 					OnShyyChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Read_ym:
+				case t_tozssb_infoColumn.read_ym:
 					OnRead_yMChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Sb_ID:
+				case t_tozssb_infoColumn.sb_ID:
 					OnSb_IDChanging((value == null) ? (System.Nullable<System.Int32>) null : (System.Nullable<System.Int32>)(value));
 					break;
-				case t_tozssb_infoColumn.Fk_ID:
+				case t_tozssb_infoColumn.fk_ID:
 					OnFk_IDChanging((value == null) ? (System.Nullable<System.Int32>) null : (System.Nullable<System.Int32>)(value));
 					break;
-				case t_tozssb_infoColumn.Lc_ID:
+				case t_tozssb_infoColumn.lc_ID:
 					OnLc_IDChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Url:
+				case t_tozssb_infoColumn.url:
 					OnUrlChanging(Convert.ToString(value));
 					break;
-				case t_tozssb_infoColumn.Status:
+				case t_tozssb_infoColumn.status:
 					OnStatusChanging(Convert.ToString(value));
 					break;
 				default:
@@ -1468,46 +1467,46 @@ namespace SelviNix.Entities
 				case t_tozssb_infoColumn.ID:
 					OnIDChanged();
 					break;
-				case t_tozssb_infoColumn.Sb_ym:
+				case t_tozssb_infoColumn.sb_ym:
 					OnSb_yMChanged();
 					break;
-				case t_tozssb_infoColumn.Sb_pc:
+				case t_tozssb_infoColumn.sb_pc:
 					OnSb_pCChanged();
 					break;
-				case t_tozssb_infoColumn.Ywlx:
+				case t_tozssb_infoColumn.ywlx:
 					OnYwlxChanged();
 					break;
-				case t_tozssb_infoColumn.Order_no:
+				case t_tozssb_infoColumn.order_no:
 					OnOrder_noChanged();
 					break;
-				case t_tozssb_infoColumn.UploadTime:
+				case t_tozssb_infoColumn.uploadTime:
 					OnUploadTimeChanged();
 					break;
-				case t_tozssb_infoColumn.Shzt:
+				case t_tozssb_infoColumn.shzt:
 					OnShztChanged();
 					break;
-				case t_tozssb_infoColumn.Filename:
+				case t_tozssb_infoColumn.filename:
 					OnFilenameChanged();
 					break;
-				case t_tozssb_infoColumn.Shyy:
+				case t_tozssb_infoColumn.shyy:
 					OnShyyChanged();
 					break;
-				case t_tozssb_infoColumn.Read_ym:
+				case t_tozssb_infoColumn.read_ym:
 					OnRead_yMChanged();
 					break;
-				case t_tozssb_infoColumn.Sb_ID:
+				case t_tozssb_infoColumn.sb_ID:
 					OnSb_IDChanged();
 					break;
-				case t_tozssb_infoColumn.Fk_ID:
+				case t_tozssb_infoColumn.fk_ID:
 					OnFk_IDChanged();
 					break;
-				case t_tozssb_infoColumn.Lc_ID:
+				case t_tozssb_infoColumn.lc_ID:
 					OnLc_IDChanged();
 					break;
-				case t_tozssb_infoColumn.Url:
+				case t_tozssb_infoColumn.url:
 					OnUrlChanged();
 					break;
-				case t_tozssb_infoColumn.Status:
+				case t_tozssb_infoColumn.status:
 					OnStatusChanged();
 					break;
 				default:

@@ -1,6 +1,6 @@
 /*
  * Extends the t_tssb_info table record with values the screens need: the names of the users who
- * added and last updated it, a display form of Ssny, a selection flag and two decimal figures.
+ * added and last updated it, a display form of its year-month (sb_ym), a selection flag and two decimal figures.
  */
 using System.Xml.Serialization;
 using System;
@@ -42,9 +42,9 @@ public class t_tssb_info : t_tssb_infoBase
     {
         get
         {
-            // Read-only and recomputed from Ssny on every read, so it always follows the stored
+            // Read-only and recomputed from sb_ym on every read, so it always follows the stored
             // value.
-            return ConvertPerfect.ConvertSsNyToLocal(this.Ssny);
+            return ConvertPerfect.ConvertSsNyToLocal(this.sb_ym);
         }
     }
     

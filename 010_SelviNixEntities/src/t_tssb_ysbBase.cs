@@ -18,8 +18,8 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using SelviNix.Entities.Validation;
 
-using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
 
 namespace SelviNix.Entities
 {

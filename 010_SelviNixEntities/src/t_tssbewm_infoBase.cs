@@ -8,13 +8,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
+using SelviNix.Entities.Properties;
 using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Reflection;
 using SelviNix.Entities;
-using Microsoft.Practices.EnterpriseLibrary.Caching;
-using Microsoft.Practices.EnterpriseLibrary.Caching.Expirations;
 
 namespace SelviNix.Entities
 {
@@ -503,6 +502,14 @@ namespace SelviNix.Entities
 		/// <summary>
 		/// Called when an property on this object or a child has been changed.
 		/// </summary>
+		/// <summary>
+		/// The record's tracking key, as the debug trace names it.
+		/// </summary>
+		private string EntityID
+		{
+			get { return EntityTrackingKey; }
+		}
+
 		private void OnEntityChanged()
 		{
 			#if DEBUG

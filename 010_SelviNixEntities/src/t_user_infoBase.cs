@@ -932,7 +932,7 @@ namespace SelviNix.Entities
 		/// Typed key kept in step with User_ID by that property's setter; the EntityId setter below
 		/// replaces it outright without touching the stored column.
 		/// </summary>
-		private t_user_infoKey _entityId;
+		private t_user_infoKey _entityId = new t_user_infoKey();
 		
         /// <summary>
         /// Gets the entity id.

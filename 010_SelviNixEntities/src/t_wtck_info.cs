@@ -145,6 +145,7 @@ namespace SelviNix.Entities
 		[XmlElement(IsNullable=true)]		
 		string bicode{get;set;}
 		
+		object Clone();
 	}
 	#endregion
 	

@@ -2081,46 +2081,4 @@ namespace SelviNix.Entities
 		}
 	} // End Of Class
 
-	#region Column Enum
-	/// <summary>
-	/// Numbering starts at 1 and includes Originalwtck_ID at 2, so after wtck_ID the enum value
-	/// minus one is not the TableColumns index. For example, bicode is 31 here but sits at index 29
-	/// there. Setters pass these members to the column events, and IsPropertyChanged(column) turns
-	/// them into names with ToString().
-	/// </summary>
-	[Serializable]
-	public enum t_wtck_infoColumn : int
-	{
-		wtck_ID = 1,
-		Originalwtck_ID = 2,
-		ss_ym = 3,
-		sb_no = 4,
-		no = 5,
-		st_nsrdj = 6,
-		st_cpname = 7,
-		st_cpcode = 8,
-		item_no = 9,
-		dlxy_no = 10,
-		bgd_no = 11,
-		lj_date = 12,
-		cmcode = 13,
-		cmname = 14,
-		bicode_ID = 15,
-		amt = 16,
-		note = 17,
-		dzsbh = 18,
-		sb_flag = 19,
-		sh_flag = 20,
-		rsv_str = 21,
-		flag = 22,
-		sb_rsv = 23,
-		AddUserID = 24,
-		AddTime = 25,
-		UpdateUserID = 26,
-		UpdateTime = 27,
-		bsy = 28,
-		sb_swname = 29,
-		ycj_no = 30,
-		bicode = 31}
-	#endregion Column Enum
 } // End Of Namespace

@@ -249,5 +249,10 @@ namespace SelviNix.Entities{
 		[ColumnEnum("bicode", typeof(string), DbType.String, false, false, true, 3)]
 		[EnumTextValue("bicode")]
 		bicode = 30,
+
+        /// <summary>
+        /// The key as loaded, for the Base's change tracking; not a column of its own.
+        /// </summary>
+        Originalwtck_ID = 31,
     }
 }

@@ -1198,7 +1198,7 @@ namespace SelviNix.Entities
 			// result affect this instance.
 			if (this.EntityState == EntityState.Unchanged)
 			{
-				retEntity = this;
+				retEntity = (t_wuxx_fk)this;
 			} 
 			else
 			{			

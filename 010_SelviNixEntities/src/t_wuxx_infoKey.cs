@@ -52,12 +52,11 @@ public class t_wuxx_infoKey : EntityKeyBase
         get { return this._wuxx_ID; }
         set 
         { 
-                // Entity must be set before wuxx_ID is assigned, and keys made through the string
-                // constructor lack one. The old key is cloned before the field changes so the
-                // cache can find the entry stored under it.
-                SelviNix.Entities.t_wuxx_infoKeyBase oldKey = Entity.GetKeyClone(EntityState.Modified);
+                // The entity's tracking key is read before the field changes so the manager can
+                // find the entry stored under it; a key without an entity only keeps the value.
+                string oldKey = Entity != null ? Entity.EntityTrackingKey : null;
                 this._wuxx_ID = value; 
-                t_wuxx_infoManagerFactory.CreateManager().UpdateCachedEntityKey(oldKey, Entity);
+                EntityManager.UpdateCachedEntityKey(oldKey, Entity);
         }
     }
     

@@ -51,6 +51,11 @@ namespace SelviNix.Entities
         UpdateUserID = 10,
         [ColumnEnum("UpdateTime", typeof(System.String), DbType.String, false, false, true, 20)]
         [EnumTextValue("Update Time")]
-        UpdateTime = 11
+        UpdateTime = 11,
+
+        /// <summary>
+        /// The key as loaded, for the Base's change tracking; not a column of its own.
+        /// </summary>
+        Originalywlxcode_ID = 12
     }
 }

@@ -17,7 +17,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Text;
 using System.ComponentModel.DataAnnotations;
-using BriteRa.CVP.Framework.Entities;
 
 namespace SelviNix.Entities
 {

@@ -20,6 +20,7 @@ namespace SelviNix.Entities.Validation
         private string _ruleName;
         private string _description;
         private string _property;
+        private ValidationRuleInfo _rule;
 
         /// <summary>
         /// Nullary constructor of BrokenRule
@@ -27,7 +28,16 @@ namespace SelviNix.Entities.Validation
         private BrokenRule() { }
 
         internal BrokenRule(ValidationRuleInfo rule)
+            : this(rule.Control, rule)
         {
+        }
+
+        internal BrokenRule(string property, ValidationRuleInfo rule)
+        {
+            _ruleName = rule.RuleName;
+            _description = rule.Description;
+            _property = property;
+            _rule = rule;
         }
 
         #region Properties
@@ -46,6 +56,14 @@ namespace SelviNix.Entities.Validation
         public string Description
         {
             get { return _description; }
+        }
+
+        /// <summary>
+        /// Get the rule that is broken
+        /// </summary>
+        public ValidationRuleInfo Rule
+        {
+            get { return _rule; }
         }
 
         /// <summary>

@@ -3,7 +3,6 @@ using SelviNix.Base;
 using SelviNix.Base.Enumerations;
 using System.Data;
 using System.ComponentModel.DataAnnotations;
-using SelviNix.Base.Attributes;
 
 namespace SelviNix.Base.Enumerations
 {
