@@ -47,6 +47,22 @@ namespace SelviNix.Entities {
         [ColumnEnum("UpdateTime", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
         [EnumTextValue("Update Time")]
         UpdateTime = 6,
+
+        /// <summary>
+        /// The columns below are read and written by the data layer's provider; they are held in
+        /// the entity's InnerData, beside the Base's own columns.
+        /// </summary>
+        [EnumTextValue("ohter_UserMemo")]
+        [ColumnEnum("ohter_UserMemo", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+        ohter_UserMemo = 7,
+
+        [EnumTextValue("c_last")]
+        [ColumnEnum("c_last", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+        c_last = 8,
+
+        [EnumTextValue("c_emp")]
+        [ColumnEnum("c_emp", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+        c_emp = 9,
     }
 }
 #pragma warning restore 1591

@@ -7,7 +7,7 @@ namespace SelviNix.Entities
     /// </summary>
     [Serializable]
     [System.CLSCompliant(true)]
-    public class t_sysinf_info : t_sysinf_infoBase
+    public partial class t_sysinf_info : t_sysinf_infoBase
     {
         /// <summary>
         /// Creates a new <see cref="t_sysinf_info"/> instance.

@@ -334,14 +334,11 @@ namespace SelviNix.Entities
             {
                 foreach (KeyValuePair<string, object> pair in new List<KeyValuePair<string, object>>(values))
                 {
-                    if (innerData != null)
-                    {
-                        WriteColumn(pair.Key, pair.Value);
-                        continue;
-                    }
                     PropertyInfo property = ColumnProperty(pair.Key);
                     if (property != null && property.CanWrite)
                         property.SetValue(this, pair.Value, null);
+                    else if (innerData != null)
+                        WriteColumn(pair.Key, pair.Value);
                 }
             }
             finally

@@ -167,6 +167,23 @@ namespace SelviNix.Entities
                 action(item);
         }
 
+        /// <summary>
+        /// Adds an entity without telling bound controls (a loader adds many, then resets once).
+        /// </summary>
+        public void AddNoChangeEvent(T item)
+        {
+            bool raise = RaiseListChangedEvents;
+            RaiseListChangedEvents = false;
+            try
+            {
+                Add(item);
+            }
+            finally
+            {
+                RaiseListChangedEvents = raise;
+            }
+        }
+
         public void AddRange(IEnumerable<T> items)
         {
             foreach (T item in items)

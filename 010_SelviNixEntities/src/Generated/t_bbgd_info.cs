@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_bbgd_info: the Base t_bbgd_infoBase (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_bbgd_info: the Base t_bbgd_infoBase (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_bhxd_info: the entity t_bhxd_info (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_bhxd_info: the entity t_bhxd_info (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;

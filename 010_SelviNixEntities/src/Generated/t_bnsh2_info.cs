@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_bnsh2_info: the entity t_bnsh2_info (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_bnsh2_info: the entity t_bnsh2_info (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_ckbgd_info: the entity t_ckbgd_info (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_ckbgd_info: the entity t_ckbgd_info (its columns over EntityBase<>), its key, the columns its provider reads beyond its interface.
  */
 using System;
 using System.Collections;
@@ -75,5 +75,24 @@ namespace SelviNix.Entities
             get { return (string)ValueDictionary["ckbgd_ID"]; }
             set { ValueDictionary["ckbgd_ID"] = value; }
         }
+    }
+
+    public partial class t_ckbgd_info
+    {
+        // Columns the data layer reads and writes beyond its interface, held in InnerData.
+        public string Name { get { return GetValue<string>(t_ckbgd_infoColumn.Name); } set { SetValue(t_ckbgd_infoColumn.Name, value); } }
+        public string Tel { get { return GetValue<string>(t_ckbgd_infoColumn.Tel); } set { SetValue(t_ckbgd_infoColumn.Tel, value); } }
+        public string CorpId { get { return GetValue<string>(t_ckbgd_infoColumn.CorpId); } set { SetValue(t_ckbgd_infoColumn.CorpId, value); } }
+        public string CorpName { get { return GetValue<string>(t_ckbgd_infoColumn.CorpName); } set { SetValue(t_ckbgd_infoColumn.CorpName, value); } }
+        public string SsdqId { get { return GetValue<string>(t_ckbgd_infoColumn.SsdqId); } set { SetValue(t_ckbgd_infoColumn.SsdqId, value); } }
+        public string MentId { get { return GetValue<string>(t_ckbgd_infoColumn.MentId); } set { SetValue(t_ckbgd_infoColumn.MentId, value); } }
+        public string Sbr { get { return GetValue<string>(t_ckbgd_infoColumn.Sbr); } set { SetValue(t_ckbgd_infoColumn.Sbr, value); } }
+        public string Jyr { get { return GetValue<string>(t_ckbgd_infoColumn.Jyr); } set { SetValue(t_ckbgd_infoColumn.Jyr, value); } }
+        public string Yhzh { get { return GetValue<string>(t_ckbgd_infoColumn.Yhzh); } set { SetValue(t_ckbgd_infoColumn.Yhzh, value); } }
+        public string Yhkhh { get { return GetValue<string>(t_ckbgd_infoColumn.Yhkhh); } set { SetValue(t_ckbgd_infoColumn.Yhkhh, value); } }
+        public string Active { get { return GetValue<string>(t_ckbgd_infoColumn.Active); } set { SetValue(t_ckbgd_infoColumn.Active, value); } }
+        public DateTime? ConfDate { get { return GetValue<DateTime?>(t_ckbgd_infoColumn.ConfDate); } set { SetValue(t_ckbgd_infoColumn.ConfDate, value); } }
+        public string UserId { get { return GetValue<string>(t_ckbgd_infoColumn.UserId); } set { SetValue(t_ckbgd_infoColumn.UserId, value); } }
+        public string UserData { get { return GetValue<string>(t_ckbgd_infoColumn.UserData); } set { SetValue(t_ckbgd_infoColumn.UserData, value); } }
     }
 }

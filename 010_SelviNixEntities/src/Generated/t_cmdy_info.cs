@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_cmdy_info: the entity t_cmdy_info (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_cmdy_info: the entity t_cmdy_info (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_lsck_info: the Base t_lsck_infoBase (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_lsck_info: the Base t_lsck_infoBase (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;

@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_tsjh_ysb: the entity t_tsjh_ysb (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_tsjh_ysb: the entity t_tsjh_ysb (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;

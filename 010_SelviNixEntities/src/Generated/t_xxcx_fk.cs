@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_xxcx_fk: the entity t_xxcx_fk (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_xxcx_fk: the entity t_xxcx_fk (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;
