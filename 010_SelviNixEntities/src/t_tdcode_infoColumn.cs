@@ -79,5 +79,22 @@ namespace SelviNix.Entities
 		[ColumnEnum("UpdateTime", typeof(string), System.Data.DbType.String, false, false, true, 20)]
 		UpdateTime = 10,
 
+        /// <summary>
+        /// The land-right holder code list's columns that the document import reads: the area
+        /// code, the holder code and name, and the in-use flag.
+        /// </summary>
+        [EnumTextValue("Tdqd")]
+		[ColumnEnum("Tdqd", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+		Tdqd = 11,
+        [EnumTextValue("Tdqlrdm")]
+		[ColumnEnum("Tdqlrdm", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+		Tdqlrdm = 12,
+        [EnumTextValue("Tdqlrmc")]
+		[ColumnEnum("Tdqlrmc", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+		Tdqlrmc = 13,
+        [EnumTextValue("Xh_bz")]
+		[ColumnEnum("Xh_bz", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+		Xh_bz = 14,
+
     }
 }

@@ -81,5 +81,15 @@ namespace SelviNix.Entities{
 		[ColumnEnum("UpdateTime", typeof(string), DbType.String, false, false, true, 2147483647)]
 		[EnumTextValue("Update Time")]
 		UpdateTime = 9,
+
+        /// <summary>
+        /// The user's unit kind ("self" or "calranor") and lock status, which the login checks read.
+        /// </summary>
+		[EnumTextValue("quser ID")]
+		[ColumnEnum("quser_id", typeof(string), DbType.String, false, false, true, 2147483647)]
+		quser_id = 10,
+		[EnumTextValue("user sts")]
+		[ColumnEnum("user_sts", typeof(int), DbType.Int32, false, false, true)]
+		user_sts = 11,
     }
 }

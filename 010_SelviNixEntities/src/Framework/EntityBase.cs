@@ -42,6 +42,11 @@ namespace SelviNix.Entities
 
         private object innerData;
 
+        /// <summary>
+        /// Values of columns that the InnerData object has no field for.
+        /// </summary>
+        private Hashtable extraValues;
+
         [NonSerialized]
         private Dictionary<string, object> originalValues;
 
@@ -512,7 +517,9 @@ namespace SelviNix.Entities
             if (field != null)
                 return field.GetValue(data);
             PropertyInfo property = data.GetType().GetProperty(column, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
-            return property == null ? null : property.GetValue(data, null);
+            if (property != null)
+                return property.GetValue(data, null);
+            return extraValues == null ? null : extraValues[column];
         }
 
         private void WriteColumn(string column, object value)
@@ -532,7 +539,13 @@ namespace SelviNix.Entities
             }
             PropertyInfo property = data.GetType().GetProperty(column, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.IgnoreCase);
             if (property != null)
+            {
                 property.SetValue(data, value, null);
+                return;
+            }
+            if (extraValues == null)
+                extraValues = new Hashtable();
+            extraValues[column] = value;
         }
 
         private PropertyInfo ColumnProperty(string column)

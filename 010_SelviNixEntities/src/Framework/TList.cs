@@ -22,6 +22,8 @@ namespace SelviNix.Entities
         [NonSerialized]
         private EntityManager entityManager;
 
+        private System.Data.DataTable dataTable;
+
         public TList()
         {
         }
@@ -37,6 +39,20 @@ namespace SelviNix.Entities
         /// A filter text kept with the list (the criteria it was loaded by).
         /// </summary>
         public string Filter { get; set; }
+
+        /// <summary>
+        /// A table kept with the list, named after its entity type, for rows that travel with it
+        /// (Merge adds their columns).
+        /// </summary>
+        public System.Data.DataTable DataTable
+        {
+            get
+            {
+                if (dataTable == null)
+                    dataTable = new System.Data.DataTable(typeof(T).Name);
+                return dataTable;
+            }
+        }
 
         /// <summary>
         /// The manager that caches lists loaded by filter.

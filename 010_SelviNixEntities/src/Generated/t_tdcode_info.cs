@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_tdcode_info: the entity t_tdcode_info (its columns over EntityBase<>), its key.
+ * Generated entity of table t_tdcode_info: the entity t_tdcode_info (its columns over EntityBase<>), its key, the columns the document import reads beyond its interface.
  */
 using System;
 using System.Collections;
@@ -41,5 +41,14 @@ namespace SelviNix.Entities
             get { return (string)ValueDictionary["tdcode_ID"]; }
             set { ValueDictionary["tdcode_ID"] = value; }
         }
+    }
+
+    public partial class t_tdcode_info
+    {
+        // Columns the document import reads beyond its interface, held in InnerData.
+        public string Tdqd { get { return Get<string>(t_tdcode_infoColumn.Tdqd); } set { Set(t_tdcode_infoColumn.Tdqd, value); } }
+        public string Tdqlrdm { get { return Get<string>(t_tdcode_infoColumn.Tdqlrdm); } set { Set(t_tdcode_infoColumn.Tdqlrdm, value); } }
+        public string Tdqlrmc { get { return Get<string>(t_tdcode_infoColumn.Tdqlrmc); } set { Set(t_tdcode_infoColumn.Tdqlrmc, value); } }
+        public string Xh_bz { get { return Get<string>(t_tdcode_infoColumn.Xh_bz); } set { Set(t_tdcode_infoColumn.Xh_bz, value); } }
     }
 }

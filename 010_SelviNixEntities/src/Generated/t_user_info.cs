@@ -1,5 +1,5 @@
 /*
- * Per-table pieces of t_user_info that its Base names: the concrete entity t_user_info, the ColumnChanging/ColumnChanged handler, the copy constructor and the typed InnerData its Base reads.
+ * Per-table pieces of t_user_info that its Base names: the concrete entity t_user_info, the ColumnChanging/ColumnChanged handler, the copy constructor and the typed InnerData its Base reads, and the columns the login checks read.
  */
 using System;
 using System.Collections;
@@ -46,5 +46,12 @@ namespace SelviNix.Entities
         {
             return new t_user_infoEntityData();
         }
+    }
+
+    public partial class t_user_info
+    {
+        // Columns the login checks read beyond the Base's own, held beside its data.
+        public string quser_id { get { return GetValue<string>(t_user_infoColumn.quser_id); } set { SetValue(t_user_infoColumn.quser_id, value); } }
+        public int? user_sts { get { return GetValue<int?>(t_user_infoColumn.user_sts); } set { SetValue(t_user_infoColumn.user_sts, value); } }
     }
 }
