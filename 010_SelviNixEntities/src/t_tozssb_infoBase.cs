@@ -202,14 +202,16 @@ namespace SelviNix.Entities
 			get
 			{
 				// Reads the ID held in the last AcceptChanges snapshot, not the OriginalID field
-				// of entityData; it fails if no snapshot exists yet.
-				return this._originalData.ID;
+				// of entityData; null while no snapshot exists yet.
+				return this._originalData == null ? null : this._originalData.ID;
 			}
 			
 			set
 			{
-				// Writes straight into the snapshot, so IsPropertyChanged for ID then compares the
-				// current ID against this value.
+				// Writes straight into the snapshot (made first if there is none), so
+				// IsPropertyChanged for ID then compares the current ID against this value.
+				if (this._originalData == null)
+					this._originalData = (t_tozssb_infoEntityData)this.entityData.Clone();
 				this._originalData.ID = value;
 			}
 		}

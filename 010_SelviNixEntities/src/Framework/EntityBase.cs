@@ -224,6 +224,14 @@ namespace SelviNix.Entities
 
         public virtual bool IsPropertyChanged(string columnName)
         {
+            return OriginalDiffers(columnName);
+        }
+
+        /// <summary>
+        /// True when a recorded original of the column differs from its current value.
+        /// </summary>
+        private bool OriginalDiffers(string columnName)
+        {
             object original;
             if (columnName == null || !OriginalValues.TryGetValue(columnName, out original))
                 return false;
@@ -247,7 +255,7 @@ namespace SelviNix.Entities
         public bool HasDataChanged()
         {
             foreach (string column in new List<string>(OriginalValues.Keys))
-                if (IsPropertyChanged(column))
+                if (OriginalDiffers(column))
                     return true;
             return false;
         }
@@ -320,15 +328,18 @@ namespace SelviNix.Entities
         /// </summary>
         public virtual void CancelChanges()
         {
+            DiscardChanges();
+        }
+
+        /// <summary>
+        /// The work of CancelChanges, for a Base whose own CancelChanges calls it.
+        /// </summary>
+        public void DiscardChanges()
+        {
             RestoreValues(OriginalValues);
             OriginalValues.Clear();
             if (EntityState == EntityState.Changed || EntityState == EntityState.Deleted)
                 EntityState = EntityState.Unchanged;
-        }
-
-        public void DiscardChanges()
-        {
-            CancelChanges();
         }
 
         private void RestoreValues(Dictionary<string, object> values)
@@ -605,10 +616,16 @@ namespace SelviNix.Entities
             return true;
         }
 
+        /// <summary>
+        /// After a property changed: an Unchanged record whose column now differs from its
+        /// original is marked Changed, and PropertyChanged is raised.
+        /// </summary>
         protected virtual void OnPropertyChanged(string propertyName)
         {
             if (SuppressEntityEvents)
                 return;
+            if (EntityState == EntityState.Unchanged && OriginalDiffers(propertyName))
+                EntityState = EntityState.Changed;
             PropertyChangedEventHandler handler = PropertyChanged;
             if (handler != null)
                 handler(this, new PropertyChangedEventArgs(propertyName));
@@ -620,11 +637,11 @@ namespace SelviNix.Entities
         }
 
         /// <summary>
-        /// Records the original of a property about to change and raises PropertyChanging.
+        /// After a property was stored: marks the record changed and raises PropertyChanged.
         /// </summary>
         protected void ApplyPropertyChange(string propertyName)
         {
-            OnPropertyChanging(propertyName);
+            OnPropertyChanged(propertyName);
         }
 
         private void RaisePropertyChanging(string propertyName)
