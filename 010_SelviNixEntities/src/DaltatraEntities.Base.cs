@@ -44,8 +44,7 @@ namespace SelviNix.Entities
 		{
             /// <summary>
             /// Backing field for the data object's EntityState; the constructor leaves it unset, so
-            /// it stays null until assigned, which is why Clone and CancelChanges check it for
-            /// null.
+            /// it is Unchanged (the enum's default) until assigned.
             /// </summary>
             private EntityState currentEntityState;
                 
@@ -68,8 +67,7 @@ namespace SelviNix.Entities
 			public string UpdateTime;
 			
 			/// <summary>
-			/// Passes a null copy map on to the dictionary overload, which in turn hands it to the
-			/// state object's own clone.
+			/// Passes a null copy map on to the dictionary overload.
 			/// </summary>
 			public object Clone()
 			{
@@ -77,15 +75,13 @@ namespace SelviNix.Entities
 			}
 			
 			/// <summary>
-			/// Builds a new data object field by field. Strings are immutable and flag is a
-			/// nullable value type, so copying these values makes the copy independent; only the
-			/// state object needs its own clone, made through ICloneableEx and cast back, which
-			/// requires the state type to implement that interface.
+			/// Builds a new data object field by field. Strings are immutable and flag and the
+			/// state are value types, so copying these values makes the copy independent.
 			/// </summary>
 			public object Clone(System.Collections.IDictionary existingCopies)
 			{
 				t_ywlxcode_infoEntityData _tmp = new t_ywlxcode_infoEntityData();
-            	// A null state is left null in the copy instead of being cloned.
+            	// The state is a value and is copied as it is.
             	if (this.EntityState != null)
 					_tmp.EntityState = this.EntityState;
             	_tmp.ywlxcode_ID = this.ywlxcode_ID;
@@ -757,8 +753,8 @@ namespace SelviNix.Entities
 		}
 		/// <summary>
 		/// Puts the backup object back in place of the row and closes the edit; outside an edit it
-		/// does nothing, and it raises no PropertyChanged. Because the backup carries its own clone
-		/// of the state object, the state held at BeginEdit returns too. Example: BeginEdit with
+		/// does nothing, and it raises no PropertyChanged. Because the backup carries its own copy
+		/// of the state, the state held at BeginEdit returns too. Example: BeginEdit with
 		/// ywlxname "A", set "B", CancelEdit restores "A".
 		/// </summary>
 		void System.ComponentModel.IEditableObject.CancelEdit() 
@@ -956,7 +952,7 @@ namespace SelviNix.Entities
             // the reference, so only a later AcceptChanges provides a snapshot again.
             // PropertyChanged with an empty name tells binding clients that every property may
             // have changed. Example: accepted ywlxname "A", then set "B"; this restores "A" and
-            // marks the restored state old.
+            // marks the record Unchanged.
             this.entityData = this._originalData;
             _originalData = null;
             this.OnPropertyChanged(string.Empty);
@@ -991,10 +987,9 @@ namespace SelviNix.Entities
                 return;
             }
 
-            // The snapshot is cloned before the flags below are reset, so it holds this moment's
-            // values for CancelChanges and the change checks to compare against. es refers to the
-            // live state object, so the following assignments change the entity's own state:
-            // afterwards it is neither new, deleted, dead nor dirty, only old.
+            // The snapshot is cloned before the state is reset, so it holds this moment's values
+            // for CancelChanges and the change checks to compare against; afterwards the entity
+            // is Unchanged.
             _originalData = (t_ywlxcode_infoEntityData)this.entityData.Clone();
             // Specify the state of the data
             this.entityData.EntityState = EntityState.Unchanged;
@@ -1300,16 +1295,14 @@ namespace SelviNix.Entities
 			get {return this.entityData.EntityState;}
 			set 
 			{
-				// Rejects a null state with ArgumentNullException.
+				// A state is a value and never null, so this check never throws.
 				if (value == null)
 					throw (new ArgumentNullException("value"));
 
 				// Get the current state
 				var es = this.entityData.EntityState;
 				
-				// Copies the five flags into the existing state object instead of storing the
-				// passed one, so the caller's object stays separate and the data object's state
-				// reference is kept; this needs the data object to already have a state.
+				// Stores the new state in the data object.
 				this.entityData.EntityState = value;
 			}
 		}

@@ -2,6 +2,7 @@
  * TList<T>: the bindable list of entities that providers return and that an entity names as its
  * ParentCollection. It finds by predicate, sorts, tells whether any member changed, and keeps the
  * entities removed from it (DeletedItems) until AcceptChanges, so a provider can delete them.
+ * A DataTable can travel with the list.
  */
 using System;
 using System.Collections;

@@ -1,7 +1,8 @@
 /*
  * Validation of entities: a rule is a check over the entity (ValidationRuleHandler) with its
  * arguments (the property and what is wrong) and a Severity; ValidationRules holds an entity's
- * rules and puts each broken one in a BrokenRulesList. CommonRules has the ready-made checks.
+ * rules and puts each broken one in a BrokenRulesList. CommonRules has the ready-made checks;
+ * Rule (in SelviNix.Entities, where the Bases name it) is a rule made from a column and a kind.
  */
 using System;
 using System.Collections.Generic;

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_PeiZhi_info : EntityBase<t_PeiZhi_info, t_PeiZhi_infoKey, t_PeiZhi_infoColumn>, It_PeiZhi_info
     {
         public string ID { get { return Get<string>(t_PeiZhi_infoColumn.ID); } set { Set(t_PeiZhi_infoColumn.ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string OriginalID { get { return (string)GetOriginalValue("ID"); } set { SetOriginalPropertyValue("ID", value, value); } }
         public string Code { get { return Get<string>(t_PeiZhi_infoColumn.Code); } set { Set(t_PeiZhi_infoColumn.Code, value); } }
         public string Memo { get { return Get<string>(t_PeiZhi_infoColumn.Memo); } set { Set(t_PeiZhi_infoColumn.Memo, value); } }

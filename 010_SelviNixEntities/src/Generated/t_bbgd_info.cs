@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public abstract partial class t_bbgd_infoBase : EntityBase<t_bbgd_info, t_bbgd_infoKey, t_bbgd_infoColumn>, It_bbgd_info
     {
         public string bbgd_ID { get { return Get<string>(t_bbgd_infoColumn.bbgd_ID); } set { Set(t_bbgd_infoColumn.bbgd_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalbbgd_ID { get { return (string)GetOriginalValue("bbgd_ID"); } set { SetOriginalPropertyValue("bbgd_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_bbgd_infoColumn.ss_ym); } set { Set(t_bbgd_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_bbgd_infoColumn.sb_no); } set { Set(t_bbgd_infoColumn.sb_no, value); } }

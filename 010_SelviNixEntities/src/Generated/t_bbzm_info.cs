@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_bbzm_info : EntityBase<t_bbzm_info, t_bbzm_infoKey, t_bbzm_infoColumn>, It_bbzm_info
     {
         public string bbzm_ID { get { return Get<string>(t_bbzm_infoColumn.bbzm_ID); } set { Set(t_bbzm_infoColumn.bbzm_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalbbzm_ID { get { return (string)GetOriginalValue("bbzm_ID"); } set { SetOriginalPropertyValue("bbzm_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_bbzm_infoColumn.ss_ym); } set { Set(t_bbzm_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_bbzm_infoColumn.sb_no); } set { Set(t_bbzm_infoColumn.sb_no, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_bgdfp_info : EntityBase<t_bgdfp_info, t_bgdfp_infoKey, t_bgdfp_infoColumn>, It_bgdfp_info
     {
         public string ID { get { return Get<string>(t_bgdfp_infoColumn.ID); } set { Set(t_bgdfp_infoColumn.ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string OriginalID { get { return (string)GetOriginalValue("ID"); } set { SetOriginalPropertyValue("ID", value, value); } }
         public string bgd_no { get { return Get<string>(t_bgdfp_infoColumn.bgd_no); } set { Set(t_bgdfp_infoColumn.bgd_no, value); } }
         public string fp_no { get { return Get<string>(t_bgdfp_infoColumn.fp_no); } set { Set(t_bgdfp_infoColumn.fp_no, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_bhxd_info : EntityBase<t_bhxd_info, t_bhxd_infoKey, t_bhxd_infoColumn>, It_bhxd_info
     {
         public string bhxd_ID { get { return Get<string>(t_bhxd_infoColumn.bhxd_ID); } set { Set(t_bhxd_infoColumn.bhxd_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalbhxd_ID { get { return (string)GetOriginalValue("bhxd_ID"); } set { SetOriginalPropertyValue("bhxd_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_bhxd_infoColumn.ss_ym); } set { Set(t_bhxd_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_bhxd_infoColumn.sb_no); } set { Set(t_bhxd_infoColumn.sb_no, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_bicode_info : EntityBase<t_bicode_info, t_bicode_infoKey, t_bicode_infoColumn>, It_bicode_info
     {
         public string bicode_ID { get { return Get<string>(t_bicode_infoColumn.bicode_ID); } set { Set(t_bicode_infoColumn.bicode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalbicode_ID { get { return (string)GetOriginalValue("bicode_ID"); } set { SetOriginalPropertyValue("bicode_ID", value, value); } }
         public string bicode { get { return Get<string>(t_bicode_infoColumn.bicode); } set { Set(t_bicode_infoColumn.bicode, value); } }
         public string biname { get { return Get<string>(t_bicode_infoColumn.biname); } set { Set(t_bicode_infoColumn.biname, value); } }

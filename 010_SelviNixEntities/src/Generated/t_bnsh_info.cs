@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_bnsh_info : EntityBase<t_bnsh_info, t_bnsh_infoKey, t_bnsh_infoColumn>, It_bnsh_info
     {
         public string bnsh_ID { get { return Get<string>(t_bnsh_infoColumn.bnsh_ID); } set { Set(t_bnsh_infoColumn.bnsh_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalbnsh_ID { get { return (string)GetOriginalValue("bnsh_ID"); } set { SetOriginalPropertyValue("bnsh_ID", value, value); } }
         public string sb_ym { get { return Get<string>(t_bnsh_infoColumn.sb_ym); } set { Set(t_bnsh_infoColumn.sb_ym, value); } }
         public string sb_pc { get { return Get<string>(t_bnsh_infoColumn.sb_pc); } set { Set(t_bnsh_infoColumn.sb_pc, value); } }

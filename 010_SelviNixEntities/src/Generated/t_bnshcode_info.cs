@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_bnshcode_info : EntityBase<t_bnshcode_info, t_bnshcode_infoKey, t_bnshcode_infoColumn>, It_bnshcode_info
     {
         public string bnshcode_ID { get { return Get<string>(t_bnshcode_infoColumn.bnshcode_ID); } set { Set(t_bnshcode_infoColumn.bnshcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalbnshcode_ID { get { return (string)GetOriginalValue("bnshcode_ID"); } set { SetOriginalPropertyValue("bnshcode_ID", value, value); } }
         public string bnshcode { get { return Get<string>(t_bnshcode_infoColumn.bnshcode); } set { Set(t_bnshcode_infoColumn.bnshcode, value); } }
         public string bnshname { get { return Get<string>(t_bnshcode_infoColumn.bnshname); } set { Set(t_bnshcode_infoColumn.bnshname, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_cjsb_info : EntityBase<t_cjsb_info, t_cjsb_infoKey, t_cjsb_infoColumn>, It_cjsb_info
     {
         public string cjsb_ID { get { return Get<string>(t_cjsb_infoColumn.cjsb_ID); } set { Set(t_cjsb_infoColumn.cjsb_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalcjsb_ID { get { return (string)GetOriginalValue("cjsb_ID"); } set { SetOriginalPropertyValue("cjsb_ID", value, value); } }
         public string sb_ym { get { return Get<string>(t_cjsb_infoColumn.sb_ym); } set { Set(t_cjsb_infoColumn.sb_ym, value); } }
         public string sb_pc { get { return Get<string>(t_cjsb_infoColumn.sb_pc); } set { Set(t_cjsb_infoColumn.sb_pc, value); } }

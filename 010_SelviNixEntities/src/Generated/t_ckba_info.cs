@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_ckba_info : EntityBase<t_ckba_info, t_ckba_infoKey, t_ckba_infoColumn>, It_ckba_info
     {
         public string ckba_ID { get { return Get<string>(t_ckba_infoColumn.ckba_ID); } set { Set(t_ckba_infoColumn.ckba_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalckba_ID { get { return (string)GetOriginalValue("ckba_ID"); } set { SetOriginalPropertyValue("ckba_ID", value, value); } }
         public string sb_ym { get { return Get<string>(t_ckba_infoColumn.sb_ym); } set { Set(t_ckba_infoColumn.sb_ym, value); } }
         public string ldlp_no { get { return Get<string>(t_ckba_infoColumn.ldlp_no); } set { Set(t_ckba_infoColumn.ldlp_no, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_ckbgd_info : EntityBase<t_ckbgd_info, t_ckbgd_infoKey, t_ckbgd_infoColumn>, It_ckbgd_info
     {
         public string ckbgd_ID { get { return Get<string>(t_ckbgd_infoColumn.ckbgd_ID); } set { Set(t_ckbgd_infoColumn.ckbgd_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalckbgd_ID { get { return (string)GetOriginalValue("ckbgd_ID"); } set { SetOriginalPropertyValue("ckbgd_ID", value, value); } }
         public string bgd_no { get { return Get<string>(t_ckbgd_infoColumn.bgd_no); } set { Set(t_ckbgd_infoColumn.bgd_no, value); } }
         public string hgdjc_no { get { return Get<string>(t_ckbgd_infoColumn.hgdjc_no); } set { Set(t_ckbgd_infoColumn.hgdjc_no, value); } }

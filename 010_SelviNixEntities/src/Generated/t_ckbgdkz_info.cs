@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_ckbgdkz_info : EntityBase<t_ckbgdkz_info, t_ckbgdkz_infoKey, t_ckbgdkz_infoColumn>, It_ckbgdkz_info
     {
         public string ckbgd_ID { get { return Get<string>(t_ckbgdkz_infoColumn.ckbgd_ID); } set { Set(t_ckbgdkz_infoColumn.ckbgd_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalckbgd_ID { get { return (string)GetOriginalValue("ckbgd_ID"); } set { SetOriginalPropertyValue("ckbgd_ID", value, value); } }
         public decimal? usd_amt { get { return Get<decimal?>(t_ckbgdkz_infoColumn.usd_amt); } set { Set(t_ckbgdkz_infoColumn.usd_amt, value); } }
         public string ckgj { get { return Get<string>(t_ckbgdkz_infoColumn.ckgj); } set { Set(t_ckbgdkz_infoColumn.ckgj, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_ckhwlwfqmsqsm_info : EntityBase<t_ckhwlwfqmsqsm_info, t_ckhwlwfqmsqsm_infoKey, t_ckhwlwfqmsqsm_infoColumn>, It_ckhwlwfqmsqsm_info
     {
         public string GUID { get { return Get<string>(t_ckhwlwfqmsqsm_infoColumn.GUID); } set { Set(t_ckhwlwfqmsqsm_infoColumn.GUID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string OriginalGUID { get { return (string)GetOriginalValue("GUID"); } set { SetOriginalPropertyValue("GUID", value, value); } }
         public string ss_ym { get { return Get<string>(t_ckhwlwfqmsqsm_infoColumn.ss_ym); } set { Set(t_ckhwlwfqmsqsm_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_ckhwlwfqmsqsm_infoColumn.sb_no); } set { Set(t_ckhwlwfqmsqsm_infoColumn.sb_no, value); } }

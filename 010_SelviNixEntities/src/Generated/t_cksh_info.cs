@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_cksh_info : EntityBase<t_cksh_info, t_cksh_infoKey, t_cksh_infoColumn>, It_cksh_info
     {
         public string cksh_ID { get { return Get<string>(t_cksh_infoColumn.cksh_ID); } set { Set(t_cksh_infoColumn.cksh_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalcksh_ID { get { return (string)GetOriginalValue("cksh_ID"); } set { SetOriginalPropertyValue("cksh_ID", value, value); } }
         public string sb_ym { get { return Get<string>(t_cksh_infoColumn.sb_ym); } set { Set(t_cksh_infoColumn.sb_ym, value); } }
         public string sb_pc { get { return Get<string>(t_cksh_infoColumn.sb_pc); } set { Set(t_cksh_infoColumn.sb_pc, value); } }

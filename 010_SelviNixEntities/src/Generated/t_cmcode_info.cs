@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_cmcode_info : EntityBase<t_cmcode_info, t_cmcode_infoKey, t_cmcode_infoColumn>, It_cmcode_info
     {
         public string cmcode_ID { get { return Get<string>(t_cmcode_infoColumn.cmcode_ID); } set { Set(t_cmcode_infoColumn.cmcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalcmcode_ID { get { return (string)GetOriginalValue("cmcode_ID"); } set { SetOriginalPropertyValue("cmcode_ID", value, value); } }
         public string stdcm_ID { get { return Get<string>(t_cmcode_infoColumn.stdcm_ID); } set { Set(t_cmcode_infoColumn.stdcm_ID, value); } }
         public string cmcode { get { return Get<string>(t_cmcode_infoColumn.cmcode); } set { Set(t_cmcode_infoColumn.cmcode, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_cmdy_info : EntityBase<t_cmdy_info, t_cmdy_infoKey, t_cmdy_infoColumn>, It_cmdy_info
     {
         public string cmdy_ID { get { return Get<string>(t_cmdy_infoColumn.cmdy_ID); } set { Set(t_cmdy_infoColumn.cmdy_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalcmdy_ID { get { return (string)GetOriginalValue("cmdy_ID"); } set { SetOriginalPropertyValue("cmdy_ID", value, value); } }
         public string sb_ym { get { return Get<string>(t_cmdy_infoColumn.sb_ym); } set { Set(t_cmdy_infoColumn.sb_ym, value); } }
         public string sb_pc { get { return Get<string>(t_cmdy_infoColumn.sb_pc); } set { Set(t_cmdy_infoColumn.sb_pc, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_dlzm_info : EntityBase<t_dlzm_info, t_dlzm_infoKey, t_dlzm_infoColumn>, It_dlzm_info
     {
         public string dlzm_ID { get { return Get<string>(t_dlzm_infoColumn.dlzm_ID); } set { Set(t_dlzm_infoColumn.dlzm_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaldlzm_ID { get { return (string)GetOriginalValue("dlzm_ID"); } set { SetOriginalPropertyValue("dlzm_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_dlzm_infoColumn.ss_ym); } set { Set(t_dlzm_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_dlzm_infoColumn.sb_no); } set { Set(t_dlzm_infoColumn.sb_no, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_dzydfk_info : EntityBase<t_dzydfk_info, t_dzydfk_infoKey, t_dzydfk_infoColumn>, It_dzydfk_info
     {
         public string dzyd_ID { get { return Get<string>(t_dzydfk_infoColumn.dzyd_ID); } set { Set(t_dzydfk_infoColumn.dzyd_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaldzyd_ID { get { return (string)GetOriginalValue("dzyd_ID"); } set { SetOriginalPropertyValue("dzyd_ID", value, value); } }
         public string dzcode { get { return Get<string>(t_dzydfk_infoColumn.dzcode); } set { Set(t_dzydfk_infoColumn.dzcode, value); } }
         public string no { get { return Get<string>(t_dzydfk_infoColumn.no); } set { Set(t_dzydfk_infoColumn.no, value); } }

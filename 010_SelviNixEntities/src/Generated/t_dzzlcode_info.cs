@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_dzzlcode_info : EntityBase<t_dzzlcode_info, t_dzzlcode_infoKey, t_dzzlcode_infoColumn>, It_dzzlcode_info
     {
         public string dzzlcode_ID { get { return Get<string>(t_dzzlcode_infoColumn.dzzlcode_ID); } set { Set(t_dzzlcode_infoColumn.dzzlcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaldzzlcode_ID { get { return (string)GetOriginalValue("dzzlcode_ID"); } set { SetOriginalPropertyValue("dzzlcode_ID", value, value); } }
         public string dzxx_type { get { return Get<string>(t_dzzlcode_infoColumn.dzxx_type); } set { Set(t_dzzlcode_infoColumn.dzxx_type, value); } }
         public string dzxx_name { get { return Get<string>(t_dzzlcode_infoColumn.dzxx_name); } set { Set(t_dzzlcode_infoColumn.dzxx_name, value); } }

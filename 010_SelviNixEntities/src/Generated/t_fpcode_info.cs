@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_fpcode_info : EntityBase<t_fpcode_info, t_fpcode_infoKey, t_fpcode_infoColumn>, It_fpcode_info
     {
         public string fpcode_ID { get { return Get<string>(t_fpcode_infoColumn.fpcode_ID); } set { Set(t_fpcode_infoColumn.fpcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalfpcode_ID { get { return (string)GetOriginalValue("fpcode_ID"); } set { SetOriginalPropertyValue("fpcode_ID", value, value); } }
         public string fp_no { get { return Get<string>(t_fpcode_infoColumn.fp_no); } set { Set(t_fpcode_infoColumn.fp_no, value); } }
         public string fp_dm { get { return Get<string>(t_fpcode_infoColumn.fp_dm); } set { Set(t_fpcode_infoColumn.fp_dm, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_gbcode_info : EntityBase<t_gbcode_info, t_gbcode_infoKey, t_gbcode_infoColumn>, It_gbcode_info
     {
         public string gbcode_ID { get { return Get<string>(t_gbcode_infoColumn.gbcode_ID); } set { Set(t_gbcode_infoColumn.gbcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalgbcode_ID { get { return (string)GetOriginalValue("gbcode_ID"); } set { SetOriginalPropertyValue("gbcode_ID", value, value); } }
         public string gbcode { get { return Get<string>(t_gbcode_infoColumn.gbcode); } set { Set(t_gbcode_infoColumn.gbcode, value); } }
         public string name { get { return Get<string>(t_gbcode_infoColumn.name); } set { Set(t_gbcode_infoColumn.name, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_gsjs_info : EntityBase<t_gsjs_info, t_gsjs_infoKey, t_gsjs_infoColumn>, It_gsjs_info
     {
         public string gszt_ID { get { return Get<string>(t_gsjs_infoColumn.gszt_ID); } set { Set(t_gsjs_infoColumn.gszt_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalgszt_ID { get { return (string)GetOriginalValue("gszt_ID"); } set { SetOriginalPropertyValue("gszt_ID", value, value); } }
         public int? type { get { return Get<int?>(t_gsjs_infoColumn.type); } set { Set(t_gsjs_infoColumn.type, value); } }
         public string type_code { get { return Get<string>(t_gsjs_infoColumn.type_code); } set { Set(t_gsjs_infoColumn.type_code, value); } }

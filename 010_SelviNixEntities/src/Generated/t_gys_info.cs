@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_gys_info : EntityBase<t_gys_info, t_gys_infoKey, t_gys_infoColumn>, It_gys_info
     {
         public string gys_ID { get { return Get<string>(t_gys_infoColumn.gys_ID); } set { Set(t_gys_infoColumn.gys_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalgys_ID { get { return (string)GetOriginalValue("gys_ID"); } set { SetOriginalPropertyValue("gys_ID", value, value); } }
         public string gys_Name { get { return Get<string>(t_gys_infoColumn.gys_Name); } set { Set(t_gys_infoColumn.gys_Name, value); } }
         public string gys_Sh { get { return Get<string>(t_gys_infoColumn.gys_Sh); } set { Set(t_gys_infoColumn.gys_Sh, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_hgcode_info : EntityBase<t_hgcode_info, t_hgcode_infoKey, t_hgcode_infoColumn>, It_hgcode_info
     {
         public string hgcode_ID { get { return Get<string>(t_hgcode_infoColumn.hgcode_ID); } set { Set(t_hgcode_infoColumn.hgcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalhgcode_ID { get { return (string)GetOriginalValue("hgcode_ID"); } set { SetOriginalPropertyValue("hgcode_ID", value, value); } }
         public string hgcode { get { return Get<string>(t_hgcode_infoColumn.hgcode); } set { Set(t_hgcode_infoColumn.hgcode, value); } }
         public string hgname { get { return Get<string>(t_hgcode_infoColumn.hgname); } set { Set(t_hgcode_infoColumn.hgname, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_hjcp_info : EntityBase<t_hjcp_info, t_hjcp_infoKey, t_hjcp_infoColumn>, It_hjcp_info
     {
         public string hjcp_ID { get { return Get<string>(t_hjcp_infoColumn.hjcp_ID); } set { Set(t_hjcp_infoColumn.hjcp_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalhjcp_ID { get { return (string)GetOriginalValue("hjcp_ID"); } set { SetOriginalPropertyValue("hjcp_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_hjcp_infoColumn.ss_ym); } set { Set(t_hjcp_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_hjcp_infoColumn.sb_no); } set { Set(t_hjcp_infoColumn.sb_no, value); } }

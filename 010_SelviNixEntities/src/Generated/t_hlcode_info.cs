@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_hlcode_info : EntityBase<t_hlcode_info, t_hlcode_infoKey, t_hlcode_infoColumn>, It_hlcode_info
     {
         public string hlcode_ID { get { return Get<string>(t_hlcode_infoColumn.hlcode_ID); } set { Set(t_hlcode_infoColumn.hlcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalhlcode_ID { get { return (string)GetOriginalValue("hlcode_ID"); } set { SetOriginalPropertyValue("hlcode_ID", value, value); } }
         public string bicode { get { return Get<string>(t_hlcode_infoColumn.bicode); } set { Set(t_hlcode_infoColumn.bicode, value); } }
         public string biname { get { return Get<string>(t_hlcode_infoColumn.biname); } set { Set(t_hlcode_infoColumn.biname, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_jhfpd_info : EntityBase<t_jhfpd_info, t_jhfpd_infoKey, t_jhfpd_infoColumn>, It_jhfpd_info
     {
         public string jhfpd_ID { get { return Get<string>(t_jhfpd_infoColumn.jhfpd_ID); } set { Set(t_jhfpd_infoColumn.jhfpd_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaljhfpd_ID { get { return (string)GetOriginalValue("jhfpd_ID"); } set { SetOriginalPropertyValue("jhfpd_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_jhfpd_infoColumn.ss_ym); } set { Set(t_jhfpd_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_jhfpd_infoColumn.sb_no); } set { Set(t_jhfpd_infoColumn.sb_no, value); } }

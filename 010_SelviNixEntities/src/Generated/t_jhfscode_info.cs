@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_jhfscode_info : EntityBase<t_jhfscode_info, t_jhfscode_infoKey, t_jhfscode_infoColumn>, It_jhfscode_info
     {
         public string jhfscode_ID { get { return Get<string>(t_jhfscode_infoColumn.jhfscode_ID); } set { Set(t_jhfscode_infoColumn.jhfscode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaljhfscode_ID { get { return (string)GetOriginalValue("jhfscode_ID"); } set { SetOriginalPropertyValue("jhfscode_ID", value, value); } }
         public string jhfscode { get { return Get<string>(t_jhfscode_infoColumn.jhfscode); } set { Set(t_jhfscode_infoColumn.jhfscode, value); } }
         public string jhfsname { get { return Get<string>(t_jhfscode_infoColumn.jhfsname); } set { Set(t_jhfscode_infoColumn.jhfsname, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_jyhx_info : EntityBase<t_jyhx_info, t_jyhx_infoKey, t_jyhx_infoColumn>, It_jyhx_info
     {
         public string jyhx_ID { get { return Get<string>(t_jyhx_infoColumn.jyhx_ID); } set { Set(t_jyhx_infoColumn.jyhx_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaljyhx_ID { get { return (string)GetOriginalValue("jyhx_ID"); } set { SetOriginalPropertyValue("jyhx_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_jyhx_infoColumn.ss_ym); } set { Set(t_jyhx_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_jyhx_infoColumn.sb_no); } set { Set(t_jyhx_infoColumn.sb_no, value); } }

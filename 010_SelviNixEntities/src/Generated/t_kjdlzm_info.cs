@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_kjdlzm_info : EntityBase<t_kjdlzm_info, t_kjdlzm_infoKey, t_kjdlzm_infoColumn>, It_kjdlzm_info
     {
         public string kjdlzm_ID { get { return Get<string>(t_kjdlzm_infoColumn.kjdlzm_ID); } set { Set(t_kjdlzm_infoColumn.kjdlzm_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalkjdlzm_ID { get { return (string)GetOriginalValue("kjdlzm_ID"); } set { SetOriginalPropertyValue("kjdlzm_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_kjdlzm_infoColumn.ss_ym); } set { Set(t_kjdlzm_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_kjdlzm_infoColumn.sb_no); } set { Set(t_kjdlzm_infoColumn.sb_no, value); } }

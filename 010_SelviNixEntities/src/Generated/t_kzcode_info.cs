@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_kzcode_info : EntityBase<t_kzcode_info, t_kzcode_infoKey, t_kzcode_infoColumn>, It_kzcode_info
     {
         public string kzcode_ID { get { return Get<string>(t_kzcode_infoColumn.kzcode_ID); } set { Set(t_kzcode_infoColumn.kzcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalkzcode_ID { get { return (string)GetOriginalValue("kzcode_ID"); } set { SetOriginalPropertyValue("kzcode_ID", value, value); } }
         public string code { get { return Get<string>(t_kzcode_infoColumn.code); } set { Set(t_kzcode_infoColumn.code, value); } }
         public string name { get { return Get<string>(t_kzcode_infoColumn.name); } set { Set(t_kzcode_infoColumn.name, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_lljg_info : EntityBase<t_lljg_info, t_lljg_infoKey, t_lljg_infoColumn>, It_lljg_info
     {
         public string lljg_ID { get { return Get<string>(t_lljg_infoColumn.lljg_ID); } set { Set(t_lljg_infoColumn.lljg_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originallljg_ID { get { return (string)GetOriginalValue("lljg_ID"); } set { SetOriginalPropertyValue("lljg_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_lljg_infoColumn.ss_ym); } set { Set(t_lljg_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_lljg_infoColumn.sb_no); } set { Set(t_lljg_infoColumn.sb_no, value); } }

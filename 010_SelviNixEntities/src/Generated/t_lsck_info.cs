@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public abstract partial class t_lsck_infoBase : EntityBase<t_lsck_info, t_lsck_infoKey, t_lsck_infoColumn>, It_lsck_info
     {
         public string lsck_ID { get { return Get<string>(t_lsck_infoColumn.lsck_ID); } set { Set(t_lsck_infoColumn.lsck_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originallsck_ID { get { return (string)GetOriginalValue("lsck_ID"); } set { SetOriginalPropertyValue("lsck_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_lsck_infoColumn.ldlp_no); } set { Set(t_lsck_infoColumn.ldlp_no, value); } }
         public string sb_ym { get { return Get<string>(t_lsck_infoColumn.sb_ym); } set { Set(t_lsck_infoColumn.sb_ym, value); } }

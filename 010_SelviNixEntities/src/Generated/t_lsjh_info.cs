@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_lsjh_info : EntityBase<t_lsjh_info, t_lsjh_infoKey, t_lsjh_infoColumn>, It_lsjh_info
     {
         public string lsjh_ID { get { return Get<string>(t_lsjh_infoColumn.lsjh_ID); } set { Set(t_lsjh_infoColumn.lsjh_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originallsjh_ID { get { return (string)GetOriginalValue("lsjh_ID"); } set { SetOriginalPropertyValue("lsjh_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_lsjh_infoColumn.ldlp_no); } set { Set(t_lsjh_infoColumn.ldlp_no, value); } }
         public string sb_ym { get { return Get<string>(t_lsjh_infoColumn.sb_ym); } set { Set(t_lsjh_infoColumn.sb_ym, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_lslxcode_info : EntityBase<t_lslxcode_info, t_lslxcode_infoKey, t_lslxcode_infoColumn>, It_lslxcode_info
     {
         public string lslxcode_ID { get { return Get<string>(t_lslxcode_infoColumn.lslxcode_ID); } set { Set(t_lslxcode_infoColumn.lslxcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originallslxcode_ID { get { return (string)GetOriginalValue("lslxcode_ID"); } set { SetOriginalPropertyValue("lslxcode_ID", value, value); } }
         public string code { get { return Get<string>(t_lslxcode_infoColumn.code); } set { Set(t_lslxcode_infoColumn.code, value); } }
         public string ywlxcode { get { return Get<string>(t_lslxcode_infoColumn.ywlxcode); } set { Set(t_lslxcode_infoColumn.ywlxcode, value); } }

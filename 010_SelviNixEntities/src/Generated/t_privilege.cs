@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_privilege : EntityBase<t_privilege, t_privilegeKey, t_privilegeColumn>, It_privilege
     {
         public string ID { get { return Get<string>(t_privilegeColumn.ID); } set { Set(t_privilegeColumn.ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string OriginalID { get { return (string)GetOriginalValue("ID"); } set { SetOriginalPropertyValue("ID", value, value); } }
         public string FormName { get { return Get<string>(t_privilegeColumn.FormName); } set { Set(t_privilegeColumn.FormName, value); } }
         public string FormControlName { get { return Get<string>(t_privilegeColumn.FormControlName); } set { Set(t_privilegeColumn.FormControlName, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public abstract partial class t_shyc_infoBase : EntityBase<t_shyc_info, t_shyc_infoKey, t_shyc_infoColumn>, It_shyc_info
     {
         public string shyc_ID { get { return Get<string>(t_shyc_infoColumn.shyc_ID); } set { Set(t_shyc_infoColumn.shyc_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalshyc_ID { get { return (string)GetOriginalValue("shyc_ID"); } set { SetOriginalPropertyValue("shyc_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_shyc_infoColumn.ss_ym); } set { Set(t_shyc_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_shyc_infoColumn.sb_no); } set { Set(t_shyc_infoColumn.sb_no, value); } }

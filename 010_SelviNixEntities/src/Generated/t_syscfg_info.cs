@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_syscfg_info : EntityBase<t_syscfg_info, t_syscfg_infoKey, t_syscfg_infoColumn>, It_syscfg_info
     {
         public string syscfg_ID { get { return Get<string>(t_syscfg_infoColumn.syscfg_ID); } set { Set(t_syscfg_infoColumn.syscfg_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalsyscfg_ID { get { return (string)GetOriginalValue("syscfg_ID"); } set { SetOriginalPropertyValue("syscfg_ID", value, value); } }
         public bool? bell_set { get { return Get<bool?>(t_syscfg_infoColumn.bell_set); } set { Set(t_syscfg_infoColumn.bell_set, value); } }
         public string current_ym { get { return Get<string>(t_syscfg_infoColumn.current_ym); } set { Set(t_syscfg_infoColumn.current_ym, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_sysinf_kz : EntityBase<t_sysinf_kz, t_sysinf_kzKey, t_sysinf_kzColumn>, It_sysinf_kz
     {
         public string sysinf_kz_ID { get { return Get<string>(t_sysinf_kzColumn.sysinf_kz_ID); } set { Set(t_sysinf_kzColumn.sysinf_kz_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalsysinf_kz_ID { get { return (string)GetOriginalValue("sysinf_kz_ID"); } set { SetOriginalPropertyValue("sysinf_kz_ID", value, value); } }
         public string kzlx { get { return Get<string>(t_sysinf_kzColumn.kzlx); } set { Set(t_sysinf_kzColumn.kzlx, value); } }
         public string kz_info { get { return Get<string>(t_sysinf_kzColumn.kz_info); } set { Set(t_sysinf_kzColumn.kz_info, value); } }

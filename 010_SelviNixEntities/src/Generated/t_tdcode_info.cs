@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tdcode_info : EntityBase<t_tdcode_info, t_tdcode_infoKey, t_tdcode_infoColumn>, It_tdcode_info
     {
         public string tdcode_ID { get { return Get<string>(t_tdcode_infoColumn.tdcode_ID); } set { Set(t_tdcode_infoColumn.tdcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltdcode_ID { get { return (string)GetOriginalValue("tdcode_ID"); } set { SetOriginalPropertyValue("tdcode_ID", value, value); } }
         public string tdcode { get { return Get<string>(t_tdcode_infoColumn.tdcode); } set { Set(t_tdcode_infoColumn.tdcode, value); } }
         public string tdname { get { return Get<string>(t_tdcode_infoColumn.tdname); } set { Set(t_tdcode_infoColumn.tdname, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tgbs_info : EntityBase<t_tgbs_info, t_tgbs_infoKey, t_tgbs_infoColumn>, It_tgbs_info
     {
         public string tgbs_ID { get { return Get<string>(t_tgbs_infoColumn.tgbs_ID); } set { Set(t_tgbs_infoColumn.tgbs_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltgbs_ID { get { return (string)GetOriginalValue("tgbs_ID"); } set { SetOriginalPropertyValue("tgbs_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_tgbs_infoColumn.ss_ym); } set { Set(t_tgbs_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_tgbs_infoColumn.sb_no); } set { Set(t_tgbs_infoColumn.sb_no, value); } }

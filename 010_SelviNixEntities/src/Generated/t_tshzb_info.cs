@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tshzb_info : EntityBase<t_tshzb_info, t_tshzb_infoKey, t_tshzb_infoColumn>, It_tshzb_info
     {
         public string tshzb_ID { get { return Get<string>(t_tshzb_infoColumn.tshzb_ID); } set { Set(t_tshzb_infoColumn.tshzb_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltshzb_ID { get { return (string)GetOriginalValue("tshzb_ID"); } set { SetOriginalPropertyValue("tshzb_ID", value, value); } }
         public string sb_ym { get { return Get<string>(t_tshzb_infoColumn.sb_ym); } set { Set(t_tshzb_infoColumn.sb_ym, value); } }
         public string sb_pc { get { return Get<string>(t_tshzb_infoColumn.sb_pc); } set { Set(t_tshzb_infoColumn.sb_pc, value); } }

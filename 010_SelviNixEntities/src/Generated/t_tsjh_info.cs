@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tsjh_info : EntityBase<t_tsjh_info, t_tsjh_infoKey, t_tsjh_infoColumn>, It_tsjh_info
     {
         public string tsjh_ID { get { return Get<string>(t_tsjh_infoColumn.tsjh_ID); } set { Set(t_tsjh_infoColumn.tsjh_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltsjh_ID { get { return (string)GetOriginalValue("tsjh_ID"); } set { SetOriginalPropertyValue("tsjh_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_tsjh_infoColumn.ldlp_no); } set { Set(t_tsjh_infoColumn.ldlp_no, value); } }
         public string sz { get { return Get<string>(t_tsjh_infoColumn.sz); } set { Set(t_tsjh_infoColumn.sz, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tsjh_sb : EntityBase<t_tsjh_sb, t_tsjh_sbKey, t_tsjh_sbColumn>, It_tsjh_sb
     {
         public string tsjh_ID { get { return Get<string>(t_tsjh_sbColumn.tsjh_ID); } set { Set(t_tsjh_sbColumn.tsjh_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltsjh_ID { get { return (string)GetOriginalValue("tsjh_ID"); } set { SetOriginalPropertyValue("tsjh_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_tsjh_sbColumn.ldlp_no); } set { Set(t_tsjh_sbColumn.ldlp_no, value); } }
         public string sz { get { return Get<string>(t_tsjh_sbColumn.sz); } set { Set(t_tsjh_sbColumn.sz, value); } }

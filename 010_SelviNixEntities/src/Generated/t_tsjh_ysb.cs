@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tsjh_ysb : EntityBase<t_tsjh_ysb, t_tsjh_ysbKey, t_tsjh_ysbColumn>, It_tsjh_ysb
     {
         public string tsjh_ID { get { return Get<string>(t_tsjh_ysbColumn.tsjh_ID); } set { Set(t_tsjh_ysbColumn.tsjh_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltsjh_ID { get { return (string)GetOriginalValue("tsjh_ID"); } set { SetOriginalPropertyValue("tsjh_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_tsjh_ysbColumn.ldlp_no); } set { Set(t_tsjh_ysbColumn.ldlp_no, value); } }
         public string sz { get { return Get<string>(t_tsjh_ysbColumn.sz); } set { Set(t_tsjh_ysbColumn.sz, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public abstract partial class t_tssb_infoBase : EntityBase<t_tssb_info, t_tssb_infoKey, t_tssb_infoColumn>, It_tssb_info
     {
         public string tssb_ID { get { return Get<string>(t_tssb_infoColumn.tssb_ID); } set { Set(t_tssb_infoColumn.tssb_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltssb_ID { get { return (string)GetOriginalValue("tssb_ID"); } set { SetOriginalPropertyValue("tssb_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_tssb_infoColumn.ldlp_no); } set { Set(t_tssb_infoColumn.ldlp_no, value); } }
         public string dpcode_ID { get { return Get<string>(t_tssb_infoColumn.dpcode_ID); } set { Set(t_tssb_infoColumn.dpcode_ID, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tssb_sb : EntityBase<t_tssb_sb, t_tssb_sbKey, t_tssb_sbColumn>, It_tssb_sb
     {
         public string tssb_ID { get { return Get<string>(t_tssb_sbColumn.tssb_ID); } set { Set(t_tssb_sbColumn.tssb_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltssb_ID { get { return (string)GetOriginalValue("tssb_ID"); } set { SetOriginalPropertyValue("tssb_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_tssb_sbColumn.ldlp_no); } set { Set(t_tssb_sbColumn.ldlp_no, value); } }
         public string dpcode_ID { get { return Get<string>(t_tssb_sbColumn.dpcode_ID); } set { Set(t_tssb_sbColumn.dpcode_ID, value); } }

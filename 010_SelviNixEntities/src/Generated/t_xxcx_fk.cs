@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_xxcx_fk : EntityBase<t_xxcx_fk, t_xxcx_fkKey, t_xxcx_fkColumn>, It_xxcx_fk
     {
         public string xxcx_fk_ID { get { return Get<string>(t_xxcx_fkColumn.xxcx_fk_ID); } set { Set(t_xxcx_fkColumn.xxcx_fk_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalxxcx_fk_ID { get { return (string)GetOriginalValue("xxcx_fk_ID"); } set { SetOriginalPropertyValue("xxcx_fk_ID", value, value); } }
         public string sb_ym { get { return Get<string>(t_xxcx_fkColumn.sb_ym); } set { Set(t_xxcx_fkColumn.sb_ym, value); } }
         public string sb_pc { get { return Get<string>(t_xxcx_fkColumn.sb_pc); } set { Set(t_xxcx_fkColumn.sb_pc, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_ydcode_info : EntityBase<t_ydcode_info, t_ydcode_infoKey, t_ydcode_infoColumn>, It_ydcode_info
     {
         public string ydcode_ID { get { return Get<string>(t_ydcode_infoColumn.ydcode_ID); } set { Set(t_ydcode_infoColumn.ydcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalydcode_ID { get { return (string)GetOriginalValue("ydcode_ID"); } set { SetOriginalPropertyValue("ydcode_ID", value, value); } }
         public string ydcode { get { return Get<string>(t_ydcode_infoColumn.ydcode); } set { Set(t_ydcode_infoColumn.ydcode, value); } }
         public string yd_hy { get { return Get<string>(t_ydcode_infoColumn.yd_hy); } set { Set(t_ydcode_infoColumn.yd_hy, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_yjck_info : EntityBase<t_yjck_info, t_yjck_infoKey, t_yjck_infoColumn>, It_yjck_info
     {
         public string yjck_ID { get { return Get<string>(t_yjck_infoColumn.yjck_ID); } set { Set(t_yjck_infoColumn.yjck_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalyjck_ID { get { return (string)GetOriginalValue("yjck_ID"); } set { SetOriginalPropertyValue("yjck_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_yjck_infoColumn.ss_ym); } set { Set(t_yjck_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_yjck_infoColumn.sb_no); } set { Set(t_yjck_infoColumn.sb_no, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_ywcode_info : EntityBase<t_ywcode_info, t_ywcode_infoKey, t_ywcode_infoColumn>, It_ywcode_info
     {
         public string ywcode_ID { get { return Get<string>(t_ywcode_infoColumn.ywcode_ID); } set { Set(t_ywcode_infoColumn.ywcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalywcode_ID { get { return (string)GetOriginalValue("ywcode_ID"); } set { SetOriginalPropertyValue("ywcode_ID", value, value); } }
         public string code { get { return Get<string>(t_ywcode_infoColumn.code); } set { Set(t_ywcode_infoColumn.code, value); } }
         public string name { get { return Get<string>(t_ywcode_infoColumn.name); } set { Set(t_ywcode_infoColumn.name, value); } }

@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_zmcode_info : EntityBase<t_zmcode_info, t_zmcode_infoKey, t_zmcode_infoColumn>, It_zmcode_info
     {
         public string zmcode_ID { get { return Get<string>(t_zmcode_infoColumn.zmcode_ID); } set { Set(t_zmcode_infoColumn.zmcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalzmcode_ID { get { return (string)GetOriginalValue("zmcode_ID"); } set { SetOriginalPropertyValue("zmcode_ID", value, value); } }
         public string zm_code { get { return Get<string>(t_zmcode_infoColumn.zm_code); } set { Set(t_zmcode_infoColumn.zm_code, value); } }
         public string zm_name { get { return Get<string>(t_zmcode_infoColumn.zm_name); } set { Set(t_zmcode_infoColumn.zm_name, value); } }

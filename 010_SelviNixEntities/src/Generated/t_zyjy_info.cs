@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_zyjy_info : EntityBase<t_zyjy_info, t_zyjy_infoKey, t_zyjy_infoColumn>, It_zyjy_info
     {
         public string zyjy_ID { get { return Get<string>(t_zyjy_infoColumn.zyjy_ID); } set { Set(t_zyjy_infoColumn.zyjy_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalzyjy_ID { get { return (string)GetOriginalValue("zyjy_ID"); } set { SetOriginalPropertyValue("zyjy_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_zyjy_infoColumn.ss_ym); } set { Set(t_zyjy_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_zyjy_infoColumn.sb_no); } set { Set(t_zyjy_infoColumn.sb_no, value); } }
