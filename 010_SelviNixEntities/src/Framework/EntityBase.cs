@@ -1,11 +1,13 @@
 /*
  * The base of every entity. It keeps the entity's state (Added for a new record, Changed after an
  * edit, Unchanged after AcceptChanges, Deleted), the original value of each column changed since
- * the last AcceptChanges, a BeginEdit snapshot, the validation rules and broken rules, and raises
- * PropertyChanging/PropertyChanged. Entities whose Base keeps no column fields of its own hold
- * their values in InnerData (a data object with one public field per column, or a dictionary),
- * read and written through GetProperty/SetProperty, which also raise the Base's own
- * OnColumnChanging/OnColumnChanged(column, value) hooks.
+ * the last AcceptChanges (recorded by OnPropertyChanging; OnPropertyChanged then marks an
+ * Unchanged record Changed), a BeginEdit snapshot, the validation rules and broken rules, and
+ * raises PropertyChanging/PropertyChanged. Entities whose Base keeps no column fields of its own
+ * hold their values in InnerData (a data object with one public field per column, or a
+ * dictionary), read and written through GetProperty/SetProperty, which also raise the Base's own
+ * OnColumnChanging/OnColumnChanged(column, value) hooks; columns the data object has no field for
+ * are kept beside it.
  */
 using System;
 using System.Collections;
