@@ -4,15 +4,13 @@
  * configuration section, and the one named as default becomes the source of every table property.
  * LoadProvider can add providers at run time and can replace the default. AddConnection registers
  * named ConnectionProvider entries. On first use, each clones the configured default provider and
- * binds it to a database created from config\dbconfig.config under the web application's root. The
+ * binds it to a database created from config\dbconfig.config under the program's folder. The
  * section read, both provider loads and the connection dictionary all initialise lazily under one
  * shared lock object.
  */
 using System;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Web;
-using System.Web.Configuration;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Microsoft.Practices.EnterpriseLibrary.Common.Configuration;
@@ -269,10 +267,10 @@ namespace SelviNix.Data
 		/// </summary>
 		/// <remarks>A Transaction Manager for the current provider.</remarks>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public TransactionManager CreateTransaction()
+		public static TransactionManager CreateTransaction()
 		{
-			// Delegates to TransactionManager.Create. Nothing in this class hands it a provider or
-			// a connection.
+			// Delegates to TransactionManager.Create, which opens it on the default provider's
+			// database.
 			return TransactionManager.Create();
 		}
 
@@ -296,11 +294,11 @@ namespace SelviNix.Data
 						if (_section == null)
 						{
 							// Reads the section named netTiersService through
-							// WebConfigurationManager, which resolves the running application's
-							// web configuration. A section of another type makes the cast throw
+							// ConfigurationManager, which resolves the running program's
+							// configuration file. A section of another type makes the cast throw
 							// InvalidCastException. A missing section comes back as null and is
 							// handled below.
-							_section = (SelviNix.Data.Bases.NetTiersServiceSection) (WebConfigurationManager.GetSection("netTiersService"));
+							_section = (SelviNix.Data.Bases.NetTiersServiceSection) (ConfigurationManager.GetSection("netTiersService"));
 						}
 					}
 				}
@@ -458,7 +456,7 @@ namespace SelviNix.Data
 			/// </summary>
 			public SelviNix.Data.Bases.NetTiersProvider Provider
 			{
-				// Loads lazily on each read, so the first access needs a current HTTP context (see
+				// Loads lazily on each read, so the first access reads config\dbconfig.config (see
 				// LoadProviders below).
 				[MethodImpl(MethodImplOptions.NoInlining)]
 				get { LoadProviders(); return _provider; }
@@ -491,12 +489,10 @@ namespace SelviNix.Data
 						// Do this again to make sure _provider is still null
 						if (_provider == null)
 						{
-							// Builds the file path from the current request. MapPath turns the
-							// application's virtual root into its physical folder, and the fixed
-							// suffix is appended. Example: an application at /daltatra mapped to
-							// C:\sites\daltatra reads C:\sites\daltatra\config\dbconfig.config.
-							// HttpContext.Current must be set for this line to succeed.
-							FileConfigurationSource fs = new FileConfigurationSource(System.Web.HttpContext.Current.Server.MapPath(System.Web.HttpContext.Current.Request.ApplicationPath) + @"\config\dbconfig.config");
+							// Builds the file path from the program's folder, and the fixed
+							// suffix is appended. Example: a program in C:\SelviNix reads
+							// C:\SelviNix\config\dbconfig.config.
+							FileConfigurationSource fs = new FileConfigurationSource(SelviNix.Data.Bases.NetTiersProviderBase.ResolvePath(@"config\dbconfig.config"));
 							// The Enterprise Library factory takes its database definitions from
 							// that file rather than from the application's own configuration.
 							DatabaseProviderFactory factory = new DatabaseProviderFactory(fs);

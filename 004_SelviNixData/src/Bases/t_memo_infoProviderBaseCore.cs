@@ -80,7 +80,7 @@ namespace SelviNix.Data.Bases
 		{
 			// Forwards memo_ID and the paging window unchanged; the count reported by the
 			// implementation is not surfaced here.
-			return Get(transactionManager, key.memo_ID, start, pageLength);
+			return GetBymemo_ID(transactionManager, key.memo_ID, start, pageLength);
 		}
 		
 		/// <summary>
