@@ -86,15 +86,15 @@ namespace SelviNix.Services
             // passed to Insert, Save or DeepSave. The values are stored exactly as given, with no
             // checks, so null or empty strings pass straight through.
             t_user_info entity = new t_user_info();
-			entity._user_ID = _user_ID;
-			entity._user_Name = _user_Name;
-			entity._user_LogName = _user_LogName;
-			entity._user_Pwd = _user_Pwd;
-			entity._role_ID = _role_ID;
-			entity._addUserID = _addUserID;
-			entity._addTime = _addTime;
-			entity._updateUserID = _updateUserID;
-			entity._updateTime = _updateTime;
+			entity.User_ID = _user_ID;
+			entity.User_Name = _user_Name;
+			entity.User_LogName = _user_LogName;
+			entity.User_Pwd = _user_Pwd;
+			entity.Role_ID = _role_ID;
+			entity.AddUserID = _addUserID;
+			entity.AddTime = _addTime;
+			entity.UpdateUserID = _updateUserID;
+			entity.UpdateTime = _updateTime;
             return entity;
         }
 
@@ -123,13 +123,13 @@ namespace SelviNix.Services
 			// declare our return value
 			t_user_info entity = null;
 				
-			// The filter gets a single condition on the _user_ID column; Find turns the collection
+			// The filter gets a single condition on the User_ID column; Find turns the collection
 			// into a where clause string for GetPaged.
 			IFilterParameterCollection parameter = new FilterParameterCollection();
 			
-			// key._user_ID is read as given, so a null key throws NullReferenceException before
+			// key.User_ID is read as given, so a null key throws NullReferenceException before
 			// any query runs.
-			parameter.Add(t_user_info.ColumnNames._user_ID, key._user_ID);	
+			parameter.Add(t_user_infoColumn.User_ID, key.User_ID);	
 			
 			// The lookup goes through Find and GetPaged, so it runs as a full read from row 0 with
 			// Int32.MaxValue rows rather than as a separate single-row query.
@@ -161,7 +161,7 @@ namespace SelviNix.Services
 			// Wraps the raw ID in a key so this overload shares the Get(key) path and its
 			// single-match rule.
 			t_user_infoKey key = new t_user_infoKey();
-			key.Load(_user_ID);
+			key.User_ID = _user_ID;
 			
 			// The result is the same as Get(key): the single matching entity, or null.
 			return Get(key);
@@ -180,7 +180,7 @@ namespace SelviNix.Services
 			// Builds the key the same way as the unpaged overload, so both return the same entity
 			// or null.
 			t_user_infoKey key = new t_user_infoKey();
-			key.Load(_user_ID);
+			key.User_ID = _user_ID;
 			// No count query runs on this path; -1 tells the caller that no total was computed.
 			totalCount = -1;
 			
@@ -435,7 +435,7 @@ namespace SelviNix.Services
 			bool retVal = false;
 			retVal = base.Insert (entity);
 
-			return true;
+			return retVal;
 		}
 
 		/// <summary>
@@ -526,6 +526,8 @@ namespace SelviNix.Services
 			// Collects entities whose DeepSave returned false.
 			List<t_user_info> staleEntitiesCollection = new List<t_user_info>();
 
+			try
+			{
 			foreach (t_user_info entity in entityCollection)
 			{
 				// A false result only records the entity as stale; the loop carries on, so later
@@ -533,6 +535,13 @@ namespace SelviNix.Services
 				// after the first false.
 				if (!this.DeepSave(entity))
 					staleEntitiesCollection.Add(entity);
+			}
+			}
+			catch
+			{
+				// A save that throws undoes the whole batch and leaves no transaction open.
+				DataRepository.Provider.RollbackTransaction();
+				throw;
 			}
 
 			// Commit is called whether or not any entity was stale, so work already done for the
@@ -595,7 +604,7 @@ namespace SelviNix.Services
 		{
 			// Unpacks the ID so every single-entity delete reaches the same provider call in the
 			// string overload.
-			return Delete(key._user_ID);
+			return Delete(key.User_ID);
 		}
 		
 		/// <summary>
@@ -609,7 +618,7 @@ namespace SelviNix.Services
 			// The key is rebuilt from the string so this overload can be called directly without a
 			// key object.
 			t_user_infoKey key = new t_user_infoKey();
-			key.Load(_user_ID);
+			key.User_ID = _user_ID;
 
 			// The provider's success flag is passed back unchanged.
 			bool retVal = DataRepository.Provider.Delete(TransactionManager, key);

@@ -196,12 +196,12 @@ namespace SelviNix.Data.Bases
 		public TList<TEntity> Find(string whereClause)
 		{
 			int count;
-			return Find(null, whereClause, 0, int.MaxValue, out count);
+			return Find((TransactionManager)null, whereClause, 0, int.MaxValue, out count);
 		}
 
 		public TList<TEntity> Find(string whereClause, int start, int pageLength, out int count)
 		{
-			return Find(null, whereClause, start, pageLength, out count);
+			return Find((TransactionManager)null, whereClause, start, pageLength, out count);
 		}
 
 		public TList<TEntity> Find(TransactionManager transactionManager, string whereClause)
