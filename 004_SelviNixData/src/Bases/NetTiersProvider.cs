@@ -8,7 +8,6 @@
  * InitObject once before the type is first used, and each getter and constructor is marked to stay
  * out of line.
  */
-using SelviNix.Business;
 using System.Data.SqlClient;
 using SelviNix;
 using SelviNix.Data;

@@ -20,7 +20,6 @@ using Microsoft.Practices.EnterpriseLibrary.Data;
 using SelviNix.Common;
 using SelviNix.Entities;
 using SelviNix.Data;
-using SelviNix.Data.SqlClient;
 
 namespace SelviNix.Data.Bases
 { 

@@ -14,7 +14,6 @@ using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using SelviNix.Data.Bases;
 using SelviNix.Data;
 using SelviNix.Entities;

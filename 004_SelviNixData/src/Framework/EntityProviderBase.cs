@@ -39,7 +39,7 @@ namespace SelviNix.Data.Bases
 	/// Data access for the table of <typeparamref name="TEntity"/>, keyed by <typeparamref name="TKey"/>.
 	/// </summary>
 	public abstract class EntityProviderBase<TEntity, TKey> : IEntityProvider
-		where TEntity : class, new()
+		where TEntity : class, IEntity, new()
 		where TKey : IEntityKey, new()
 	{
 		private Database database;

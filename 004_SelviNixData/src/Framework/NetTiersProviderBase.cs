@@ -307,7 +307,7 @@ namespace SelviNix.Data.Bases
 
 		/// <summary>The table provider of an entity type, typed.</summary>
 		public EntityProviderBase<TEntity, TKey> GetProvider<TEntity, TKey>()
-			where TEntity : class, new()
+			where TEntity : class, IEntity, new()
 			where TKey : IEntityKey, new()
 		{
 			return (EntityProviderBase<TEntity, TKey>)GetProvider(typeof(TEntity));
@@ -327,21 +327,21 @@ namespace SelviNix.Data.Bases
 			}
 		}
 
-		public TList<T> InsertMultiple<T>(TransactionManager transactionManager, TList<T> entities) where T : class
+		public TList<T> InsertMultiple<T>(TransactionManager transactionManager, TList<T> entities) where T : class, IEntity
 		{
 			IEntityProvider provider = GetProvider(typeof(T));
 			RunAll(transactionManager, delegate(TransactionManager tm) { foreach (T entity in entities) provider.Insert(tm, entity); });
 			return entities;
 		}
 
-		public TList<T> UpdateMultiple<T>(TransactionManager transactionManager, TList<T> entities) where T : class
+		public TList<T> UpdateMultiple<T>(TransactionManager transactionManager, TList<T> entities) where T : class, IEntity
 		{
 			IEntityProvider provider = GetProvider(typeof(T));
 			RunAll(transactionManager, delegate(TransactionManager tm) { foreach (T entity in entities) provider.Update(tm, entity); });
 			return entities;
 		}
 
-		public TList<T> DeleteMultiple<T>(TransactionManager transactionManager, TList<T> entities) where T : class
+		public TList<T> DeleteMultiple<T>(TransactionManager transactionManager, TList<T> entities) where T : class, IEntity
 		{
 			IEntityProvider provider = GetProvider(typeof(T));
 			RunAll(transactionManager, delegate(TransactionManager tm) { foreach (T entity in entities) provider.Delete(tm, entity); });
