@@ -1,11 +1,9 @@
 /*
  * Enumerations and one result struct shared across the helper. Most members carry attributes that
- * tie them to table and column names, numeric codes and flags. Those attribute types come from the
- * imported SelviNix.Entities namespace. The enums hold no logic of their own. The interface that
+ * tie them to table and column names, numeric codes and flags. Those attribute types are declared
+ * in this namespace (DzTypeEnumAttribute.cs). The enums hold no logic of their own. The interface that
  * follows takes a DzType when downloading customs feedback for one document kind.
  */
-using SelviNix.Entities;
-
 namespace SelviNix.Common
 {
     //网报模块
@@ -67,7 +65,10 @@ namespace SelviNix.Common
         BJ,
         WD,
         SH,
-        GZ
+        GZ,
+        Company,
+        SheJiYuan,
+        Unkown
     }
 
     //电子单证类型
@@ -75,7 +76,7 @@ namespace SelviNix.Common
     {
         /// <summary>
         /// Every member before Tssb takes an implicit value counted from 0 in declaration order
-        /// (Bbgd 0, Dlzm 1, and so on to Bnsh2 28). Inserting or reordering entries therefore
+        /// (Bbgd 0, Dlzm 1, and so on to Bnsh2 32). Inserting or reordering entries therefore
         /// shifts every later number. The sixth argument is a numeric code held as a string, and it
         /// is "0" for many kinds.
         /// </summary>
@@ -154,7 +155,13 @@ namespace SelviNix.Common
         [DzTypeEnum("t_bnsh2_info", "bnsh_ID", "bnsh2_info_rep", "bnsh2_info_rep_t_bnsh2_info", "出口不能收汇(未认定)", "0", "sb_ym")]
         Bnsh2,
         //特殊申报
-        Tssb = 99
+        Tssb = 99,
+        //申报状态：待申报、预申报、正式申报、已退税
+        Dsb,
+        Ysb,
+        Zssb,
+        Yts,
+        ZSSB = Zssb
     }
 
     public enum BgdType

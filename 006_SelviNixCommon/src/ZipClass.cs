@@ -9,7 +9,6 @@
  */
 using System;
 using System.IO;
-using ICSharpCode.SharpZipLib.Checksums ;
 using ICSharpCode.SharpZipLib.Zip ;
  public class ZipClass
         //压缩文件
