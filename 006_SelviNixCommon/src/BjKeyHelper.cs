@@ -315,7 +315,7 @@ namespace SelviNix.Common
         {
             object a = new object();
             a = browser.Document.InvokeScript("sileSignetForJSON", new object[] { sourceFilePath });
-            this.OnSignFile(this, new BjSbSignFileHandlerArgs(a.ToString()));
+            this.OnSignFile(this, new SignFileInfo(a.ToString()));
         }
     }
 }

@@ -61,5 +61,12 @@ namespace SelviNix.Common
 			cookie = _cookie;
 			obj = _obj; 
 		}
+
+		/// <summary>
+		/// 读卡成功：密钥信息放在 ParameterObj
+		/// </summary>
+		public BjReadCardEventArgs(BjKeyInformation _info) : this("", true, null, _info)
+		{
+		}
 	}
 }

@@ -602,7 +602,7 @@ namespace SelviNix.Common
         /// <summary>
         /// 北京独立出来的一些东西
         /// </summary>
-        public static SatHelper Sat
+        public static ISatHelper Sat
         {
             get;
             set;

@@ -181,5 +181,22 @@ namespace SelviNix.Common
             // "202305", a null sbPc gives just "2023", and both null give an empty string.
             get { return sbYm + sbPc; }
         }
+
+        /// <summary>
+        /// 网报反馈文书ID
+        /// </summary>
+        public int SWSC_ID { get; set; }
+        /// <summary>
+        /// 网报反馈文书对应的申报ID
+        /// </summary>
+        public int SWSC_SBID { get; set; }
+        /// <summary>
+        /// 网报反馈文书通知书ID
+        /// </summary>
+        public int SWSC_TSID { get; set; }
+        /// <summary>
+        /// 网报反馈文书名称
+        /// </summary>
+        public string SWSC_NAME { get; set; }
     }
 }

@@ -29,7 +29,7 @@ namespace SelviNix.Common
     /// <summary>
     /// 外网获取税局数据辅助类
     /// </summary>
-    public class WdSatHelper : ISatHelper
+    public partial class WdSatHelper : ISatHelper
     {
         /// <summary>
         /// Shared by all instances. The static constructor creates it once with a 60-second
