@@ -37,7 +37,7 @@ using ICSharpCode.SharpZipLib.Zip ;
                 {
                     using (FileStream StreamToZip = new FileStream(FileToZip, FileMode.Open, FileAccess.Read))
                     {
-                        string fileName = FileToZip.Substring(FileToZip.LastIndexOf("\\") + 1);
+                        string fileName = FileToZip.Substring(FileToZip.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
                         ZipEntry ZipEntry = new ZipEntry(fileName);
                         ZipStream.PutNextEntry(ZipEntry);
                         ZipStream.SetLevel(9);
@@ -77,11 +77,11 @@ using ICSharpCode.SharpZipLib.Zip ;
                 //这里使用ZipOutputStream类开始压缩文件，采用缺省的缓冲区大小（4096个字节）
                 using (ZipOutputStream ZipStream = new ZipOutputStream(ZipFile))
                 {
-                    // ParentFolderName is FolderToZip up to its last backslash, so entries keep
+                    // ParentFolderName is FolderToZip up to its last backslash or slash, so entries keep
                     // the folder's own name: zipping C:\data\reports gives entries such as
-                    // reports/a.txt. FolderToZip must contain a backslash, otherwise Substring
+                    // reports/a.txt. FolderToZip must contain a backslash or slash, otherwise Substring
                     // gets a length of -1 and throws.
-                    string ParentFolderName = FolderToZip.Substring(0, FolderToZip.LastIndexOf("\\"));
+                    string ParentFolderName = FolderToZip.Substring(0, FolderToZip.LastIndexOfAny(new char[] { '\\', '/' }));
                    if (ZipFolder(FolderToZip, ZipStream, ParentFolderName) == false) { return false; }
  
                     ZipStream.Finish();
@@ -262,13 +262,15 @@ using ICSharpCode.SharpZipLib.Zip ;
                     //打开将保存到ZIP文件的文件
                     using (FileStream StreamToZip = File.OpenRead(FileToZip.ToString()))
                     {
-                       string fileName = FileToZip.ToString().Substring(FileToZip.ToString().LastIndexOf("\\") + 1); 
+                       string fileName = FileToZip.ToString().Substring(FileToZip.ToString().LastIndexOfAny(new char[] { '\\', '/' }) + 1); 
                         //创建一个新实体
                         ZipEntry ZipEntry = new ZipEntry(fileName);
+                        // The password must be set before PutNextEntry, or the entry is written
+                        // unencrypted.
+                        ZipStream.Password = (string)Password;
                         ZipStream.PutNextEntry(ZipEntry);
                         //设置密码和其他参数
                         ZipStream.SetLevel(9);
-                        ZipStream.Password = (string)Password;
                         byte[] buffer = new byte[2048];
                         System.Int32 size = StreamToZip.Read(buffer, 0, buffer.Length);
                         while (size > 0)
