@@ -13,7 +13,6 @@ using SelviNix.Entities;
 using System.Data;
 using System.Data.Odbc;
 using System.Data.OleDb;
-using System.Data.SQLite;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using Newtonsoft.Json;

@@ -195,7 +195,9 @@ namespace SelviNix.Common
                     BgdRow["xh"] = 0;
                     BgdRow["file_path"] = "";
                     // The row goes into the caller's table, so the caller sees the change even
-                    // though the result is returned as a separate list.
+                    // though the result is returned as a separate list. The one row is added
+                    // once, with the first section; adding it again would throw.
+                    if (BgdRow.RowState == DataRowState.Detached)
                     _BgdTable.Rows.Add(BgdRow);
 
                 }
