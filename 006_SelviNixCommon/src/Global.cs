@@ -13,7 +13,6 @@ using SelviNix.Entities;
 using System.Data;
 using System.Data.Odbc;
 using System.Data.OleDb;
-using System.Data.SQLite;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using Newtonsoft.Json;
@@ -602,7 +601,7 @@ namespace SelviNix.Common
         /// <summary>
         /// 北京独立出来的一些东西
         /// </summary>
-        public static SatHelper Sat
+        public static ISatHelper Sat
         {
             get;
             set;
