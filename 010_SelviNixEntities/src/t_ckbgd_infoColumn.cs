@@ -28,5 +28,47 @@ namespace SelviNix.Entities
         /// not 8 as in t_ckba_info.
         /// </summary>
         [EnumTextValue("ckbgdID")]        [ColumnEnum("ckbgd_ID", typeof(string), DbType.String, true, false, false, 2147483647)]        ckbgd_ID = 1,        [EnumTextValue("bgdno")]        [ColumnEnum("bgd_no", typeof(string), DbType.String, false, false, true, 18)]        bgd_no = 2,        [EnumTextValue("hgdjcno")]        [ColumnEnum("hgdjc_no", typeof(string), DbType.String, false, false, true, 20)]        hgdjc_no = 3,        [EnumTextValue("hxdno")]        [ColumnEnum("hxd_no", typeof(string), DbType.String, false, false, true, 10)]        hxd_no = 4,        [EnumTextValue("ljdate")]        [ColumnEnum("lj_date", typeof(DateTime), DbType.DateTime, false, false, true)]        lj_date = 5,        [EnumTextValue("spxh")]        [ColumnEnum("spxh", typeof(string), DbType.String, false, false, true, 2)]        spxh = 6,        [EnumTextValue("cmcode")]        [ColumnEnum("cmcode", typeof(string), DbType.String, false, false, true, 12)]        cmcode = 7,        [EnumTextValue("cmname")]        [ColumnEnum("cmname", typeof(string), DbType.String, false, false, true, 20)]        cmname = 8,        [EnumTextValue("hgcmname")]        [ColumnEnum("hgcmname", typeof(string), DbType.String, false, false, true, 50)]        hgcmname = 9,        [EnumTextValue("fdunit")]        [ColumnEnum("fd_unit", typeof(string), DbType.String, false, false, true, 8)]        fd_unit = 10,        [EnumTextValue("fdqnt")]        [ColumnEnum("fd_qnt", typeof(decimal), DbType.Decimal, false, false, true)]        fd_qnt = 11,        [EnumTextValue("fd2unit")]        [ColumnEnum("fd2_unit", typeof(string), DbType.String, false, false, true, 8)]        fd2_unit = 12,        [EnumTextValue("fd2qnt")]        [ColumnEnum("fd2_qnt", typeof(decimal), DbType.Decimal, false, false, true)]        fd2_qnt = 13,        [EnumTextValue("cjunit")]        [ColumnEnum("cj_unit", typeof(string), DbType.String, false, false, true, 8)]        cj_unit = 14,        [EnumTextValue("cjqnt")]        [ColumnEnum("cj_qnt", typeof(decimal), DbType.Decimal, false, false, true)]        cj_qnt = 15,        [EnumTextValue("cjtype")]        [ColumnEnum("cj_type", typeof(string), DbType.String, false, false, true, 10)]        cj_type = 16,        [EnumTextValue("ybbz")]        [ColumnEnum("yb_bz", typeof(string), DbType.String, false, false, true, 3)]        yb_bz = 17,        [EnumTextValue("cjhl")]        [ColumnEnum("cj_hl", typeof(decimal), DbType.Decimal, false, false, true)]        cj_hl = 18,        [EnumTextValue("ybamt")]        [ColumnEnum("yb_amt", typeof(decimal), DbType.Decimal, false, false, true)]        yb_amt = 19,        [EnumTextValue("yfbz")]        [ColumnEnum("yf_bz", typeof(string), DbType.String, false, false, true, 3)]        yf_bz = 20,        [EnumTextValue("yfhl")]        [ColumnEnum("yf_hl", typeof(decimal), DbType.Decimal, false, false, true)]        yf_hl = 21,        [EnumTextValue("yf")]        [ColumnEnum("yf", typeof(decimal), DbType.Decimal, false, false, true)]        yf = 22,        [EnumTextValue("yftype")]        [ColumnEnum("yf_type", typeof(string), DbType.String, false, false, true, 1)]        yf_type = 23,        [EnumTextValue("yfqnt")]        [ColumnEnum("yf_qnt", typeof(decimal), DbType.Decimal, false, false, true)]        yf_qnt = 24,        [EnumTextValue("bfbz")]        [ColumnEnum("bf_bz", typeof(string), DbType.String, false, false, true, 3)]        bf_bz = 25,        [EnumTextValue("bfhl")]        [ColumnEnum("bf_hl", typeof(decimal), DbType.Decimal, false, false, true)]        bf_hl = 26,        [EnumTextValue("bf")]        [ColumnEnum("bf", typeof(decimal), DbType.Decimal, false, false, true)]        bf = 27,        [EnumTextValue("bftype")]        [ColumnEnum("bf_type", typeof(string), DbType.String, false, false, true, 1)]        bf_type = 28,        [EnumTextValue("zfbz")]        [ColumnEnum("zf_bz", typeof(string), DbType.String, false, false, true, 3)]        zf_bz = 29,        [EnumTextValue("zfhl")]        [ColumnEnum("zf_hl", typeof(decimal), DbType.Decimal, false, false, true)]        zf_hl = 30,        [EnumTextValue("zf")]        [ColumnEnum("zf", typeof(decimal), DbType.Decimal, false, false, true)]        zf = 31,        [EnumTextValue("zftype")]        [ColumnEnum("zf_type", typeof(string), DbType.String, false, false, true, 1)]        zf_type = 32,        [EnumTextValue("tdcodeID")]        [ColumnEnum("tdcode_ID", typeof(string), DbType.String, false, false, true, 2147483647)]        tdcode_ID = 33,        [EnumTextValue("dbfcodeID")]        [ColumnEnum("dbfcode_ID", typeof(string), DbType.String, false, false, true, 2147483647)]        dbfcode_ID = 34,        [EnumTextValue("htno")]        [ColumnEnum("ht_no", typeof(string), DbType.String, false, false, true, 20)]        ht_no = 35,        [EnumTextValue("trafname")]        [ColumnEnum("traf_name", typeof(string), DbType.String, false, false, true, 50)]        traf_name = 36,        [EnumTextValue("flag")]        [ColumnEnum("flag", typeof(string), DbType.String, false, false, true, 1)]        flag = 37,        [EnumTextValue("sxflag")]        [ColumnEnum("sx_flag", typeof(bool), DbType.Boolean, false, false, true)]        sx_flag = 38,        [EnumTextValue("Add User ID")]        [ColumnEnum("AddUserID", typeof(string), DbType.String, false, false, true, 2147483647)]        AddUserID = 39,        [EnumTextValue("Add Time")]        [ColumnEnum("AddTime", typeof(string), DbType.String, false, false, true, 20)]        AddTime = 40,        [EnumTextValue("Update User ID")]        [ColumnEnum("UpdateUserID", typeof(string), DbType.String, false, false, true, 2147483647)]        UpdateUserID = 41,        [EnumTextValue("Update Time")]        [ColumnEnum("UpdateTime", typeof(string), DbType.String, false, false, true, 20)]        UpdateTime = 42,        [EnumTextValue("tdcode")]        [ColumnEnum("tdcode", typeof(string), DbType.String, false, false, true, 4)]        tdcode = 43,        [EnumTextValue("dbfcode")]        [ColumnEnum("dbfcode", typeof(string), DbType.String, false, false, true, 2)]        dbfcode = 44,
+		[ColumnEnum("Name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Name")]
+		Name = 45,
+		[ColumnEnum("Tel", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Tel")]
+		Tel = 46,
+		[ColumnEnum("CorpId", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("CorpId")]
+		CorpId = 47,
+		[ColumnEnum("CorpName", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("CorpName")]
+		CorpName = 48,
+		[ColumnEnum("SsdqId", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("SsdqId")]
+		SsdqId = 49,
+		[ColumnEnum("MentId", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("MentId")]
+		MentId = 50,
+		[ColumnEnum("Sbr", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Sbr")]
+		Sbr = 51,
+		[ColumnEnum("Jyr", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyr")]
+		Jyr = 52,
+		[ColumnEnum("Yhzh", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Yhzh")]
+		Yhzh = 53,
+		[ColumnEnum("Yhkhh", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Yhkhh")]
+		Yhkhh = 54,
+		[ColumnEnum("Active", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Active")]
+		Active = 55,
+		[ColumnEnum("ConfDate", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+		[EnumTextValue("ConfDate")]
+		ConfDate = 56,
+		[ColumnEnum("UserId", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("UserId")]
+		UserId = 57,
+		[ColumnEnum("UserData", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("UserData")]
+		UserData = 58,
 	}
 }

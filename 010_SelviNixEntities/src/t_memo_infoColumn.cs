@@ -47,6 +47,33 @@ namespace SelviNix.Entities {
         [ColumnEnum("UpdateTime", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
         [EnumTextValue("Update Time")]
         UpdateTime = 6,
-    }
+		[ColumnEnum("ohter_UserMemo", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("ohter_UserMemo")]
+		ohter_UserMemo = 7,
+		[ColumnEnum("C_LAST", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+		[EnumTextValue("c_last")]
+		c_last = 8,
+		[ColumnEnum("C_EMP", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("c_emp")]
+		c_emp = 9,
+		[ColumnEnum("shyc_ID", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Shyc_ID")]
+		Shyc_ID = 10,
+		[ColumnEnum("yzpf_begindate", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Yzpf_begindate")]
+		Yzpf_begindate = 11,
+		[ColumnEnum("yzpf_enddate", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Yzpf_enddate")]
+		Yzpf_enddate = 12,
+		[ColumnEnum("yzpf_memo", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Yzpf_memo")]
+		Yzpf_memo = 13,
+		[ColumnEnum("yzpf_question", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Yzpf_question")]
+		Yzpf_question = 14,
+		[ColumnEnum("yzpf_remark", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Yzpf_remark")]
+		Yzpf_remark = 15,
+	}
 }
 #pragma warning restore 1591

@@ -351,6 +351,281 @@ namespace SelviNix.Entities
         [EnumTextValue("flglcd")]
 		[ColumnEnum("flglcd", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
 		flglcd = 49,
-
-    }
+		[ColumnEnum("sys_Name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Sys_Name")]
+		Sys_Name = 50,
+		[ColumnEnum("nsr_Name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Nsr_Name")]
+		Nsr_Name = 51,
+		[ColumnEnum("nsr_id", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("nsr_id")]
+		nsr_id = 52,
+		[ColumnEnum("nsr_zt_id", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("nsr_zt_id")]
+		nsr_zt_id = 53,
+		[ColumnEnum("nsr_zt_name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("nsr_zt_name")]
+		nsr_zt_name = 54,
+		[ColumnEnum("klr_id", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("klr_id")]
+		klr_id = 55,
+		[ColumnEnum("klr_name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("klr_name")]
+		klr_name = 56,
+		[ColumnEnum("Legel_Name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Legel_Name")]
+		Legel_Name = 57,
+		[ColumnEnum("Legel_Zjlx", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Legel_Zjlx")]
+		Legel_Zjlx = 58,
+		[ColumnEnum("Legel_Zjhm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Legel_Zjhm")]
+		Legel_Zjhm = 59,
+		[ColumnEnum("Jyfw", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyfw")]
+		Jyfw = 60,
+		[ColumnEnum("Jyzd", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyzd")]
+		Jyzd = 61,
+		[ColumnEnum("Jyqk1", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk1")]
+		Jyqk1 = 62,
+		[ColumnEnum("Jyqk2", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk2")]
+		Jyqk2 = 63,
+		[ColumnEnum("Jyqk3", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk3")]
+		Jyqk3 = 64,
+		[ColumnEnum("Jyqk4", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk4")]
+		Jyqk4 = 65,
+		[ColumnEnum("Jyqk5", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk5")]
+		Jyqk5 = 66,
+		[ColumnEnum("Jyqk6", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk6")]
+		Jyqk6 = 67,
+		[ColumnEnum("Jyqk7", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk7")]
+		Jyqk7 = 68,
+		[ColumnEnum("Jyqk8", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk8")]
+		Jyqk8 = 69,
+		[ColumnEnum("Jyqk9", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk9")]
+		Jyqk9 = 70,
+		[ColumnEnum("Jyqk10", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk10")]
+		Jyqk10 = 71,
+		[ColumnEnum("Jyqk11", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk11")]
+		Jyqk11 = 72,
+		[ColumnEnum("Jyqk12", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk12")]
+		Jyqk12 = 73,
+		[ColumnEnum("Jyqk13", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk13")]
+		Jyqk13 = 74,
+		[ColumnEnum("Jyqk14", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk14")]
+		Jyqk14 = 75,
+		[ColumnEnum("Jyqk15", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk15")]
+		Jyqk15 = 76,
+		[ColumnEnum("Jyqk16", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk16")]
+		Jyqk16 = 77,
+		[ColumnEnum("Jyqk17", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk17")]
+		Jyqk17 = 78,
+		[ColumnEnum("Jyqk18", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk18")]
+		Jyqk18 = 79,
+		[ColumnEnum("Jyqk19", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk19")]
+		Jyqk19 = 80,
+		[ColumnEnum("Jyqk20", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk20")]
+		Jyqk20 = 81,
+		[ColumnEnum("Jyqk21", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk21")]
+		Jyqk21 = 82,
+		[ColumnEnum("Jyqk22", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk22")]
+		Jyqk22 = 83,
+		[ColumnEnum("Jyqk23", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk23")]
+		Jyqk23 = 84,
+		[ColumnEnum("Jyqk24", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk24")]
+		Jyqk24 = 85,
+		[ColumnEnum("Jyqk25", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk25")]
+		Jyqk25 = 86,
+		[ColumnEnum("Jyqk26", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk26")]
+		Jyqk26 = 87,
+		[ColumnEnum("Jyqk27", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk27")]
+		Jyqk27 = 88,
+		[ColumnEnum("Jyqk28", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk28")]
+		Jyqk28 = 89,
+		[ColumnEnum("Jyqk29", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk29")]
+		Jyqk29 = 90,
+		[ColumnEnum("Jyqk30", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk30")]
+		Jyqk30 = 91,
+		[ColumnEnum("Jyqk31", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk31")]
+		Jyqk31 = 92,
+		[ColumnEnum("Jyqk32", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk32")]
+		Jyqk32 = 93,
+		[ColumnEnum("Jyqk33", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk33")]
+		Jyqk33 = 94,
+		[ColumnEnum("Jyqk34", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk34")]
+		Jyqk34 = 95,
+		[ColumnEnum("Jyqk35", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk35")]
+		Jyqk35 = 96,
+		[ColumnEnum("Jyqk36", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk36")]
+		Jyqk36 = 97,
+		[ColumnEnum("Jyqk37", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk37")]
+		Jyqk37 = 98,
+		[ColumnEnum("Jyqk38", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk38")]
+		Jyqk38 = 99,
+		[ColumnEnum("Jyqk39", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk39")]
+		Jyqk39 = 100,
+		[ColumnEnum("Jyqk40", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Jyqk40")]
+		Jyqk40 = 101,
+		[ColumnEnum("Wqr_Name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("Wqr_Name")]
+		Wqr_Name = 102,
+		[ColumnEnum("wqr_sfzh", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqr_sfzh")]
+		wqr_sfzh = 103,
+		[ColumnEnum("wqrTel", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqrTel")]
+		wqrTel = 104,
+		[ColumnEnum("wqrSJ", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqrSJ")]
+		wqrSJ = 105,
+		[ColumnEnum("wqrXB", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqrXB")]
+		wqrXB = 106,
+		[ColumnEnum("wqhfhm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqhfhm")]
+		wqhfhm = 107,
+		[ColumnEnum("wqxxdz", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqxxdz")]
+		wqxxdz = 108,
+		[ColumnEnum("wqxxdz_dqdm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqxxdz_dqdm")]
+		wqxxdz_dqdm = 109,
+		[ColumnEnum("wqyzbm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqyzbm")]
+		wqyzbm = 110,
+		[ColumnEnum("wqCWRYYhmz", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqCWRYYhmz")]
+		wqCWRYYhmz = 111,
+		[ColumnEnum("wqlxdz", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqlxdz")]
+		wqlxdz = 112,
+		[ColumnEnum("wqlxdz_dqdm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqlxdz_dqdm")]
+		wqlxdz_dqdm = 113,
+		[ColumnEnum("wqlxdzyzbm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqlxdzyzbm")]
+		wqlxdzyzbm = 114,
+		[ColumnEnum("wqdzyx", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("wqdzyx")]
+		wqdzyx = 115,
+		[ColumnEnum("jhr_name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhr_name")]
+		jhr_name = 116,
+		[ColumnEnum("jhrxb", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrxb")]
+		jhrxb = 117,
+		[ColumnEnum("jhrTel", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrTel")]
+		jhrTel = 118,
+		[ColumnEnum("jhrsj", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrsj")]
+		jhrsj = 119,
+		[ColumnEnum("jhwqrgxdm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhwqrgxdm")]
+		jhwqrgxdm = 120,
+		[ColumnEnum("jhrsfzh", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrsfzh")]
+		jhrsfzh = 121,
+		[ColumnEnum("jhrhfhm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrhfhm")]
+		jhrhfhm = 122,
+		[ColumnEnum("jhrCWRYYhmz", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrCWRYYhmz")]
+		jhrCWRYYhmz = 123,
+		[ColumnEnum("jhrxxdz", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrxxdz")]
+		jhrxxdz = 124,
+		[ColumnEnum("jhrxxdz_dqdm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrxxdz_dqdm")]
+		jhrxxdz_dqdm = 125,
+		[ColumnEnum("jhryzbm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhryzbm")]
+		jhryzbm = 126,
+		[ColumnEnum("jhrlxdz", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrlxdz")]
+		jhrlxdz = 127,
+		[ColumnEnum("jhrlxdz_dqdm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrlxdz_dqdm")]
+		jhrlxdz_dqdm = 128,
+		[ColumnEnum("jhrlxdzyzbm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrlxdzyzbm")]
+		jhrlxdzyzbm = 129,
+		[ColumnEnum("jhrdzyx", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("jhrdzyx")]
+		jhrdzyx = 130,
+		[ColumnEnum("scjmxm", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("scjmxm")]
+		scjmxm = 131,
+		[ColumnEnum("zxzk", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("zxzk")]
+		zxzk = 132,
+		[ColumnEnum("swjg_id", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("swjg_id")]
+		swjg_id = 133,
+		[ColumnEnum("swjg_name", typeof(string), System.Data.DbType.String, false, false, true)]
+		[EnumTextValue("swjg_name")]
+		swjg_name = 134,
+		[ColumnEnum("ysck", typeof(int), System.Data.DbType.Int32, false, false, true)]
+		[EnumTextValue("ysck")]
+		ysck = 135,
+		[ColumnEnum("dqyc_xgsj", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+		[EnumTextValue("dqyc_xgsj")]
+		dqyc_xgsj = 136,
+		[ColumnEnum("dqfw_xgsj", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+		[EnumTextValue("dqfw_xgsj")]
+		dqfw_xgsj = 137,
+		[ColumnEnum("tj_sj", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+		[EnumTextValue("tj_sj")]
+		tj_sj = 138,
+		[ColumnEnum("djty_sj", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+		[EnumTextValue("djty_sj")]
+		djty_sj = 139,
+		[ColumnEnum("ldate", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+		[EnumTextValue("Ldate")]
+		Ldate = 140,
+		[ColumnEnum("lnbr", typeof(int), System.Data.DbType.Int32, false, false, true)]
+		[EnumTextValue("Lnbr")]
+		Lnbr = 141,
+	}
 }

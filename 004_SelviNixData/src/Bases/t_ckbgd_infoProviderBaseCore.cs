@@ -348,7 +348,7 @@ namespace SelviNix.Data.Bases
 				// columns: a member with value 3 reads ordinal 2. The ID is written to
 				// OriginalCkbgd_ID without a DBNull check, so a database null here would fail the
 				// string cast.
-				entity.OriginalCkbgd_ID = (System.String)reader[((int)t_ckbgd_infoColumn.Ckbgd_ID - 1)];
+				entity.OriginalCkbgd_ID = (System.String)reader[((int)t_ckbgd_infoColumn.ckbgd_ID - 1)];
 				// Nullable text columns follow one pattern: DBNull becomes a C# null, and any
 				// other value is cast to string.
 				if (reader.IsDBNull(((int)t_ckbgd_infoColumn.Name - 1)))
@@ -408,10 +408,10 @@ namespace SelviNix.Data.Bases
 					entity.UserData = null;
 				else
 					entity.UserData = (System.String)reader[((int)t_ckbgd_infoColumn.UserData - 1)];
-				if (reader.IsDBNull(((int)t_ckbgd_infoColumn.Flag - 1)))
+				if (reader.IsDBNull(((int)t_ckbgd_infoColumn.flag - 1)))
 					entity.Flag = null;
 				else
-					entity.Flag = (System.String)reader[((int)t_ckbgd_infoColumn.Flag - 1)];
+					entity.Flag = (System.String)reader[((int)t_ckbgd_infoColumn.flag - 1)];
 				// AcceptChanges runs only after every field has been assigned. If any cast above
 				// throws, it is skipped and the entity is left partly updated.
 				entity.AcceptChanges();
@@ -436,7 +436,7 @@ namespace SelviNix.Data.Bases
 				// Only the first row of the first table is used, and any further rows are ignored.
 				// An empty DataSet, or a first table with no rows, throws at this line. Ordinals
 				// are computed as enum value minus one, the same as in the reader version.
-				entity.OriginalCkbgd_ID = (System.String)dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.Ckbgd_ID - 1)];
+				entity.OriginalCkbgd_ID = (System.String)dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.ckbgd_ID - 1)];
 				// Null handling mirrors the reader version, but nulls are detected by comparing
 				// the cell with DBNull.Value instead of calling IsDBNull.
 				if (dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.Name - 1)] != DBNull.Value)
@@ -494,8 +494,8 @@ namespace SelviNix.Data.Bases
 					entity.UserData = (System.String)dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.UserData - 1)];
 				else
 					entity.UserData = null;
-				if (dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.Flag - 1)] != DBNull.Value)
-					entity.Flag = (System.String)dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.Flag - 1)];
+				if (dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.flag - 1)] != DBNull.Value)
+					entity.Flag = (System.String)dataSet.Tables[0].Rows[0][((int)t_ckbgd_infoColumn.flag - 1)];
 				else
 					entity.Flag = null;
 				// As in the reader version, AcceptChanges is reached only if every column above

@@ -17,7 +17,7 @@ namespace SelviNix.Data.Bases
 	/// <summary>
 	/// One column of a table, taken from a Column enum member and its ColumnEnum attribute.
 	/// </summary>
-	public sealed class EntityColumn
+	public sealed class TableColumn
 	{
 		public string MemberName;
 		public string Name;
@@ -37,10 +37,10 @@ namespace SelviNix.Data.Bases
 	public sealed class EntityColumnMap
 	{
 		private static readonly Dictionary<Type, EntityColumnMap> maps = new Dictionary<Type, EntityColumnMap>();
-		private static readonly Dictionary<Type, Dictionary<string, EntityColumn>> enumColumns = new Dictionary<Type, Dictionary<string, EntityColumn>>();
+		private static readonly Dictionary<Type, Dictionary<string, TableColumn>> enumColumns = new Dictionary<Type, Dictionary<string, TableColumn>>();
 
 		private readonly Type entityType;
-		private readonly List<EntityColumn> columns;
+		private readonly List<TableColumn> columns;
 
 		private EntityColumnMap(Type entityType)
 		{
@@ -48,9 +48,9 @@ namespace SelviNix.Data.Bases
 			Type columnEnum = FindColumnEnum(entityType);
 			if (columnEnum == null)
 				throw new InvalidOperationException("No column enum " + entityType.Name + "Column describes the table of " + entityType.FullName + ".");
-			this.columns = new List<EntityColumn>(GetEnumColumns(columnEnum).Values);
-			this.columns.Sort(delegate(EntityColumn a, EntityColumn b) { return ColumnOrder(columnEnum, a).CompareTo(ColumnOrder(columnEnum, b)); });
-			foreach (EntityColumn column in this.columns)
+			this.columns = new List<TableColumn>(GetEnumColumns(columnEnum).Values);
+			this.columns.Sort(delegate(TableColumn a, TableColumn b) { return ColumnOrder(columnEnum, a).CompareTo(ColumnOrder(columnEnum, b)); });
+			foreach (TableColumn column in this.columns)
 			{
 				PropertyInfo property = FindProperty(entityType, column.MemberName) ?? FindProperty(entityType, column.Name);
 				if (property != null && property.CanRead && property.CanWrite && property.GetIndexParameters().Length == 0)
@@ -79,29 +79,29 @@ namespace SelviNix.Data.Bases
 			get { return this.entityType.Name; }
 		}
 
-		public IList<EntityColumn> Columns
+		public IList<TableColumn> Columns
 		{
 			get { return this.columns; }
 		}
 
 		/// <summary>The primary key columns in enum order.</summary>
-		public List<EntityColumn> KeyColumns
+		public List<TableColumn> KeyColumns
 		{
-			get { return this.columns.FindAll(delegate(EntityColumn c) { return c.IsPrimaryKey; }); }
+			get { return this.columns.FindAll(delegate(TableColumn c) { return c.IsPrimaryKey; }); }
 		}
 
 		/// <summary>The column with this name (case-insensitive), or null.</summary>
-		public EntityColumn Find(string columnName)
+		public TableColumn Find(string columnName)
 		{
-			return this.columns.Find(delegate(EntityColumn c) { return string.Equals(c.Name, columnName, StringComparison.OrdinalIgnoreCase); });
+			return this.columns.Find(delegate(TableColumn c) { return string.Equals(c.Name, columnName, StringComparison.OrdinalIgnoreCase); });
 		}
 
 		/// <summary>The column a Column enum member describes.</summary>
-		public static EntityColumn GetColumn(Enum column)
+		public static TableColumn GetColumn(Enum column)
 		{
 			if (column == null)
 				throw new ArgumentNullException("column");
-			EntityColumn result;
+			TableColumn result;
 			if (!GetEnumColumns(column.GetType()).TryGetValue(column.ToString(), out result))
 				throw new ArgumentException("The enum member " + column.GetType().Name + "." + column + " carries no ColumnEnum attribute.", "column");
 			return result;
@@ -113,19 +113,19 @@ namespace SelviNix.Data.Bases
 			return GetColumn(column).Name;
 		}
 
-		private static int ColumnOrder(Type columnEnum, EntityColumn column)
+		private static int ColumnOrder(Type columnEnum, TableColumn column)
 		{
 			return Convert.ToInt32(Enum.Parse(columnEnum, column.MemberName), CultureInfo.InvariantCulture);
 		}
 
-		private static Dictionary<string, EntityColumn> GetEnumColumns(Type columnEnum)
+		private static Dictionary<string, TableColumn> GetEnumColumns(Type columnEnum)
 		{
 			lock (enumColumns)
 			{
-				Dictionary<string, EntityColumn> result;
+				Dictionary<string, TableColumn> result;
 				if (enumColumns.TryGetValue(columnEnum, out result))
 					return result;
-				result = new Dictionary<string, EntityColumn>();
+				result = new Dictionary<string, TableColumn>();
 				foreach (FieldInfo field in columnEnum.GetFields(BindingFlags.Public | BindingFlags.Static))
 				{
 					foreach (CustomAttributeData data in CustomAttributeData.GetCustomAttributes(field))
@@ -133,7 +133,7 @@ namespace SelviNix.Data.Bases
 						if (data.Constructor.DeclaringType.Name != "ColumnEnumAttribute" || data.ConstructorArguments.Count < 6)
 							continue;
 						IList<CustomAttributeTypedArgument> args = data.ConstructorArguments;
-						EntityColumn column = new EntityColumn();
+						TableColumn column = new TableColumn();
 						column.MemberName = field.Name;
 						column.Name = (string)args[0].Value;
 						column.ClrType = (Type)args[1].Value;
@@ -180,7 +180,7 @@ namespace SelviNix.Data.Bases
 		}
 
 		/// <summary>A column's value in an entity, as a parameter value (DBNull for null).</summary>
-		public object GetValue(object entity, EntityColumn column)
+		public object GetValue(object entity, TableColumn column)
 		{
 			if (column.Property == null)
 				return DBNull.Value;
@@ -189,7 +189,7 @@ namespace SelviNix.Data.Bases
 		}
 
 		/// <summary>Sets a column's value in an entity from a database value.</summary>
-		public void SetValue(object entity, EntityColumn column, object value)
+		public void SetValue(object entity, TableColumn column, object value)
 		{
 			if (column.Property == null)
 				return;
@@ -229,7 +229,7 @@ namespace SelviNix.Data.Bases
 			SetMember(entity, "SuppressEntityEvents", true);
 			for (int i = 0; i < reader.FieldCount; i++)
 			{
-				EntityColumn column = Find(reader.GetName(i));
+				TableColumn column = Find(reader.GetName(i));
 				if (column != null)
 					SetValue(entity, column, reader.GetValue(i));
 			}
@@ -242,7 +242,7 @@ namespace SelviNix.Data.Bases
 		/// </summary>
 		public void MarkSaved(object entity)
 		{
-			foreach (EntityColumn column in this.KeyColumns)
+			foreach (TableColumn column in this.KeyColumns)
 			{
 				if (column.Property != null)
 					SetMember(entity, "Original" + column.Property.Name, column.Property.GetValue(entity, null));

@@ -110,7 +110,7 @@ namespace SelviNix.Data.Bases
 			List<SqlFilterParameter> where = new List<SqlFilterParameter>();
 			foreach (DictionaryEntry entry in key.ToDictionary())
 			{
-				EntityColumn column = Map.Find((string)entry.Key);
+				TableColumn column = Map.Find((string)entry.Key);
 				if (column == null)
 					throw new ArgumentException("The key names " + entry.Key + ", which is no column of " + Map.TableName + ".", "key");
 				where.Add(new SqlFilterParameter("@k" + where.Count, column.Name, entry.Value));
@@ -281,8 +281,8 @@ namespace SelviNix.Data.Bases
 			OnInsert(entity);
 			List<string> names = new List<string>();
 			List<SqlFilterParameter> values = new List<SqlFilterParameter>();
-			EntityColumn identity = null;
-			foreach (EntityColumn column in Map.Columns)
+			TableColumn identity = null;
+			foreach (TableColumn column in Map.Columns)
 			{
 				if (column.IsIdentity)
 				{
@@ -327,7 +327,7 @@ namespace SelviNix.Data.Bases
 			OnUpdate(entity);
 			List<string> sets = new List<string>();
 			List<SqlFilterParameter> values = new List<SqlFilterParameter>();
-			foreach (EntityColumn column in Map.Columns)
+			foreach (TableColumn column in Map.Columns)
 			{
 				if (column.IsIdentity || column.Property == null)
 					continue;
@@ -397,7 +397,7 @@ namespace SelviNix.Data.Bases
 			List<SqlFilterParameter> where = new List<SqlFilterParameter>();
 			foreach (DictionaryEntry entry in key.ToDictionary())
 			{
-				EntityColumn column = Map.Find((string)entry.Key);
+				TableColumn column = Map.Find((string)entry.Key);
 				if (column == null)
 					throw new ArgumentException("The key names " + entry.Key + ", which is no column of " + Map.TableName + ".", "key");
 				where.Add(new SqlFilterParameter("@k" + where.Count, column.Name, entry.Value));
@@ -426,7 +426,7 @@ namespace SelviNix.Data.Bases
 		/// <summary>Deletes the rows whose key columns equal the values, in key column order.</summary>
 		protected bool DeleteByKeyValues(TransactionManager transactionManager, params object[] keyValues)
 		{
-			List<EntityColumn> keys = Map.KeyColumns;
+			List<TableColumn> keys = Map.KeyColumns;
 			if (keys.Count != keyValues.Length)
 				throw new ArgumentException(Map.TableName + " has " + keys.Count + " key columns, not " + keyValues.Length + ".");
 			List<SqlFilterParameter> where = new List<SqlFilterParameter>();
@@ -517,7 +517,7 @@ namespace SelviNix.Data.Bases
 		private static List<SqlFilterParameter> KeyOf(TEntity entity, bool original)
 		{
 			List<SqlFilterParameter> where = new List<SqlFilterParameter>();
-			foreach (EntityColumn column in Map.KeyColumns)
+			foreach (TableColumn column in Map.KeyColumns)
 			{
 				object value = Map.GetValue(entity, column);
 				if (original && column.Property != null)
@@ -607,7 +607,7 @@ namespace SelviNix.Data.Bases
 				{
 					DbParameter parameter = command.CreateParameter();
 					parameter.ParameterName = p.Name;
-					EntityColumn column = p.Column == null ? null : Map.Find(p.Column);
+					TableColumn column = p.Column == null ? null : Map.Find(p.Column);
 					if (column != null)
 						parameter.DbType = column.DbType;
 					parameter.Value = p.Value ?? DBNull.Value;
@@ -648,7 +648,7 @@ namespace SelviNix.Data.Bases
 			{
 				foreach (SqlFilterParameter p in parameters)
 				{
-					EntityColumn column = Map.Find(p.Column);
+					TableColumn column = Map.Find(p.Column);
 					AddInParameter(command, p.Name, column == null ? DbType.String : column.DbType, p.Value);
 				}
 			}
@@ -670,7 +670,7 @@ namespace SelviNix.Data.Bases
 		private DbCommand GetWriteCommand(string kind, TEntity entity, ParameterDirection keyDirection)
 		{
 			DbCommand command = CreateDbCommandWrapper("[dbo].[p_" + Map.TableName + "_" + kind + "_for_CS]");
-			foreach (EntityColumn column in Map.Columns)
+			foreach (TableColumn column in Map.Columns)
 			{
 				if (column.Property == null)
 					continue;

@@ -37,7 +37,7 @@ namespace SelviNix.Data
 		{
 			EntityColumnMap map = EntityColumnMap.For(entity.GetType());
 			OrderedDictionary values = new OrderedDictionary();
-			foreach (EntityColumn column in map.Columns)
+			foreach (TableColumn column in map.Columns)
 				if (column.Property != null)
 					values[column.Name] = map.GetValue(entity, column);
 			return values;

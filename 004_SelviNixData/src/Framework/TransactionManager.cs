@@ -199,3 +199,25 @@ namespace SelviNix.Data
 		}
 	}
 }
+
+namespace SelviNix.Data
+{
+	/// <summary>List helpers the providers' fill code calls.</summary>
+	public static class TListExtensions
+	{
+		/// <summary>Adds a loaded entity without raising the list's change events.</summary>
+		public static void AddNoChangeEvent<T>(this SelviNix.Entities.TList<T> list, T item) where T : SelviNix.Entities.IEntity
+		{
+			bool raise = list.RaiseListChangedEvents;
+			list.RaiseListChangedEvents = false;
+			try
+			{
+				list.Add(item);
+			}
+			finally
+			{
+				list.RaiseListChangedEvents = raise;
+			}
+		}
+	}
+}
