@@ -22,8 +22,6 @@ using DA=SelviNix.Data;
 using SelviNix.Entities;
 using SelviNix.Data;
 using SelviNix.Common;
-using Microsoft.Practices.EnterpriseLibrary.Logging;
-using Microsoft.Practices.EnterpriseLibrary.Security;
 
 namespace SelviNix.Services
 {		
@@ -567,9 +565,9 @@ namespace SelviNix.Services
 		[System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Delete)]
         public override bool Delete(t_user_info entity)
 		{
-			// Only the key matters: the delete runs by _user_ID through the key and string
+			// Only the key matters: the delete runs by User_ID through the key and string
 			// overloads, so other field values on entity are ignored.
-			return Delete(entity.Key);
+			return Delete(entity.EntityId);
 		}
 		
 		/// <summary>
