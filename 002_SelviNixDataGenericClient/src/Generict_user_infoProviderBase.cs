@@ -2,11 +2,10 @@
  * Provides the generic-client base for t_user_info record access by overriding the
  * t_user_infoProviderBase operations: delete, find, paged retrieval, bulk insert, insert and
  * update. The three-argument constructor stores the connection string, the stored-procedure flag
- * and the provider invariant name, and it resolves a DbProviderFactory from that name. The
- * parameterless constructor leaves all of these unset. Every override returns a fixed result
- * without reading those fields or touching a data store: queries give null with count set to 0,
- * and Delete, Insert and Update report true. The public properties do not read or write the fields
- * either.
+ * and the provider invariant name, and it resolves a DbProviderFactory from that name; the
+ * parameterless constructor leaves all of these unset. The operations run through the generic
+ * provider's SQL over the table's columns on the provider's database; the lookup and delete by
+ * User_ID go by that key column.
  */
 using System;
 using System.Data.Common;
@@ -73,26 +72,20 @@ namespace SelviNix.Data.GenericClient
 		
 		public string ConnectionString
 		{
-			// Always returns null, independent of _connectionString, and the setter discards its
-			// value; setting "abc" and then reading gives null.
-			get { return null; }
-			set { }
+			get { return _connectionString; }
+			set { _connectionString = value; }
 		}
 		
 		public bool UseStoredProcedure
 		{
-			// Always reports true, even when the constructor was given false, and assignments are
-			// discarded.
-			get { return true; }
-			set { }
+			get { return _useStoredProcedure; }
+			set { _useStoredProcedure = value; }
 		}
 		
 		public string ProviderInvariantName
 		{
-			// Always returns null rather than the name passed to the constructor; assigned values
-			// are discarded.
-			get { return null; }
-			set { }
+			get { return _providerInvariantName; }
+			set { _providerInvariantName = value; }
 		}
 
 		#endregion
@@ -107,8 +100,7 @@ namespace SelviNix.Data.GenericClient
 		/// </summary>
 		public override bool Delete(TransactionManager transactionManager, string _user_ID)
 		{
-			//No Code is generated because you modified the input parameters
-			return true;
+			return DeleteByKeyValues(transactionManager, _user_ID);
 		} //Delete(TransactionManager transactionManager, string _user_ID)
 		#endregion
 
@@ -133,11 +125,7 @@ namespace SelviNix.Data.GenericClient
 		/// <returns>A strong typed collection of <see cref="t_user_info"/> instances.</returns>
 		public override TList<t_user_info> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
-			//No Code is generated because you modified the input parameters
-			count=0;
-			// Gives null rather than an empty TList, with count 0 whatever start and pageLength
-			// are; callers must null-check before iterating.
-			return null;
+			return base.Find(transactionManager, whereClause, start, pageLength, out count);
 		}
 		#endregion
 
@@ -147,8 +135,7 @@ namespace SelviNix.Data.GenericClient
 		/// </summary>
 		public override TList<t_user_info> FindSome(string whereClause, string orderBy)
 		{
-			//No Code is generated because you modified the input parameters
-			return null;
+			return base.FindSome(whereClause, orderBy);
 		}
 		#endregion
 		#region Find - By IFilterParameterCollection or 'SQL Filter Collection'
@@ -173,11 +160,7 @@ namespace SelviNix.Data.GenericClient
 
 		public override TList<t_user_info> Find(TransactionManager transactionManager, IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			//No Code is generated because you modified the input parameters
-			count=0;
-			// Same fixed result as the where-clause Find: count is 0 and the list is null,
-			// whatever the parameter collection holds.
-			return null;
+			return base.Find(transactionManager, parameters, orderBy, start, pageLength, out count);
 		}
 		#endregion
 
@@ -207,11 +190,7 @@ namespace SelviNix.Data.GenericClient
 		/// <param name="count">An integer that represents the complete row set count</param>
 		public override t_user_info GetByUser_ID(TransactionManager transactionManager, string _user_ID, int start, int pageLength, out int count)
 		{
-			//No Code is generated because you modified the input parameters
-			count=0;
-			// Null here looks the same to callers as the documented "no record found" result, for
-			// every _user_ID.
-			return null;
+			return GetByColumns(transactionManager, start, pageLength, out count, "User_ID", _user_ID);
 		}
 		#endregion
 		
@@ -235,11 +214,7 @@ namespace SelviNix.Data.GenericClient
 		/// <returns>A strong typed collection of <c>t_user_info</c> instances.</returns>
 		public override TList<t_user_info> GetAll(TransactionManager transactionManager, int start, int pageLength, out int count)
 		{
-			//No Code is generated because you modified the input parameters
-			count=0;
-			// Returns null with count 0 for any paging window; for example, start 7 with
-			// pageLength 3 still yields null and not rows 7 to 9.
-			return null;
+			return base.GetAll(transactionManager, start, pageLength, out count);
 		}
 		#endregion
 		#region GetPaged (Paged)
@@ -248,10 +223,7 @@ namespace SelviNix.Data.GenericClient
 		/// </summary>
 		public override TList<t_user_info> GetPaged(TransactionManager transactionManager, string whereClause, string orderBy, int start, int pageLength, out int count)
 		{
-			//No Code is generated because you modified the input parameters
-			count=0;
-			// Null list with a zero count, matching the other paged methods in this class.
-			return null;
+			return base.GetPaged(transactionManager, whereClause, orderBy, start, pageLength, out count);
 		}	
 		#endregion
 				
@@ -264,7 +236,7 @@ namespace SelviNix.Data.GenericClient
 		/// </summary>
 		public override void BulkInsert(TransactionManager transactionManager, TList<t_user_info> entities)
 		{
-			//No Code is generated because you modified the input parameters
+			base.BulkInsert(transactionManager, entities);
 		} // End BulkInsert
 		#endregion
 		
@@ -279,8 +251,7 @@ namespace SelviNix.Data.GenericClient
 		/// <param name="entity"><c>t_user_info</c> object to insert.</param>
 		public override bool Insert(TransactionManager transactionManager, t_user_info entity)
 		{
-			//No Code is generated because you modified the Update Parameters tab in the generator.
-			return true;
+			return base.Insert(transactionManager, entity);
 		}
 		
 		#endregion
@@ -300,8 +271,7 @@ namespace SelviNix.Data.GenericClient
 		/// <param name="entity"><c>t_user_info</c> object to update.</param>
 		public override bool Update(TransactionManager transactionManager, t_user_info entity)
 		{
-			//No Code is generated because you modified the Update Parameters tab in the generator.
-			return true;
+			return base.Update(transactionManager, entity);
 		}
 		#endregion
 		#endregion

@@ -42,7 +42,7 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, SelviNix.Entities.t_ckhwlwfqmsqsm_infoKey key)
 		{
-			return true;
+			return Delete(transactionManager, key.GUID);
 		}
 
 		/// <summary>
@@ -60,7 +60,7 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns true if operation suceeded.</returns>
 		public bool Delete(string _gUID)
 		{
-			return true;
+			return Delete(null, _gUID);
 		}
 		
 		#endregion
@@ -77,7 +77,8 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public override SelviNix.Entities.t_ckhwlwfqmsqsm_info Get(TransactionManager transactionManager, SelviNix.Entities.t_ckhwlwfqmsqsm_infoKey key, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetByGUID(transactionManager, key.GUID, start, pageLength, out count);
 		}
 
 

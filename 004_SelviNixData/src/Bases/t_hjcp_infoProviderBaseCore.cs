@@ -3,8 +3,9 @@
  * by hjcp_ID and by the ss_ym and sb_no pair, plus delete, fill, refresh, deep-load and deep-save
  * members. Only the overloads that take a TransactionManager together with an out count, and the
  * Delete that takes a TransactionManager and a string, are abstract, so a derived class must
- * implement exactly those. Every other method here returns a fixed value (true, null, or count -1)
- * and ignores its arguments, and none of them calls the abstract overloads. RefreshEntity and
+ * implement exactly those. The key-based Delete and Get, and Delete by string, hand over to those
+ * abstract overloads; the other lookups here return a fixed value (null, or count -1) and ignore
+ * their arguments. RefreshEntity and
  * DeepLoad have empty bodies, so the entity passed in is never changed. The NoInlining attribute
  * stops the JIT from inlining these methods, so each call keeps its own stack frame.
  */
@@ -38,9 +39,7 @@ namespace SelviNix.Data.Bases
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public override bool Delete(TransactionManager transactionManager, SelviNix.Entities.t_hjcp_infoKey key)
 		{
-			// Returns true for any key, including null, and never uses transactionManager or the
-			// key, so a caller that checks the result always sees success.
-			return true;
+			return Delete(transactionManager, key.hjcp_ID);
 		}
 
 		/// <summary>
@@ -51,10 +50,7 @@ namespace SelviNix.Data.Bases
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public bool Delete(string _hjcp_ID)
 		{
-			// Returns true whatever _hjcp_ID is. It does not call the abstract
-			// Delete(TransactionManager, string), so a derived override of that method runs only
-			// when it is called directly.
-			return true;
+			return Delete(null, _hjcp_ID);
 		}
 		
 		/// <summary>
@@ -76,9 +72,8 @@ namespace SelviNix.Data.Bases
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		public override SelviNix.Entities.t_hjcp_info Get(TransactionManager transactionManager, SelviNix.Entities.t_hjcp_infoKey key, int start, int pageLength)
 		{
-			// Returns null for every key, start and pageLength, so a caller must check for null
-			// before reading properties.
-			return null;
+			int count;
+			return GetByhjcp_ID(transactionManager, key.hjcp_ID, start, pageLength, out count);
 		}
 		
 		/// <summary>

@@ -1,13 +1,12 @@
 /*
  * Declares the abstract provider base for t_user_info records keyed by t_user_infoKey, plus
  * filter, parameterized-filter and sort builder classes for t_user_infoColumn that only forward
- * their constructors to the generic base builders. Every concrete provider member returns a fixed
- * value (true, null, or a count of 0) and reads no data source. The overrides of Delete, Get,
- * DeepLoad and DeepSave, and the static Fill and RefreshEntity helpers, ignore their arguments.
- * Only two members can reach data: the abstract Delete(TransactionManager, string) and the paged
- * GetByUser_ID with an out count, which a derived provider must supply. None of the concrete
- * overloads here calls either of them, so overriding those two does not change what these
- * overloads return.
+ * their constructors to the generic base builders. The key-based Delete and Get unwrap the key's
+ * User_ID, and every Delete and GetByUser_ID overload fills in the defaults (no transaction
+ * manager, start 0, page length int.MaxValue, a discarded count) before handing over to the two
+ * abstract members a derived provider supplies: Delete(TransactionManager, string) and the paged
+ * GetByUser_ID with an out count. Fill and RefreshEntity map reader rows onto entities by column
+ * name, and DeepSave saves the entity alone (the table has no child collections).
  */
 using System;
 
@@ -48,10 +47,7 @@ namespace SelviNix.Data.Bases
 		///<returns>Returns true if operation suceeded.</returns>
 		public override bool Delete(TransactionManager transactionManager, SelviNix.Entities.t_user_infoKey key)
 		{
-            // Returns true for any transaction manager and key, null ones included, without
-            // calling the abstract Delete(TransactionManager, string) overload, so a caller gets
-            // true whether or not a matching row exists.
-            return true;
+			return Delete(transactionManager, key.User_ID);
 		}
 
 		///<summary>
@@ -60,10 +56,7 @@ namespace SelviNix.Data.Bases
 		///<param name="_user_ID">. Primary Key.</param>
 		public bool Delete(string _user_ID)
 		{
-            // This overload has no transaction manager and also returns true directly. Nothing is
-            // passed on to the abstract overload, so any _user_ID, including null or an empty
-            // string, yields true.
-            return true;
+			return Delete(null, _user_ID);
 		}
 
 		///<summary>
@@ -90,10 +83,7 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public override SelviNix.Entities.t_user_info Get(TransactionManager transactionManager, SelviNix.Entities.t_user_infoKey key, int start, int pageLength)
 		{
-			// Returns null for every key and page window. The start and pageLength values are not
-			// range-checked, so negative or zero values also just produce null, and callers must
-			// treat null as the only result.
-			return null;
+			return GetByUser_ID(transactionManager, key.User_ID, start, pageLength);
 		}
 		
 		/// <summary>
@@ -103,10 +93,8 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public SelviNix.Entities.t_user_info GetByUser_ID(string _user_ID)
 		{
-            // Yields null for any _user_ID. The paged and transactional overloads below behave the
-            // same way, so none of the GetByUser_ID entry points reaches the abstract overload
-            // with the out count.
-            return null;
+			int count;
+			return GetByUser_ID(null, _user_ID, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -118,9 +106,8 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public SelviNix.Entities.t_user_info GetByUser_ID(string _user_ID, int start, int pageLength)
 		{
-            // The start and pageLength values are accepted but not used: start 0 with pageLength 1
-            // returns null exactly as start 10 with pageLength 50 does.
-            return null;
+			int count;
+			return GetByUser_ID(null, _user_ID, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -131,9 +118,8 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public SelviNix.Entities.t_user_info GetByUser_ID(TransactionManager transactionManager, string _user_ID)
 		{
-            // The transaction manager is never consulted, so passing a null manager raises no
-            // exception here and the result is still null.
-            return null;
+			int count;
+			return GetByUser_ID(transactionManager, _user_ID, 0, int.MaxValue, out count);
 		}
 		
 		/// <summary>
@@ -146,9 +132,8 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public SelviNix.Entities.t_user_info GetByUser_ID(TransactionManager transactionManager, string _user_ID, int start, int pageLength)
 		{
-			// Gives the same null result as the other overloads and produces no total row count,
-			// unlike the abstract signature that follows.
-			return null;
+			int count;
+			return GetByUser_ID(transactionManager, _user_ID, start, pageLength, out count);
 		}
 		
 		/// <summary>
@@ -172,13 +157,7 @@ namespace SelviNix.Data.Bases
 		/// <returns>Returns an instance of the Entity class.</returns>
 		public SelviNix.Entities.t_user_info GetByUser_ID(string _user_ID, int start, int pageLength, out int count)
 		{
-            // The out parameter must be assigned before the method returns, so count is set to 0.
-            // A caller paging through results with this overload always sees zero total rows,
-            // whatever _user_ID, start or pageLength it passes.
-            count = 0;
-            // The entity result is null in every case, so the pair (count 0, null) is the only
-            // outcome this overload can produce.
-            return null;
+			return GetByUser_ID(null, _user_ID, start, pageLength, out count);
 		}			
 		#endregion
 		
@@ -198,10 +177,13 @@ namespace SelviNix.Data.Bases
 		/// <returns>A  list with the first row starting at the specified index.</returns>
 		public static SelviNix.Entities.TList<SelviNix.Entities.t_user_info> Fill(IDataReader reader, SelviNix.Entities.TList<SelviNix.Entities.t_user_info> rows, int start, int pageLength)
 		{
-            // The rows collection passed in is neither filled nor returned, and the reader is
-            // never read. The result is null even when rows is non-null, so a caller that uses the
-            // return value instead of its own list must handle null.
-            return null;
+			// Skips the first start rows, then adds up to pageLength rows, each a loaded entity.
+			for (int i = 0; i < start; i++)
+				if (!reader.Read())
+					return rows;
+			for (int i = 0; i < pageLength && reader.Read(); i++)
+				rows.Add(GetItem(reader));
+			return rows;
 		}
 		
 		/// <summary>
@@ -211,6 +193,8 @@ namespace SelviNix.Data.Bases
 		/// <param name="entity">The <see cref="SelviNix.Entities.t_user_info"/> object to refresh.</param>
 		public static void RefreshEntity(IDataReader reader, SelviNix.Entities.t_user_info entity)
 		{
+			if (reader.Read())
+				Bases.EntityColumnMap.For(typeof(SelviNix.Entities.t_user_info)).Fill(reader, entity);
 		}
 		
 		/// <summary>
@@ -220,6 +204,8 @@ namespace SelviNix.Data.Bases
 		/// <param name="entity">The <see cref="SelviNix.Entities.t_user_info"/> object to refresh.</param>
 		public static void RefreshEntity(DataSet dataSet, SelviNix.Entities.t_user_info entity)
 		{
+			using (IDataReader reader = dataSet.Tables[0].CreateDataReader())
+				RefreshEntity(reader, entity);
 		}
 		#endregion
 		
@@ -260,10 +246,7 @@ namespace SelviNix.Data.Bases
 		/// <param name="innerList">A collection of child types for easy access.</param>
 		public override bool DeepSave(TransactionManager transactionManager, SelviNix.Entities.t_user_info entity, DeepSaveType deepSaveType, System.Type[] childTypes, DeepSession innerList)
 		{
-            // Reports true for any entity and DeepSaveType. Like the empty DeepLoad above, it
-            // never walks the childTypes array or the DeepSession list, so a null entity or null
-            // childTypes is accepted without error.
-            return true;
+			return base.DeepSave(transactionManager, entity, deepSaveType, childTypes, innerList);
 		}
 		
 		#endregion

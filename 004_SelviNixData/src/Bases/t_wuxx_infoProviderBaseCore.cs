@@ -3,9 +3,10 @@
  * Every convenience GetBywuxx_ID overload funnels into the one abstract five-argument overload
  * that a derived provider must implement. When a caller leaves something out, the overloads fill
  * in a null transaction manager, a start of 0, a page length of int.MaxValue, or a throwaway
- * count. Deleting by string ID likewise has an abstract, transaction-aware form. The key-based Get
- * and Delete overrides, Fill, RefreshEntity, DeepLoad and DeepSave do not reach the data source in
- * this class; they return fixed values or have empty bodies.
+ * count. Deleting by string ID likewise has an abstract, transaction-aware form, which the
+ * key-based Delete reaches as the key-based Get reaches GetBywuxx_ID. Fill, RefreshEntity, DeepLoad
+ * and DeepSave do not reach the data source in this class; they return fixed values or have empty
+ * bodies.
  */
 using System;
 using System.Data;
@@ -31,7 +32,8 @@ namespace SelviNix.Data.Bases
 		/// <param name="pageLength">Number of rows to return.</param>
 		public override SelviNix.Entities.t_wuxx_info Get(TransactionManager transactionManager, SelviNix.Entities.t_wuxx_infoKey key, int start, int pageLength)
 		{
-			return null;
+			int count;
+			return GetBywuxx_ID(transactionManager, key.wuxx_ID, start, pageLength, out count);
 		}
 		
         #region GetBywuxx_ID
@@ -142,14 +144,14 @@ namespace SelviNix.Data.Bases
 		/// <returns>Always returns true.</returns>
 		public override bool Delete(TransactionManager transactionManager, SelviNix.Entities.t_wuxx_infoKey key)
 		{
-			return true;
+			return Delete(transactionManager, key.wuxx_ID);
 		}	
 	
 		/// <param name="_wuxx_ID">. Primary Key.</param>
 		/// <returns>Always returns true.</returns>
 		public bool Delete(string _wuxx_ID)
 		{
-			return true;
+			return Delete(null, _wuxx_ID);
 		}
 		
 		/// <summary>
