@@ -242,11 +242,6 @@ namespace SelviNix.Data.Bases
 		/// </summary>
 		public void MarkSaved(object entity)
 		{
-			foreach (TableColumn column in this.KeyColumns)
-			{
-				if (column.Property != null)
-					SetMember(entity, "Original" + column.Property.Name, column.Property.GetValue(entity, null));
-			}
 			SetMember(entity, "IsNew", false);
 			MethodInfo accept = entity.GetType().GetMethod("AcceptChanges", Type.EmptyTypes);
 			if (accept != null)
