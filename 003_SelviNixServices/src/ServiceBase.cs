@@ -16,7 +16,7 @@ namespace SelviNix.Services
 	/// Reads and writes the table of <typeparamref name="TEntity"/>.
 	/// </summary>
 	public abstract class ServiceBase<TEntity, TKey>
-		where TEntity : class, IEntity, new()
+		where TEntity : IEntity, new()
 		where TKey : IEntityKey, new()
 	{
 		/// <summary>The table's provider in the default provider.</summary>

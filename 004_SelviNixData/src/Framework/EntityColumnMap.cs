@@ -216,7 +216,7 @@ namespace SelviNix.Data.Bases
 		}
 
 		/// <summary>Builds an entity from the reader's current row, matching columns by name.</summary>
-		public TEntity MapFromReader<TEntity>(IDataReader reader) where TEntity : class, new()
+		public TEntity MapFromReader<TEntity>(IDataReader reader) where TEntity : new()
 		{
 			TEntity entity = new TEntity();
 			Fill(reader, entity);

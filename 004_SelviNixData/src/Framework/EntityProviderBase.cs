@@ -39,7 +39,7 @@ namespace SelviNix.Data.Bases
 	/// Data access for the table of <typeparamref name="TEntity"/>, keyed by <typeparamref name="TKey"/>.
 	/// </summary>
 	public abstract class EntityProviderBase<TEntity, TKey> : IEntityProvider
-		where TEntity : class, IEntity, new()
+		where TEntity : IEntity, new()
 		where TKey : IEntityKey, new()
 	{
 		private Database database;
@@ -117,7 +117,7 @@ namespace SelviNix.Data.Bases
 			}
 			int count;
 			TList<TEntity> rows = Select(transactionManager, EqualsClause(where), where, null, start, pageLength, out count);
-			return rows.Count > 0 ? rows[0] : null;
+			return rows.Count > 0 ? rows[0] : default(TEntity);
 		}
 
 		public TEntity Get(TKey key)
@@ -267,7 +267,7 @@ namespace SelviNix.Data.Bases
 		protected TEntity GetByColumns(TransactionManager transactionManager, int start, int pageLength, out int count, params object[] columnsAndValues)
 		{
 			TList<TEntity> rows = FindByColumns(transactionManager, start, pageLength, out count, columnsAndValues);
-			return rows.Count > 0 ? rows[0] : null;
+			return rows.Count > 0 ? rows[0] : default(TEntity);
 		}
 
 		#endregion

@@ -307,7 +307,7 @@ namespace SelviNix.Data.Bases
 
 		/// <summary>The table provider of an entity type, typed.</summary>
 		public EntityProviderBase<TEntity, TKey> GetProvider<TEntity, TKey>()
-			where TEntity : class, IEntity, new()
+			where TEntity : IEntity, new()
 			where TKey : IEntityKey, new()
 		{
 			return (EntityProviderBase<TEntity, TKey>)GetProvider(typeof(TEntity));
