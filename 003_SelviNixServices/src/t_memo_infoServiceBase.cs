@@ -1,8 +1,9 @@
 /*
  * Gives callers one typed entry point for memo records keyed by t_memo_infoKey, through the
- * operations that ServiceBase declares. The methods that reach data forward straight to the static
- * Tt_memo_infoProvider: lookup by memo_ID, GetAll, where-clause paging and counting, and searches
- * by where-clause or filter parameters, with optional sort columns or order-by text. Each service
+ * operations that ServiceBase declares. Lookup by memo_ID, GetAll, where-clause paging and counting,
+ * and searches by where-clause or filter parameters, with optional sort columns or order-by text,
+ * forward straight to the static Tt_memo_infoProvider; the paged forms, writes, deletes and deep
+ * loads and saves go through ServiceBase and the memo table's provider of DataRepository.Provider. Each service
  * method makes one provider call with no extra state, so these calls need no particular order. The
  * DataObject and DataObjectMethod attributes let ASP.NET data source designers offer these methods
  * as select, insert, update and delete operations. Static fields are shared by every instance and
@@ -36,8 +37,15 @@ namespace SelviNix.Services
         ///</summary>	
         public static t_memo_info Createt_memo_info(System.String _memo_ID, System.Int32? _type, System.String _yw_no, System.String _memos, System.DateTime? _addTime, System.DateTime? _updateTime)
         {
-           	 return null;
-        }
+			t_memo_info entity = new t_memo_info();
+			entity.memo_ID = _memo_ID;
+			entity.type = _type;
+			entity.yw_no = _yw_no;
+			entity.memos = _memos;
+			entity.AddTime = _addTime;
+			entity.UpdateTime = _updateTime;
+			return entity;
+		}
         
         #endregion
 
@@ -50,7 +58,7 @@ namespace SelviNix.Services
     	///</summary>
     	public static SecurityContext<t_memo_info> SecurityContext
 		{
-			get { return null; }	
+			get { return securityContext; }	
 		}
 		
 		#endregion
@@ -78,8 +86,8 @@ namespace SelviNix.Services
 		///</summary>
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public override t_memo_info Get(t_memo_infoKey key)
-		{		
-			return null;		
+		{
+			return GetBymemo_ID(key.memo_ID);
 		}
 
 		
@@ -101,10 +109,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual t_memo_info GetBymemo_ID(System.String _memo_ID, int start, int pageLength, out int totalCount)
 		{
-			// C# requires every out parameter to be assigned before the method returns, so the
-			// count is set on this path as well.
-			totalCount = 0;
-			return null;
+			return DataRepository.t_memo_infoProvider.GetBymemo_ID(_memo_ID, start, pageLength, out totalCount);
 		}
  
 		#endregion
@@ -132,8 +137,7 @@ namespace SelviNix.Services
 		///<returns>Returns a typed collection of t_memo_info objects.</returns>
 		public virtual TList<t_memo_info> GetAll(int start, int pageLength, out int totalCount)
 		{
-			totalCount = 0;
-			return null;
+			return SelectAll(start, pageLength, out totalCount);
 		}
 
 		///<summary>
@@ -142,8 +146,7 @@ namespace SelviNix.Services
 		///<returns>Returns a typed collection of t_memo_info objects.</returns>
 		public virtual TList<t_memo_info> GetPaged(out int totalCount)
 		{
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, 0, Int32.MaxValue, out totalCount);
 		}
 		
 		///<summary>
@@ -152,8 +155,7 @@ namespace SelviNix.Services
 		///<returns>Returns a typed collection of t_memo_info objects.</returns>
 		public virtual TList<t_memo_info> GetPaged(int start, int pageLength, out int totalCount)
 		{
-			totalCount = 0;
-			return null;
+			return GetPaged(null, null, start, pageLength, out totalCount);
 		}
         
         ///<summary>
@@ -201,14 +203,13 @@ namespace SelviNix.Services
 		///<returns>Returns a typed collection of t_memo_info objects.</returns>
 		public override TList<t_memo_info> Find(string whereClause, int start, int pageLength, out int totalCount)
 		{
-			// The out count must be assigned on every return path, so it is set before returning.
-			totalCount = 0;
-			return null;
+			return base.Find(whereClause, start, pageLength, out totalCount);
 		}
 		
 		public override TList<t_memo_info> FindSome(string whereClause, string orderBy)
 		{
-			return null;
+			int count;
+			return GetPaged(whereClause, orderBy, 0, Int32.MaxValue, out count);
 		}
        
         ///<summary>
@@ -250,10 +251,7 @@ namespace SelviNix.Services
 		///<returns>Returns a typed collection of t_memo_info objects.</returns>
 		public virtual TList<t_memo_info> Find(IFilterParameterCollection parameters, ISortColumnCollection sortColumns, int start, int pageLength, out int count)
 		{
-			// As in the other paged overloads, the out count is assigned before returning, because
-			// the language requires it.
-			count = 0;
-			return null;
+			return Find(parameters, sortColumns.GetColumnNamesString(), start, pageLength, out count);
 		}
 		
 		///<summary>
@@ -262,8 +260,7 @@ namespace SelviNix.Services
 		///<returns>Returns a typed collection of t_memo_info objects.</returns>
 		public virtual TList<t_memo_info> Find(IFilterParameterCollection parameters, string orderBy, int start, int pageLength, out int count)
 		{
-			count = 0;
-			return null;
+			return DataRepository.t_memo_infoProvider.Find(TransactionManager, parameters, orderBy, start, pageLength, out count);
 		}
 		
 		#endregion
@@ -278,7 +275,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]		
 		public override bool Insert(t_memo_info entity)
 		{
-			return true;
+			return base.Insert(entity);
 		}
 		
 		///<summary>
@@ -287,7 +284,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Insert)]		
 		public virtual TList<t_memo_info> Insert(TList<t_memo_info> entityCollection)
 		{
-			return null;		
+			return DataRepository.Provider.InsertMultiple(TransactionManager, entityCollection);
 		}
 		
 		#endregion
@@ -301,7 +298,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]		
 		public override bool Update(t_memo_info entity)
 		{
-			return true;
+			return base.Update(entity);
 		}
 		
 		///<summary>
@@ -310,7 +307,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]		
 		public virtual TList<t_memo_info> Update(TList<t_memo_info> entityCollection)
 		{
-			return null;
+			return DataRepository.Provider.UpdateMultiple(TransactionManager, entityCollection);
 		}
 
 		///<summary>
@@ -319,7 +316,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]		
 		public override t_memo_info Save(t_memo_info entity)
 		{
-			return null;
+			return base.Save(entity);
 		}
 		
 		///<summary>
@@ -328,7 +325,9 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual TList<t_memo_info> Save(TList<t_memo_info> entityCollection)
 		{
-			return null;
+			foreach (t_memo_info entity in entityCollection)
+				Save(entity);
+			return entityCollection;
 		}		
 		
 		#endregion
@@ -342,7 +341,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public override bool Delete(t_memo_info entity)
 		{
-			return true;
+			return base.Delete(entity);
 		}
 		
 		///<summary>
@@ -351,7 +350,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual TList<t_memo_info> Delete(TList<t_memo_info> entityCollection)
 		{
-			return null;
+			return DataRepository.Provider.DeleteMultiple(TransactionManager, entityCollection);
 		}
 
 		///<summary>
@@ -360,7 +359,7 @@ namespace SelviNix.Services
 		///<returns>Returns true if operation is successful.</returns>
 		public bool Delete(t_memo_infoKey key)
 		{
-			return true;
+			return DataRepository.Provider.Delete(TransactionManager, key);
 		}
         
 		///<summary>
@@ -370,7 +369,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Delete)]
 		public virtual bool Delete(System.String _memo_ID)
 		{
-			return true;
+			return Delete(new t_memo_infoKey(_memo_ID));
 		}
 		
 		#endregion
@@ -385,7 +384,10 @@ namespace SelviNix.Services
         [DataObjectMethod(DataObjectMethodType.Select)]
         public virtual t_memo_info DeepLoadBymemo_ID(System.String _memo_ID, bool deep, SelviNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
-			return null;
+			t_memo_info entity = GetBymemo_ID(_memo_ID);
+			if (entity != null)
+				DeepLoad(entity, deep, deepLoadType, childTypes);
+			return entity;
 		}
         
         ///<summary>
@@ -395,7 +397,8 @@ namespace SelviNix.Services
         [DataObjectMethod(DataObjectMethodType.Select)]
         public virtual void DeepLoad(t_memo_info entity)
         {
-        }
+			DeepLoad(entity, false, SelviNix.Data.DeepLoadType.IncludeChildren);
+		}
         
         ///<summary>
 		/// Load all of the De-Normalized (Flatten) child(ren) of the parent for Many-to-Many relationship.
@@ -405,6 +408,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(t_memo_info entity, bool deep)
 		{
+			DeepLoad(entity, deep, SelviNix.Data.DeepLoadType.IncludeChildren);
 		}
 
 		///<summary>
@@ -417,6 +421,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(t_memo_info entity, bool deep, SelviNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			DataRepository.t_memo_infoProvider.DeepLoad(TransactionManager, entity, deep, deepLoadType, childTypes, new DeepSession());
 		}
 
 		///<summary>
@@ -432,6 +437,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<t_memo_info> entityCollection)
 		{
+			DeepLoad(entityCollection, false, SelviNix.Data.DeepLoadType.IncludeChildren);
 		}
 
 		///<summary>
@@ -448,6 +454,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select)]
 		public virtual void DeepLoad(TList<t_memo_info> entityCollection, bool deep)
 		{
+			DeepLoad(entityCollection, deep, SelviNix.Data.DeepLoadType.IncludeChildren);
 		}
 
 		///<summary>
@@ -466,6 +473,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Select, false)]
 		public override void DeepLoad(TList<t_memo_info> entityCollection, bool deep, SelviNix.Data.DeepLoadType deepLoadType, params Type[] childTypes)
 		{
+			base.DeepLoad(entityCollection, deep, deepLoadType, childTypes);
 		}
 
 
@@ -480,7 +488,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(t_memo_info entity)
 		{
-			return true;
+			return base.DeepSave(entity);
 		}
 		
 		///<summary>
@@ -488,8 +496,8 @@ namespace SelviNix.Services
 		///</summary>
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(t_memo_info entity, SelviNix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
-		{				
-			return true;
+		{
+			return base.DeepSave(entity, deepSaveType, childTypes);
 		}
 		
 		///<summary>
@@ -498,7 +506,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public virtual bool DeepSave(TList<t_memo_info> entityCollection)
 		{
-			return true;
+			return DeepSave(entityCollection, SelviNix.Data.DeepSaveType.IncludeChildren);
 		}
 		
 		///<summary>
@@ -507,7 +515,7 @@ namespace SelviNix.Services
 		[DataObjectMethod(DataObjectMethodType.Update)]
 		public override bool DeepSave(TList<t_memo_info> entityCollection, SelviNix.Data.DeepSaveType deepSaveType, params Type[] childTypes)
 		{
-			return true;
+			return base.DeepSave(entityCollection, deepSaveType, childTypes);
 		}	
 		
 		#endregion
