@@ -51,8 +51,8 @@ CREATE TABLE "t_sysinf_info" (
   "PrivilegeVersion" int,
   "ewm" varchar(32),
   "flglcd" text,
-  "sys_Name" text,
-  "nsr_Name" text,
+  "Sys_Name" text,
+  "Nsr_Name" text,
   "nsr_id" text,
   "nsr_zt_id" text,
   "nsr_zt_name" text,
@@ -141,8 +141,8 @@ CREATE TABLE "t_sysinf_info" (
   "dqfw_xgsj" datetime,
   "tj_sj" datetime,
   "djty_sj" datetime,
-  "ldate" datetime,
-  "lnbr" int,
+  "Ldate" datetime,
+  "Lnbr" int,
   PRIMARY KEY ("sys_ID")
 );
 CREATE TABLE "t_bbgd_info" (
@@ -283,6 +283,10 @@ CREATE TABLE "t_tdcode_info" (
   "AddTime" varchar(20),
   "UpdateUserID" text,
   "UpdateTime" varchar(20),
+  "Tdqd" text,
+  "Tdqlrdm" text,
+  "Tdqlrmc" text,
+  "Xh_bz" text,
   PRIMARY KEY ("tdcode_ID")
 );
 CREATE TABLE "t_tshzb_info" (
@@ -486,8 +490,8 @@ CREATE TABLE "t_memo_info" (
   "AddTime" datetime,
   "UpdateTime" datetime,
   "ohter_UserMemo" text,
-  "C_LAST" datetime,
-  "C_EMP" text,
+  "c_last" datetime,
+  "c_emp" text,
   "shyc_ID" text,
   "yzpf_begindate" text,
   "yzpf_enddate" text,
@@ -1208,6 +1212,8 @@ CREATE TABLE "t_user_info" (
   "AddTime" text,
   "UpdateUserID" text,
   "UpdateTime" text,
+  "quser_id" text,
+  "user_sts" int,
   PRIMARY KEY ("User_ID")
 );
 CREATE TABLE "t_lsck_info" (

@@ -2,6 +2,7 @@
  * TList<T>: the bindable list of entities that providers return and that an entity names as its
  * ParentCollection. It finds by predicate, sorts, tells whether any member changed, and keeps the
  * entities removed from it (DeletedItems) until AcceptChanges, so a provider can delete them.
+ * A DataTable can travel with the list.
  */
 using System;
 using System.Collections;
@@ -22,6 +23,8 @@ namespace SelviNix.Entities
         [NonSerialized]
         private EntityManager entityManager;
 
+        private System.Data.DataTable dataTable;
+
         public TList()
         {
         }
@@ -37,6 +40,20 @@ namespace SelviNix.Entities
         /// A filter text kept with the list (the criteria it was loaded by).
         /// </summary>
         public string Filter { get; set; }
+
+        /// <summary>
+        /// A table kept with the list, named after its entity type, for rows that travel with it
+        /// (Merge adds their columns).
+        /// </summary>
+        public System.Data.DataTable DataTable
+        {
+            get
+            {
+                if (dataTable == null)
+                    dataTable = new System.Data.DataTable(typeof(T).Name);
+                return dataTable;
+            }
+        }
 
         /// <summary>
         /// The manager that caches lists loaded by filter.
@@ -165,6 +182,23 @@ namespace SelviNix.Entities
         {
             foreach (T item in new List<T>(this))
                 action(item);
+        }
+
+        /// <summary>
+        /// Adds an entity without telling bound controls (a loader adds many, then resets once).
+        /// </summary>
+        public void AddNoChangeEvent(T item)
+        {
+            bool raise = RaiseListChangedEvents;
+            RaiseListChangedEvents = false;
+            try
+            {
+                Add(item);
+            }
+            finally
+            {
+                RaiseListChangedEvents = raise;
+            }
         }
 
         public void AddRange(IEnumerable<T> items)

@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_bbzm_info: the entity t_bbzm_info (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_bbzm_info: the entity t_bbzm_info (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;
@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_bbzm_info : EntityBase<t_bbzm_info, t_bbzm_infoKey, t_bbzm_infoColumn>, It_bbzm_info
     {
         public string bbzm_ID { get { return Get<string>(t_bbzm_infoColumn.bbzm_ID); } set { Set(t_bbzm_infoColumn.bbzm_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originalbbzm_ID { get { return (string)GetOriginalValue("bbzm_ID"); } set { SetOriginalPropertyValue("bbzm_ID", value, value); } }
         public string ss_ym { get { return Get<string>(t_bbzm_infoColumn.ss_ym); } set { Set(t_bbzm_infoColumn.ss_ym, value); } }
         public string sb_no { get { return Get<string>(t_bbzm_infoColumn.sb_no); } set { Set(t_bbzm_infoColumn.sb_no, value); } }

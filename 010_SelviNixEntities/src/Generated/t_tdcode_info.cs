@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_tdcode_info: the entity t_tdcode_info (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_tdcode_info: the entity t_tdcode_info (its columns over EntityBase<>), its key, the columns the document import reads beyond its interface.
  */
 using System;
 using System.Collections;
@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public partial class t_tdcode_info : EntityBase<t_tdcode_info, t_tdcode_infoKey, t_tdcode_infoColumn>, It_tdcode_info
     {
         public string tdcode_ID { get { return Get<string>(t_tdcode_infoColumn.tdcode_ID); } set { Set(t_tdcode_infoColumn.tdcode_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltdcode_ID { get { return (string)GetOriginalValue("tdcode_ID"); } set { SetOriginalPropertyValue("tdcode_ID", value, value); } }
         public string tdcode { get { return Get<string>(t_tdcode_infoColumn.tdcode); } set { Set(t_tdcode_infoColumn.tdcode, value); } }
         public string tdname { get { return Get<string>(t_tdcode_infoColumn.tdname); } set { Set(t_tdcode_infoColumn.tdname, value); } }
@@ -41,5 +42,14 @@ namespace SelviNix.Entities
             get { return (string)ValueDictionary["tdcode_ID"]; }
             set { ValueDictionary["tdcode_ID"] = value; }
         }
+    }
+
+    public partial class t_tdcode_info
+    {
+        // Columns the document import reads beyond its interface, held in InnerData.
+        public string Tdqd { get { return Get<string>(t_tdcode_infoColumn.Tdqd); } set { Set(t_tdcode_infoColumn.Tdqd, value); } }
+        public string Tdqlrdm { get { return Get<string>(t_tdcode_infoColumn.Tdqlrdm); } set { Set(t_tdcode_infoColumn.Tdqlrdm, value); } }
+        public string Tdqlrmc { get { return Get<string>(t_tdcode_infoColumn.Tdqlrmc); } set { Set(t_tdcode_infoColumn.Tdqlrmc, value); } }
+        public string Xh_bz { get { return Get<string>(t_tdcode_infoColumn.Xh_bz); } set { Set(t_tdcode_infoColumn.Xh_bz, value); } }
     }
 }

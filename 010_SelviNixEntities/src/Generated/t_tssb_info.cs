@@ -1,5 +1,5 @@
 /*
- * Generated entity of table t_tssb_info: the Base t_tssb_infoBase (its columns over EntityBase<>) and its key.
+ * Generated entity of table t_tssb_info: the Base t_tssb_infoBase (its columns over EntityBase<>), its key.
  */
 using System;
 using System.Collections;
@@ -10,6 +10,7 @@ namespace SelviNix.Entities
     public abstract partial class t_tssb_infoBase : EntityBase<t_tssb_info, t_tssb_infoKey, t_tssb_infoColumn>, It_tssb_info
     {
         public string tssb_ID { get { return Get<string>(t_tssb_infoColumn.tssb_ID); } set { Set(t_tssb_infoColumn.tssb_ID, value); } }
+        [System.ComponentModel.Browsable(false)]
         public string Originaltssb_ID { get { return (string)GetOriginalValue("tssb_ID"); } set { SetOriginalPropertyValue("tssb_ID", value, value); } }
         public string ldlp_no { get { return Get<string>(t_tssb_infoColumn.ldlp_no); } set { Set(t_tssb_infoColumn.ldlp_no, value); } }
         public string dpcode_ID { get { return Get<string>(t_tssb_infoColumn.dpcode_ID); } set { Set(t_tssb_infoColumn.dpcode_ID, value); } }
