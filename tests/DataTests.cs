@@ -55,6 +55,33 @@ namespace SelviNix.Tests
         }
 
         [Fact]
+        public void NamedConnectionReadsTheProgramFoldersDbconfigAndWorksOnItsOwnDatabase()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), NewPrefix());
+            string file = Path.Combine(dir, "archive.mbdb");
+            string name = NewPrefix();
+            Assert.NotNull(new GenericNetTiersProvider { ConnectionString = "Data Source=" + file, ProviderInvariantName = "System.Data.SQLite" }.DB);
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "config", "dbconfig.config");
+            Directory.CreateDirectory(Path.GetDirectoryName(config));
+            File.WriteAllText(config, "<configuration><connectionStrings><add name=\"" + name + "\" connectionString=\"Data Source=" + file + "\" providerName=\"System.Data.SQLite\" /></connectionStrings></configuration>");
+            try
+            {
+                DataRepository.AddConnection(name, null);
+                NetTiersProvider archive = DataRepository.Connections[name].Provider;
+                Assert.NotSame(DataRepository.Provider, archive);
+                string id = NewPrefix();
+                Assert.True(archive.t_jljg_infoProvider.Insert(new t_jljg_info { jljg_ID = id, ss_ym = "202612" }));
+                Assert.Equal(1, archive.GetRecordCount(null, "jljg_ID = '" + id + "'", "t_jljg_info"));
+                Assert.Equal(0, DataRepository.Provider.GetRecordCount(null, "jljg_ID = '" + id + "'", "t_jljg_info"));
+            }
+            finally
+            {
+                File.Delete(config);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
         public void UserRoundTripThroughItsService()
         {
             var service = new t_user_infoService();
