@@ -14,7 +14,6 @@ using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Data;
-using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using SelviNix.Data.Bases;
 using SelviNix.Data;
 using SelviNix.Entities;
@@ -80,7 +79,7 @@ namespace SelviNix.Data.Bases
 		{
 			// Forwards memo_ID and the paging window unchanged; the count reported by the
 			// implementation is not surfaced here.
-			return Get(transactionManager, key.memo_ID, start, pageLength);
+			return GetBymemo_ID(transactionManager, key.memo_ID, start, pageLength);
 		}
 		
 		/// <summary>
