@@ -15,6 +15,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Xml.Serialization;
+using SelviNix.Entities.Properties;
 
 namespace SelviNix.Entities
 {
@@ -43,8 +44,7 @@ namespace SelviNix.Entities
 		{
             /// <summary>
             /// Backing field for the data object's EntityState; the constructor leaves it unset, so
-            /// it stays null until assigned, which is why Clone and CancelChanges check it for
-            /// null.
+            /// it is Unchanged (the enum's default) until assigned.
             /// </summary>
             private EntityState currentEntityState;
                 
@@ -67,8 +67,7 @@ namespace SelviNix.Entities
 			public string UpdateTime;
 			
 			/// <summary>
-			/// Passes a null copy map on to the dictionary overload, which in turn hands it to the
-			/// state object's own clone.
+			/// Passes a null copy map on to the dictionary overload.
 			/// </summary>
 			public object Clone()
 			{
@@ -76,17 +75,15 @@ namespace SelviNix.Entities
 			}
 			
 			/// <summary>
-			/// Builds a new data object field by field. Strings are immutable and flag is a
-			/// nullable value type, so copying these values makes the copy independent; only the
-			/// state object needs its own clone, made through ICloneableEx and cast back, which
-			/// requires the state type to implement that interface.
+			/// Builds a new data object field by field. Strings are immutable and flag and the
+			/// state are value types, so copying these values makes the copy independent.
 			/// </summary>
 			public object Clone(System.Collections.IDictionary existingCopies)
 			{
 				t_ywlxcode_infoEntityData _tmp = new t_ywlxcode_infoEntityData();
-            	// A null state is left null in the copy instead of being cloned.
+            	// The state is a value and is copied as it is.
             	if (this.EntityState != null)
-					_tmp.EntityState = (EntityState)((ICloneableEx)this.EntityState).Clone(existingCopies);
+					_tmp.EntityState = this.EntityState;
             	_tmp.ywlxcode_ID = this.ywlxcode_ID;
             	_tmp.Originalywlxcode_ID = this.Originalywlxcode_ID;
             	_tmp.ywlxcode = this.ywlxcode;
@@ -756,8 +753,8 @@ namespace SelviNix.Entities
 		}
 		/// <summary>
 		/// Puts the backup object back in place of the row and closes the edit; outside an edit it
-		/// does nothing, and it raises no PropertyChanged. Because the backup carries its own clone
-		/// of the state object, the state held at BeginEdit returns too. Example: BeginEdit with
+		/// does nothing, and it raises no PropertyChanged. Because the backup carries its own copy
+		/// of the state, the state held at BeginEdit returns too. Example: BeginEdit with
 		/// ywlxname "A", set "B", CancelEdit restores "A".
 		/// </summary>
 		void System.ComponentModel.IEditableObject.CancelEdit() 
@@ -801,7 +798,7 @@ namespace SelviNix.Entities
 		{
 			if (this.ee != null)
 			{
-				ee(this, EventArgs.Empty);
+				ee(this, null);
 			}
 			
 		}
@@ -949,19 +946,19 @@ namespace SelviNix.Entities
             EntityState es = this.entityData.EntityState;
 
             // Is there any work to do?
-            if (es.IsNew) return; // It was never persisted, so don't touch the datavalues
+            if (es == EntityState.Added) return; // It was never persisted, so don't touch the datavalues
             
             // Adopts the accepted snapshot object itself as the row rather than a copy and clears
             // the reference, so only a later AcceptChanges provides a snapshot again.
             // PropertyChanged with an empty name tells binding clients that every property may
             // have changed. Example: accepted ywlxname "A", then set "B"; this restores "A" and
-            // marks the restored state old.
+            // marks the record Unchanged.
             this.entityData = this._originalData;
             _originalData = null;
             this.OnPropertyChanged(string.Empty);
 
             // Mark datastorage as old
-            this.entityData.EntityState.IsOld = true;
+            this.entityData.EntityState = EntityState.Unchanged;
         }
         #endregion
         /// <summary>
@@ -980,24 +977,22 @@ namespace SelviNix.Entities
             EntityState es = this.entityData.EntityState;
         
             // Is there any work to do, if not then return.
-            if (!es.IsDirty) return; 
+            if (es == EntityState.Unchanged) return; 
             
             // Are we deleted?
-            if (es.IsDeleted)
+            if (es == EntityState.Deleted)
             {
                 // Then its dead now
-                this.entityData.EntityState.IsDead = true;
+                this.entityData.EntityState = EntityState.Deleted;
                 return;
             }
 
-            // The snapshot is cloned before the flags below are reset, so it holds this moment's
-            // values for CancelChanges and the change checks to compare against. es refers to the
-            // live state object, so the following assignments change the entity's own state:
-            // afterwards it is neither new, deleted, dead nor dirty, only old.
+            // The snapshot is cloned before the state is reset, so it holds this moment's values
+            // for CancelChanges and the change checks to compare against; afterwards the entity
+            // is Unchanged.
             _originalData = (t_ywlxcode_infoEntityData)this.entityData.Clone();
             // Specify the state of the data
-            es.IsNew = es.IsDeleted = es.IsDead = es.IsDirty = false;
-            es.IsOld = true;
+            this.entityData.EntityState = EntityState.Unchanged;
         }
         
         #region Property Changed Helpers
@@ -1300,21 +1295,15 @@ namespace SelviNix.Entities
 			get {return this.entityData.EntityState;}
 			set 
 			{
-				// Rejects a null state with ArgumentNullException.
+				// A state is a value and never null, so this check never throws.
 				if (value == null)
 					throw (new ArgumentNullException("value"));
 
 				// Get the current state
 				var es = this.entityData.EntityState;
 				
-				// Copies the five flags into the existing state object instead of storing the
-				// passed one, so the caller's object stays separate and the data object's state
-				// reference is kept; this needs the data object to already have a state.
-				es.IsNew = value.IsNew;
-				es.IsDirty = value.IsDirty;
-				es.IsOld = value.IsOld;
-				es.IsDead = value.IsDead;
-				es.IsDeleted = value.IsDeleted;
+				// Stores the new state in the data object.
+				this.entityData.EntityState = value;
 			}
 		}
 		#endregion
@@ -1391,72 +1380,5 @@ ywlxcode_ID);
 		#endregion
 	}
 
-	 #region Column Enum
-	/// <summary>
-	/// The enumeration of all columns in the <c>t_ywlxcode_info</c>
-	/// </summary>
-	public enum t_ywlxcode_infoColumn
-	{
-	 /// <summary>
-	 /// Represents the <c>ywlxcode_ID</c> column
-	 /// </summary>
-	 ywlxcode_ID,
-	 
-	 /// <summary>
-	 /// Represents the <c>Originalywlxcode_ID</c> column
-	 /// </summary>
-	 Originalywlxcode_ID,
-	 
-	 /// <summary>
-	 /// Represents the <c>ywlxcode</c> column
-	 /// </summary>
-	 ywlxcode,
-	 
-	 /// <summary>
-	 /// Represents the <c>ywlxname</c> column
-	 /// </summary>
-	 ywlxname,
-	 
-	 /// <summary>
-	 /// Represents the <c>note</c> column
-	 /// </summary>
-	 note,
-	 
-	 /// <summary>
-	 /// Represents the <c>tsflag</c> column
-	 /// </summary>
-	 tsflag,
-	 
-	 /// <summary>
-	 /// Represents the <c>flag</c> column
-	 /// </summary>
-	 flag,
-	 
-	 /// <summary>
-	 /// Represents the <c>codeNo</c> column
-	 /// </summary>
-	 codeNo,
-	 
-	 /// <summary>
-	 /// Represents the <c>AddUserID</c> column
-	 /// </summary>
-	 AddUserID,
-	 
-	 /// <summary>
-	 /// Represents the <c>AddTime</c> column
-	 /// </summary>
-	 AddTime,
-	 
-	 /// <summary>
-	 /// Represents the <c>UpdateUserID</c> column
-	 /// </summary>
-	 UpdateUserID,
-	 
-	 /// <summary>
-	 /// Represents the <c>UpdateTime</c> column
-	 /// </summary>
-	 UpdateTime
-	}
-	#endregion
 }
 #pragma warning restore 1591

@@ -7,12 +7,19 @@ namespace SelviNix.Entities
     /// </summary>
     [Serializable]
     [System.CLSCompliant(true)]
-    public class t_sysinf_info : t_sysinf_infoBase
+    public partial class t_sysinf_info : t_sysinf_infoBase
     {
         /// <summary>
         /// Creates a new <see cref="t_sysinf_info"/> instance.
         /// </summary>
         public t_sysinf_info()
+        {
+        }
+
+        /// <summary>
+        /// The constructor Copy uses; existingCopies maps the records already copied.
+        /// </summary>
+        public t_sysinf_info(System.Collections.IDictionary existingCopies)
         {
         }
     }
