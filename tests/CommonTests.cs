@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using ICSharpCode.SharpZipLib.Zip;
 using SelviNix.Common;
+using SelviNix.Entities;
 using Xunit;
 
 namespace SelviNix.Tests
@@ -101,6 +102,76 @@ namespace SelviNix.Tests
             Assert.Equal("ok/good.txt", File.ReadAllText(P(dir, "out", "ok", "good.txt")));
         }
 
+        static TList<t_tdcode_info> Codes(string tdqd, string code, string xhBz, string name)
+        {
+            var list = new TList<t_tdcode_info>();
+            list.Add(new t_tdcode_info { Tdqd = tdqd, Tdqlrdm = code, Xh_bz = xhBz, Tdqlrmc = name });
+            return list;
+        }
+
+        static DataTable BgdTable()
+        {
+            var t = new DataTable("t_ckbgd_info");
+            t.Columns.Add("sb_xh", typeof(int));
+            t.Columns.Add("ca_id", typeof(int));
+            t.Columns.Add("xh", typeof(int));
+            t.Columns.Add("sb_rq", typeof(DateTime));
+            foreach (string c in new[] { "sb_ym", "sb_pc", "file_path", "bgd_no", "fp_no", "tb" })
+                t.Columns.Add(c);
+            t.Rows.Add(4, 0, 0, DateTime.Now, "2014-07", "", "", "old", null, null);
+            return t;
+        }
+
+        static string Declaration(string code)
+        {
+            return "<CKBGD><BGD TDQLRDM=\"" + code + "\"><BGD_NO>530120</BGD_NO><tb>1</tb><sb_pc>03</sb_pc><xh>9</xh></BGD>"
+                + "<CFQRBGD TDQLRDM=\"\"><fp_no>F77</fp_no></CFQRBGD></CKBGD>";
+        }
+
+        [Fact]
+        public void ReadXmlAddsDeclarationRowWhenCodeAccepted()
+        {
+            DataTable table = BgdTable();
+            int count, toCount, exCount;
+            TList<t_ckbgd_info> list = OpHelper.ReadXml(Declaration("T01"), Codes("5299", "T01", "1", "某权利人"), table, out count, out toCount, out exCount);
+            Assert.Equal(0, exCount);
+            Assert.Equal(2, table.Rows.Count);
+            DataRow row = table.Rows[1];
+            Assert.Equal(5, row["sb_xh"]);
+            Assert.Equal("530120", row["bgd_no"]);
+            Assert.Equal("F77", row["fp_no"]);
+            Assert.Equal("03", row["sb_pc"]);
+            Assert.Equal(0, row["xh"]);
+            Assert.Equal(DBNull.Value, row["tb"]);
+            Assert.Equal(2, list.DataTable.Rows.Count);
+        }
+
+        [Fact]
+        public void ReadXmlAddsNoRowForRejectedCode()
+        {
+            int count, toCount, exCount;
+            var cases = new[]
+            {
+                Tuple.Create(Declaration("T01"), Codes("5299", "T02", "1", "某权利人")),          // not in the list
+                Tuple.Create(Declaration("T01"), Codes("5299", "T01", "0", "某权利人")),          // not marked
+                Tuple.Create(Declaration("T01"), Codes("5299", "T01", "1", "土地权利人账号")),    // account label
+                Tuple.Create(Declaration("20140101X"), Codes("5299", "20140101X", "1", "某")),     // unknown-kind prefix
+                Tuple.Create(Declaration("20150101X"), Codes("5200", "20150101X", "1", "某")),     // later prefix without 5299
+            };
+            foreach (var c in cases)
+            {
+                DataTable table = BgdTable();
+                TList<t_ckbgd_info> list = OpHelper.ReadXml(c.Item1, c.Item2, table, out count, out toCount, out exCount);
+                Assert.Equal(1, table.Rows.Count);
+                Assert.Equal(0, exCount);
+                Assert.Equal(0, list.DataTable.Rows.Count);
+            }
+
+            // A broken document is counted, not thrown.
+            OpHelper.ReadXml("<CKBGD>", Codes("5299", "T01", "1", "某"), BgdTable(), out count, out toCount, out exCount);
+            Assert.Equal(1, exCount);
+        }
+
         // ConfigHelper reads the file named once from the working folder, as the program does.
         static readonly string ConfigFile = Path.Combine(Environment.CurrentDirectory, "config.cfg");
 
@@ -150,7 +221,9 @@ namespace SelviNix.Tests
             Assert.Equal("jljg_ID", info.KeyName);
             Assert.Equal("进料加工免税证明", info.Caption);
             Assert.Equal("ss_ym", info.YmColumn);
-            Assert.StartsWith("SELECT ", info.CreateSelect());
+            Assert.Equal("jljg_ID", info.Columns[0].CName);
+            Assert.Contains(info.Columns, c => c.CName == "ss_ym");
+            Assert.StartsWith("SELECT [jljg_ID],[ss_ym],", info.CreateSelect());
             Assert.EndsWith(" FROM [t_jljg_info]", info.CreateSelect());
 
             // Kinds without metadata give none; Cksh2 keeps Cksh's key on its own table.

@@ -108,7 +108,7 @@ namespace SelviNix.Common
             {
                 foreach (var user in Global.UserList)
                 {
-                    if (user.user_id == UserID)
+                    if (user.User_ID == UserID)
                     {
                         // The label for "self" comes from a Base64 literal decoded as GBK bytes. A
                         // quser_id other than "self" or "calranor" gets the unknown-type label,
