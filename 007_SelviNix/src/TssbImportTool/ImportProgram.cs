@@ -8,6 +8,7 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using SelviNix.TSSB;
+using SelviNix.ShKey;
 
 namespace TssbImportTool
 {
