@@ -193,7 +193,7 @@ namespace SelviNix.Common
         {
             // Appends DateHelper.now() as the _t parameter and blocks on Result until the response
             // arrives.
-            var _t = ApiHelper.SendGet(AppConfigHelper.WebSiteName + KeyConfigHelper.LoginWebSite + "?_t=" + DateHelper.now());
+            var _t = ApiHelper.SendGet(KeyConfigHelper.DomainName + AppConfigHelper.WebSiteName + KeyConfigHelper.LoginWebSite + "?_t=" + DateHelper.now());
             string[] _serde = { AppConfigHelper.JsonPackageRoot };
             var _r = _t.Result.getResponseObject<ListKey>(_serde);
             // A failed response shows the server message and returns false, which the caller turns

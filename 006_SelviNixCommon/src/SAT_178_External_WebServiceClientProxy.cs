@@ -3,7 +3,8 @@
  * method posts its arguments as JSON to <SatWdServiceUrl>/<method name> (the address from
  * SatBaseUrl.json) with the session's cookies, and reads the JSON answer into the return type.
  * Uploads send the file as multipart form data to the same address with the token in the query;
- * DownZyorWs saves the notices the service sends into the given folder. Close ends its use.
+ * DownZyorWs saves the notices the service sends into the given folder, and ShjgDown the
+ * review-result archive into the feedback download folder. Close ends its use.
  */
 using System;
 using System.Collections.Generic;
@@ -124,7 +125,13 @@ namespace SelviNix.Common
 
         public ShjgDownResult ShjgDown(string tokenId, DzType dzType, string[] ym)
         {
-            return Call<ShjgDownResult>("ShjgDown", new { tokenId, dzType = dzType.ToString(), ym });
+            ShjgDownResult result = Call<ShjgDownResult>("ShjgDown", new { tokenId, dzType = dzType.ToString(), ym });
+            // 有审核结果文书包时下载到反馈文书目录，FILENAME 换成下载后的文件路径
+            ShjgDownResult.ShjgDown down = result == null ? null : result.SBWZDZSBZSSBDZSHJGWSDOWN;
+            if (down != null && down.DZSHJGWSZIP && down.SHJGWSZIP != null && !string.IsNullOrEmpty(down.SHJGWSZIP.FILENAME))
+                down.SHJGWSZIP.FILENAME = new WebClientProxy { CookieContainer = WdSatConsts.Wd_CookieContainer }
+                    .DownloadFile(this.baseUrl + "ShjgFile?name=" + Uri.EscapeDataString(down.SHJGWSZIP.FILENAME), WdSatConsts.Wd_FkDownPath);
+            return result;
         }
 
         public TsZssbUploadResult TsZssbUpload(string tokenId, string filePath)

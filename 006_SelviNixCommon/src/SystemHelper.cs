@@ -72,7 +72,7 @@ namespace SelviNix.Common
         /// </summary>
         public static string GetSystemDrive()
         {
-            string root = Path.GetPathRoot(Environment.SystemDirectory ?? "");
+            string root = string.IsNullOrEmpty(Environment.SystemDirectory) ? "" : Path.GetPathRoot(Environment.SystemDirectory);
             return root.Length > 1 && root[1] == ':' ? root.Substring(0, 1) : "C";
         }
     }

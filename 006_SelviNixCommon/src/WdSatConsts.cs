@@ -1,8 +1,11 @@
 /*
  * Shared values of the tax-bureau online service: the session token and cookies every call sends,
- * the folders downloads land in (under Global.SystemDrive), the document-kind codes written on the
+ * the folders downloads land in (under Global.SystemDrive; on systems without drive letters under
+ * the program's folder), the document-kind codes written on the
  * feedback records, and the password of the zipped feedback XML (from the settings file).
  */
+using System;
+using System.IO;
 using System.Net;
 
 namespace SelviNix.Common
@@ -22,12 +25,22 @@ namespace SelviNix.Common
         /// <summary>
         /// 反馈文书下载目录
         /// </summary>
-        public static string Wd_FkDownPath { get { return Global.SystemDrive + @"FkDown\"; } }
+        public static string Wd_FkDownPath { get { return DownFolder("FkDown"); } }
 
         /// <summary>
         /// 正式申报历史文书下载目录
         /// </summary>
-        public static string Wd_ZssbHistroyDownPath { get { return Global.SystemDrive + @"ZssbHistroyDown\"; } }
+        public static string Wd_ZssbHistroyDownPath { get { return DownFolder("ZssbHistroyDown"); } }
+
+        /// <summary>
+        /// 下载目录：Windows 上为 系统盘:\webSat\name\；没有盘符的系统上为程序目录下的 webSat/name/
+        /// </summary>
+        private static string DownFolder(string name)
+        {
+            if (Path.DirectorySeparatorChar == '\\')
+                return Global.SystemDrive + name + @"\";
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "webSat", name) + "/";
+        }
     }
 
     public static class DIC_ReadOnly
