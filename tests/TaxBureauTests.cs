@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -220,6 +221,28 @@ namespace SelviNix.Tests
 
             Assert.True(sat.DzShjgDown(DzType.Bbgd, new List<string> { "202303" }, out files));
             Assert.Empty(files);
+        }
+
+        [Fact]
+        public void SignFileCopiesIntoTheSigningFolderUnderTheServerName()
+        {
+            string config = Path.Combine(Environment.CurrentDirectory, "config.cfg");
+            DataSet ds = new DataSet("config");
+            DataTable t = ds.Tables.Add("settings");
+            t.Columns.Add("LoggerServer");
+            t.Columns.Add("LoggerDir");
+            t.Rows.Add("127.0.0.1", Path.Combine(data, "signdir") + "/");
+            ds.WriteXml(config, XmlWriteMode.WriteSchema);
+            try
+            {
+                string signed = BjKeyHelper.SignFile(NewFile("a.xml", "<sb/>"));
+                Assert.Equal(Path.Combine(data, "signdir") + "/127.0.0.1,a.xml", signed);
+                Assert.Equal("<sb/>", File.ReadAllText(signed));
+            }
+            finally
+            {
+                File.Delete(config);
+            }
         }
     }
 }

@@ -291,7 +291,7 @@ namespace SelviNix.Common
             // becomes LoggerDir + LoggerServer + ',' + a.xml.
             if(_sourceFilePath.Replace("/","\\").Split('\\').Length>0)
             {
-                string _fileName = _sourceFilePath.Split('\\')[_sourceFilePath.Split('\\').Length - 1];
+                string _fileName = _sourceFilePath.Replace("/","\\").Split('\\')[_sourceFilePath.Replace("/","\\").Split('\\').Length - 1];
                 _serverFilePath =AppConfigHelper.LoggerDir + AppConfigHelper.LoggerServer+"," + _fileName;
             }
             if(!Directory.Exists(AppConfigHelper.LoggerDir))
