@@ -1,8 +1,8 @@
 /*
  * Shared values of the tax-bureau online service: the session token and cookies every call sends,
  * the folders downloads land in (under Global.SystemDrive; on systems without drive letters under
- * the program's folder), the document-kind codes written on the
- * feedback records, and the password of the zipped feedback XML (from the settings file).
+ * the program's folder), the document-kind codes written on the feedback records, and the password
+ * of the zipped feedback XML (from the settings file).
  */
 using System;
 using System.IO;
