@@ -1,0 +1,227 @@
+/*
+ * Stands in for DevExpress.XtraBars.Ribbon: the ribbon as a panel holding an application-menu
+ * button and a tab control. Each page is a tab, each page group a captioned box on it with a
+ * ToolStrip of its items; the status bar is a StatusStrip and the ribbon form a plain XtraForm.
+ */
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace DevExpress.XtraBars.Ribbon
+{
+    public class RibbonForm : XtraForm
+    {
+        public RibbonControl Ribbon { get; set; }
+
+        public RibbonStatusBar StatusBar { get; set; }
+    }
+
+    public class RibbonControl : Panel
+    {
+        private readonly TabControl tabs = new TabControl();
+        private readonly ToolStrip appBar = new ToolStrip();
+        private readonly ToolStripDropDownButton appButton = new ToolStripDropDownButton();
+        private readonly List<BarItem> items = new List<BarItem>();
+        private readonly RibbonPageCollection pages;
+        private PopupMenu applicationMenu;
+
+        public RibbonControl()
+        {
+            pages = new RibbonPageCollection(tabs);
+            Dock = DockStyle.Top;
+            Height = 124;
+            tabs.Dock = DockStyle.Fill;
+            appBar.GripStyle = ToolStripGripStyle.Hidden;
+            appBar.Dock = DockStyle.Top;
+            appButton.Available = false;
+            appBar.Items.Add(appButton);
+            Controls.Add(tabs);
+            Controls.Add(appBar);
+        }
+
+        /// <summary>Every item of the ribbon, linked somewhere or not.</summary>
+        public List<BarItem> Items { get { return items; } }
+
+        public RibbonPageCollection Pages { get { return pages; } }
+
+        public RibbonPage SelectedPage
+        {
+            get { return (RibbonPage)tabs.SelectedTab; }
+            set { tabs.SelectedTab = value; }
+        }
+
+        public string ApplicationButtonText
+        {
+            get { return appButton.Text; }
+            set { appButton.Text = value; }
+        }
+
+        /// <summary>The menu that the application button at the ribbon's top left drops down.</summary>
+        public PopupMenu ApplicationButtonDropDownControl
+        {
+            get { return applicationMenu; }
+            set
+            {
+                applicationMenu = value;
+                appButton.DropDownItems.Clear();
+                appButton.Available = value != null;
+                if (value != null)
+                    value.ItemLinks.Attach(appButton.DropDownItems);
+            }
+        }
+
+        public RibbonStatusBar StatusBar { get; set; }
+    }
+
+    public class RibbonPageCollection : IEnumerable<RibbonPage>
+    {
+        private readonly TabControl tabs;
+
+        internal RibbonPageCollection(TabControl tabs)
+        {
+            this.tabs = tabs;
+        }
+
+        public int Count { get { return tabs.TabPages.Count; } }
+
+        public RibbonPage this[int index] { get { return (RibbonPage)tabs.TabPages[index]; } }
+
+        public void Add(RibbonPage page) { tabs.TabPages.Add(page); }
+
+        public void AddRange(RibbonPage[] pages)
+        {
+            foreach (RibbonPage page in pages)
+                Add(page);
+        }
+
+        public IEnumerator<RibbonPage> GetEnumerator()
+        {
+            foreach (TabPage page in tabs.TabPages)
+                yield return (RibbonPage)page;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    /// <summary>A ribbon tab: its groups stand side by side in a flow panel.</summary>
+    public class RibbonPage : TabPage
+    {
+        private readonly FlowLayoutPanel flow = new FlowLayoutPanel();
+
+        public RibbonPage()
+        {
+            Groups = new RibbonPageGroupCollection(flow);
+            flow.Dock = DockStyle.Fill;
+            flow.WrapContents = false;
+            flow.AutoScroll = true;
+            Controls.Add(flow);
+        }
+
+        public RibbonPage(string text) : this()
+        {
+            Text = text;
+        }
+
+        public RibbonPageGroupCollection Groups { get; private set; }
+    }
+
+    public class RibbonPageGroupCollection : IEnumerable<RibbonPageGroup>
+    {
+        private readonly Control host;
+
+        internal RibbonPageGroupCollection(Control host)
+        {
+            this.host = host;
+        }
+
+        public int Count { get { return host.Controls.Count; } }
+
+        public RibbonPageGroup this[int index] { get { return (RibbonPageGroup)host.Controls[index]; } }
+
+        public void Add(RibbonPageGroup group) { host.Controls.Add(group); }
+
+        public void AddRange(RibbonPageGroup[] groups)
+        {
+            foreach (RibbonPageGroup group in groups)
+                Add(group);
+        }
+
+        public IEnumerator<RibbonPageGroup> GetEnumerator()
+        {
+            foreach (Control group in host.Controls)
+                yield return (RibbonPageGroup)group;
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    /// <summary>A captioned box holding a ToolStrip with one button for each linked item.</summary>
+    public class RibbonPageGroup : GroupBox
+    {
+        private readonly ToolStrip strip = new ToolStrip();
+        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
+
+        public RibbonPageGroup()
+        {
+            strip.GripStyle = ToolStripGripStyle.Hidden;
+            strip.Dock = DockStyle.Fill;
+            strip.CanOverflow = false;
+            strip.Padding = new Padding(2);
+            Padding = new Padding(3, 3, 3, 3);
+            Height = 64;
+            Controls.Add(strip);
+            itemLinks.Attach(strip.Items);
+            strip.ItemAdded += delegate { FitWidth(); };
+        }
+
+        public RibbonPageGroup(string text) : this()
+        {
+            Text = text;
+        }
+
+        public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
+
+        /// <summary>Wide enough for its buttons and its caption.</summary>
+        private void FitWidth()
+        {
+            int width = strip.Padding.Horizontal;
+            foreach (ToolStripItem item in strip.Items)
+                width += item.GetPreferredSize(Size.Empty).Width + item.Margin.Horizontal;
+            Width = System.Math.Max(width, TextRenderer.MeasureText(Text ?? "", Font).Width + 16) + Padding.Horizontal + 4;
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            base.OnTextChanged(e);
+            FitWidth();
+        }
+    }
+
+    /// <summary>The application menu: a PopupMenu that the ribbon's application button drops down.</summary>
+    public class ApplicationMenu : PopupMenu
+    {
+        public ApplicationMenu()
+        {
+        }
+
+        public ApplicationMenu(IContainer container) : base(container)
+        {
+        }
+    }
+
+    public class RibbonStatusBar : StatusStrip
+    {
+        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
+
+        public RibbonStatusBar()
+        {
+            itemLinks.Attach(Items);
+        }
+
+        public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
+
+        public RibbonControl Ribbon { get; set; }
+    }
+}

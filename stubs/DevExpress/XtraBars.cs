@@ -1,0 +1,230 @@
+/*
+ * Stands in for DevExpress.XtraBars: bar items and their link lists. Each item keeps its caption,
+ * visibility and enabled state and raises ItemClick; every place it is linked to (a ribbon group,
+ * a drop-down, the status bar) shows it as a WinForms ToolStrip item that follows that state.
+ */
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraBars
+{
+    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+
+    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+
+    public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
+
+    public class ItemClickEventArgs : EventArgs
+    {
+        public ItemClickEventArgs(BarItem item, BarItemLink link)
+        {
+            Item = item;
+            Link = link;
+        }
+
+        public BarItem Item { get; private set; }
+
+        public BarItemLink Link { get; private set; }
+    }
+
+    public class BarItemLink
+    {
+        internal BarItemLink(BarItem item)
+        {
+            Item = item;
+        }
+
+        public BarItem Item { get; private set; }
+    }
+
+    /// <summary>
+    /// The items linked to a group, menu or container. Each ToolStrip item list attached to it shows
+    /// every link, those added before and after attaching alike.
+    /// </summary>
+    public class BarItemLinkCollection : IEnumerable<BarItemLink>
+    {
+        private readonly List<BarItemLink> links = new List<BarItemLink>();
+        private readonly List<ToolStripItemCollection> targets = new List<ToolStripItemCollection>();
+
+        public int Count { get { return links.Count; } }
+
+        public BarItemLink this[int index] { get { return links[index]; } }
+
+        public BarItemLink Add(BarItem item)
+        {
+            BarItemLink link = new BarItemLink(item);
+            links.Add(link);
+            foreach (ToolStripItemCollection target in targets)
+                target.Add(item.CreateView(link));
+            return link;
+        }
+
+        internal void Attach(ToolStripItemCollection target)
+        {
+            targets.Add(target);
+            foreach (BarItemLink link in links)
+                target.Add(link.Item.CreateView(link));
+        }
+
+        public IEnumerator<BarItemLink> GetEnumerator() { return links.GetEnumerator(); }
+
+        IEnumerator IEnumerable.GetEnumerator() { return links.GetEnumerator(); }
+    }
+
+    public class BarItem : Component
+    {
+        private string caption;
+        private BarItemVisibility visibility;
+        private bool enabled = true;
+        /// <summary>The ToolStrip items that show this item, one for each place it is linked to.</summary>
+        internal readonly List<ToolStripItem> Views = new List<ToolStripItem>();
+
+        public event ItemClickEventHandler ItemClick;
+
+        public string Name { get; set; }
+
+        public int Id { get; set; }
+
+        public string Caption
+        {
+            get { return caption; }
+            set
+            {
+                caption = value;
+                foreach (ToolStripItem view in Views)
+                    view.Text = value;
+            }
+        }
+
+        public BarItemVisibility Visibility
+        {
+            get { return visibility; }
+            set
+            {
+                visibility = value;
+                foreach (ToolStripItem view in Views)
+                    view.Available = value != BarItemVisibility.Never;
+            }
+        }
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set
+            {
+                enabled = value;
+                foreach (ToolStripItem view in Views)
+                    view.Enabled = value;
+            }
+        }
+
+        /// <summary>Raises ItemClick as a click on the item does.</summary>
+        public void PerformClick()
+        {
+            OnItemClick(null);
+        }
+
+        protected void OnItemClick(BarItemLink link)
+        {
+            if (ItemClick != null)
+                ItemClick(this, new ItemClickEventArgs(this, link));
+        }
+
+        /// <summary>The WinForms item that shows this item in one place; buttons by default.</summary>
+        protected virtual ToolStripItem CreateToolStripItem(BarItemLink link)
+        {
+            ToolStripItem view = new ToolStripButton();
+            view.Click += delegate { OnItemClick(link); };
+            return view;
+        }
+
+        internal ToolStripItem CreateView(BarItemLink link)
+        {
+            ToolStripItem view = CreateToolStripItem(link);
+            view.Text = caption;
+            view.Name = Name;
+            view.Tag = this;
+            view.Available = visibility != BarItemVisibility.Never;
+            view.Enabled = enabled;
+            Views.Add(view);
+            return view;
+        }
+    }
+
+    public class BarButtonItem : BarItem
+    {
+        public BarButtonStyle ButtonStyle { get; set; }
+
+        /// <summary>The menu shown by the item's arrow when ButtonStyle is DropDown.</summary>
+        public PopupMenu DropDownControl { get; set; }
+
+        protected override ToolStripItem CreateToolStripItem(BarItemLink link)
+        {
+            if (ButtonStyle != BarButtonStyle.DropDown || DropDownControl == null)
+                return base.CreateToolStripItem(link);
+            ToolStripSplitButton view = new ToolStripSplitButton();
+            view.ButtonClick += delegate { OnItemClick(link); };
+            DropDownControl.ItemLinks.Attach(view.DropDownItems);
+            return view;
+        }
+    }
+
+    /// <summary>A text item, shown as a label (a status label in the status bar).</summary>
+    public class BarStaticItem : BarItem
+    {
+        protected override ToolStripItem CreateToolStripItem(BarItemLink link)
+        {
+            return new ToolStripStatusLabel();
+        }
+    }
+
+    /// <summary>An item holding other items: a drop-down button listing its links.</summary>
+    public class BarLinkContainerItem : BarItem
+    {
+        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
+
+        public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
+
+        protected override ToolStripItem CreateToolStripItem(BarItemLink link)
+        {
+            ToolStripDropDownButton view = new ToolStripDropDownButton();
+            itemLinks.Attach(view.DropDownItems);
+            return view;
+        }
+    }
+
+    public class BarSubItem : BarLinkContainerItem
+    {
+    }
+
+    public class BarButtonGroup : BarLinkContainerItem
+    {
+    }
+
+    /// <summary>A gallery item; it lists the gallery's entries as a drop-down and holds none until some are added.</summary>
+    public class RibbonGalleryBarItem : BarLinkContainerItem
+    {
+    }
+
+    /// <summary>A menu of items, shown as a WinForms context menu.</summary>
+    public class PopupMenu : Component
+    {
+        private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
+
+        public PopupMenu()
+        {
+        }
+
+        public PopupMenu(IContainer container)
+        {
+            container.Add(this);
+        }
+
+        public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
+
+        public Ribbon.RibbonControl Ribbon { get; set; }
+    }
+}
