@@ -7,13 +7,7 @@
  * show it as plain text, and open configured URLs in the shell. Backup and restore share the
  * Data\BackUp folder under the startup path, and closing this window ends the whole application.
  */
-using DevExpress.Data.Filtering;
-using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
 using SelviNix.Data;
 using SelviNix.Entities;
@@ -157,6 +151,10 @@ namespace SelviNix {
         private DevExpress.XtraBars.BarButtonItem bbtCksh2;
         private DevExpress.XtraBars.BarButtonItem bbtbnsh2;
         private DevExpress.XtraBars.Ribbon.RibbonPageGroup RpgCksh;
+        /// <summary>
+        /// The wait dialog of the merge, shown from CreateWaitDialog until CloseWaitDialog.
+        /// </summary>
+        private DevExpress.XtraEditors.WaitDialogForm waitDialog;
 
         /// <summary>
         /// Shows the wait splash screen while InitializeComponent builds the large ribbon, then
@@ -186,21 +184,28 @@ namespace SelviNix {
         
         public void CreateWaitDialog() {
             {
+                waitDialog = new DevExpress.XtraEditors.WaitDialogForm("请稍等", "正在处理数据...");
             }
         }
         
         public void SetWaitDialogCaption(string caption) {
             {
+                waitDialog.Caption = caption;
             }
         }
         
         public void SetWaitDialogDescription(string description) {
             {
+                waitDialog.Text = description;
             }
         }
         
         public void CloseWaitDialog() {
             {
+                if (waitDialog != null) {
+                    waitDialog.Close();
+                    waitDialog = null;
+                }
             }
         }
         
@@ -466,10 +471,9 @@ namespace SelviNix {
                     this.SetWaitDialogDescription("开始导入数据");
                     break;
                 case DataImport.ImportDataType.Progress: //随着进度的变化，动态改变进度条位置，因为显示进度条显示的代码是由程序员定义的，所以本程序没提供，但是这个可以根据ProgressValue和TotalValue自动显示成百分比           
-                    // ProgressValue is shown both as a percentage in the caption and as an item
-                    // number in the description; a value of 40 yields "40%" and the matching item
-                    // text.
-                    this.SetWaitDialogCaption(e.ProgressValue.ToString() + "%");
+                    // The caption shows the share of TotalValue done as a percentage and the
+                    // description the number of the item; 10 of 40 yields "25%" and item 10.
+                    this.SetWaitDialogCaption((e.ProgressValue * 100 / e.TotalValue).ToString() + "%");
                     this.SetWaitDialogDescription("正在导入第" + e.ProgressValue + "项! ");
                     break;
                 case DataImport.ImportDataType.End: //导入结束，关闭启动画面

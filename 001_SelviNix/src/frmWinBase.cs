@@ -1,8 +1,10 @@
 /*
  * The base of the program's windows: every module form derives from it. It is a plain XtraForm
- * that takes its title from the module that opens it.
+ * that takes its title from the module that opens it, for a document kind the caption of its
+ * DzType.
  */
 using DevExpress.XtraEditors;
+using SelviNix.Common;
 
 namespace SelviNix
 {
@@ -15,6 +17,10 @@ namespace SelviNix
         public frmWinBase(string title)
         {
             this.Text = title;
+        }
+
+        public frmWinBase(DzType dzType) : this(dzType.GetCustomAttribute<DzTypeEnumAttribute>().m_caption)
+        {
         }
     }
 }
