@@ -1,7 +1,8 @@
 /*
  * Stands in for DevExpress.XtraBars.Ribbon: the ribbon as a panel holding an application-menu
  * button and a tab control. Each page is a tab, each page group a captioned box on it with a
- * ToolStrip of its items; the status bar is a StatusStrip and the ribbon form a plain XtraForm.
+ * ToolStrip of its items; the groups wrap to the ribbon's width, and the ribbon is as tall as its
+ * selected page needs. The status bar is a StatusStrip and the ribbon form a plain XtraForm.
  */
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -39,6 +40,24 @@ namespace DevExpress.XtraBars.Ribbon
             appBar.Items.Add(appButton);
             Controls.Add(tabs);
             Controls.Add(appBar);
+            tabs.SelectedIndexChanged += delegate { FitHeight(); };
+        }
+
+        /// <summary>Tall enough for the selected page's groups, wrapped to the ribbon's width.</summary>
+        private void FitHeight()
+        {
+            RibbonPage page = SelectedPage;
+            if (page == null)
+                return;
+            int height = appBar.Height + (tabs.Height - tabs.DisplayRectangle.Height) + page.ContentHeight(tabs.DisplayRectangle.Width) + 4;
+            if (height != Height)
+                Height = height;
+        }
+
+        protected override void OnSizeChanged(System.EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            FitHeight();
         }
 
         /// <summary>Every item of the ribbon, linked somewhere or not.</summary>
@@ -114,9 +133,12 @@ namespace DevExpress.XtraBars.Ribbon
         {
             Groups = new RibbonPageGroupCollection(flow);
             flow.Dock = DockStyle.Fill;
-            flow.WrapContents = false;
-            flow.AutoScroll = true;
             Controls.Add(flow);
+        }
+
+        internal int ContentHeight(int width)
+        {
+            return flow.GetPreferredSize(new Size(width, 0)).Height;
         }
 
         public RibbonPage(string text) : this()
