@@ -2,7 +2,7 @@
  * A generic list form over a ServiceBase-derived service. Its filing type, Dztype, decides which
  * table description it uses, and that description is built once on first use and then cached. The
  * form also keeps a second selector, acq, which decides which grid's focused row counts as the
- * current period or batch: gvsb_ym or gvYd. The constructor sets acq to ZSSB before it builds the
+ * current period or batch: gvsb_ym or gvYd. The constructor sets acq to Zssb before it builds the
  * controls.
  */
 namespace SelviNix
@@ -32,7 +32,7 @@ using DevExpress.XtraGrid.Columns;
         /// </summary>
         private T Service;
         /// <summary>
-        /// Only CurrentSSYm reads this. ZSSB means it uses gvsb_ym, and any other value means it
+        /// Only CurrentSSYm reads this. Zssb means it uses gvsb_ym, and any other value means it
         /// uses gvYd.
         /// </summary>
         private DzType acq;
@@ -115,14 +115,14 @@ using DevExpress.XtraGrid.Columns;
             {
                 // The explicit cast returns null when no row is focused. It throws if the focused
                 // row is not a DataRowView.
-                return this.acq == DzType.ZSSB ? (DataRowView)this.gvsb_ym.GetFocusedRow() : (DataRowView)this.gvYd.GetFocusedRow();
+                return this.acq == DzType.Zssb ? (DataRowView)this.gvsb_ym.GetFocusedRow() : (DataRowView)this.gvYd.GetFocusedRow();
             }
         }
 
         public frmt_dz_infoList()
         {
             // With this default, CurrentSSYm reads gvsb_ym until acq is changed.
-            this.acq = DzType.ZSSB;
+            this.acq = DzType.Zssb;
             this.InitializeComponent();
         }
     }

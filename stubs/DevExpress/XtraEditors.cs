@@ -39,6 +39,8 @@ namespace DevExpress.XtraEditors
             Text = title;
             Show();
             Refresh();
+            captionLabel.Refresh();
+            titleLabel.Refresh();
         }
 
         public string Caption
@@ -47,7 +49,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 captionLabel.Text = value;
-                Refresh();
+                captionLabel.Refresh();
             }
         }
 
@@ -60,7 +62,7 @@ namespace DevExpress.XtraEditors
                 if (titleLabel != null)
                 {
                     titleLabel.Text = value;
-                    Refresh();
+                    titleLabel.Refresh();
                 }
             }
         }
@@ -91,7 +93,8 @@ namespace DevExpress.XtraSplashScreen
 {
     /// <summary>
     /// Shows one splash or wait form and closes it again. The form is shown and painted at once on
-    /// the calling thread; the fade flags are accepted, but no fading is drawn.
+    /// the calling thread, before the program's message loop runs; the fade flags are accepted, but
+    /// no fading is drawn.
     /// </summary>
     public static class SplashScreenManager
     {
@@ -102,7 +105,7 @@ namespace DevExpress.XtraSplashScreen
             CloseForm();
             form = (Form)Activator.CreateInstance(formType);
             form.Show();
-            form.Refresh();
+            Application.DoEvents();
         }
 
         public static void CloseForm()
