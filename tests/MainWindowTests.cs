@@ -64,10 +64,18 @@ namespace SelviNix.Tests
                     seen.Add(form);
                     FieldInfo text = form.GetType().GetField("msgbox_text", Private);
                     Texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                    if (steps.Length > 0 && this.steps.Count > 0)
+                    try
+                    {
+                        if (steps.Length == 0 || this.steps.Count == 0)
+                            throw new InvalidOperationException("unexpected window " + Texts.Last());
                         this.steps.Dequeue()(form);
-                    else
+                    }
+                    catch (Exception ex)
+                    {
+                        if (steps.Length > 0)
+                            Texts.Add(ex.Message);
                         form.Close();
+                    }
                 };
                 timer.Start();
             }
@@ -98,6 +106,7 @@ namespace SelviNix.Tests
 
             public LiveDb(string content)
             {
+                Assert.True(Environment.GetEnvironmentVariable("MONO_IOMAP") == "all", "the program's Data\\ paths need MONO_IOMAP=all");
                 Directory.CreateDirectory(Path.GetDirectoryName(Db));
                 File.WriteAllText(Db, content);
             }
