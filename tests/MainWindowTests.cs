@@ -188,7 +188,17 @@ namespace SelviNix.Tests
                 p.Kill();
             }
 
-            using (var main = new frmMain())
+            bool splash = false;
+            frmMain built;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 1 })
+            {
+                timer.Tick += delegate { splash |= Application.OpenForms.OfType<Sys.SysLogin.frmWait>().Any(f => f.Visible); };
+                timer.Start();
+                Thread.Sleep(20);
+                built = new frmMain();
+            }
+            Assert.True(splash);
+            using (var main = built)
             {
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Sys.SysLogin.frmWait);
                 main.Show();
