@@ -46,7 +46,7 @@ namespace DevExpress.XtraBars.Ribbon
         /// <summary>Tall enough for the selected page's groups, wrapped to the ribbon's width.</summary>
         private void FitHeight()
         {
-            RibbonPage page = SelectedPage;
+            RibbonPage page = (RibbonPage)tabs.SelectedTab;
             if (page == null)
                 return;
             int height = appBar.Height + (tabs.Height - tabs.DisplayRectangle.Height) + page.ContentHeight(tabs.DisplayRectangle.Width) + 4;
@@ -64,12 +64,6 @@ namespace DevExpress.XtraBars.Ribbon
         public List<BarItem> Items { get { return items; } }
 
         public RibbonPageCollection Pages { get { return pages; } }
-
-        public RibbonPage SelectedPage
-        {
-            get { return (RibbonPage)tabs.SelectedTab; }
-            set { tabs.SelectedTab = value; }
-        }
 
         public string ApplicationButtonText
         {
@@ -102,10 +96,6 @@ namespace DevExpress.XtraBars.Ribbon
         {
             this.tabs = tabs;
         }
-
-        public int Count { get { return tabs.TabPages.Count; } }
-
-        public RibbonPage this[int index] { get { return (RibbonPage)tabs.TabPages[index]; } }
 
         public void Add(RibbonPage page) { tabs.TabPages.Add(page); }
 
@@ -141,11 +131,6 @@ namespace DevExpress.XtraBars.Ribbon
             return flow.GetPreferredSize(new Size(width, 0)).Height;
         }
 
-        public RibbonPage(string text) : this()
-        {
-            Text = text;
-        }
-
         public RibbonPageGroupCollection Groups { get; private set; }
     }
 
@@ -157,10 +142,6 @@ namespace DevExpress.XtraBars.Ribbon
         {
             this.host = host;
         }
-
-        public int Count { get { return host.Controls.Count; } }
-
-        public RibbonPageGroup this[int index] { get { return (RibbonPageGroup)host.Controls[index]; } }
 
         public void Add(RibbonPageGroup group) { host.Controls.Add(group); }
 
@@ -198,11 +179,6 @@ namespace DevExpress.XtraBars.Ribbon
             strip.ItemAdded += delegate { FitWidth(); };
         }
 
-        public RibbonPageGroup(string text) : this()
-        {
-            Text = text;
-        }
-
         public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
 
         /// <summary>Wide enough for its buttons and its caption.</summary>
@@ -224,10 +200,6 @@ namespace DevExpress.XtraBars.Ribbon
     /// <summary>The application menu: a PopupMenu that the ribbon's application button drops down.</summary>
     public class ApplicationMenu : PopupMenu
     {
-        public ApplicationMenu()
-        {
-        }
-
         public ApplicationMenu(IContainer container) : base(container)
         {
         }

@@ -1,6 +1,6 @@
 /*
  * Stands in for DevExpress.XtraBars: bar items and their link lists. Each item keeps its caption,
- * visibility and enabled state and raises ItemClick; every place it is linked to (a ribbon group,
+ * visibility and raises ItemClick; every place it is linked to (a ribbon group,
  * a drop-down, the status bar) shows it as a WinForms ToolStrip item that follows that state.
  */
 using System;
@@ -12,8 +12,6 @@ using System.Windows.Forms;
 namespace DevExpress.XtraBars
 {
     public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
-
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
@@ -49,10 +47,6 @@ namespace DevExpress.XtraBars
         private readonly List<BarItemLink> links = new List<BarItemLink>();
         private readonly List<ToolStripItemCollection> targets = new List<ToolStripItemCollection>();
 
-        public int Count { get { return links.Count; } }
-
-        public BarItemLink this[int index] { get { return links[index]; } }
-
         public BarItemLink Add(BarItem item)
         {
             BarItemLink link = new BarItemLink(item);
@@ -78,9 +72,8 @@ namespace DevExpress.XtraBars
     {
         private string caption;
         private BarItemVisibility visibility;
-        private bool enabled = true;
         /// <summary>The ToolStrip items that show this item, one for each place it is linked to.</summary>
-        internal readonly List<ToolStripItem> Views = new List<ToolStripItem>();
+        private readonly List<ToolStripItem> Views = new List<ToolStripItem>();
 
         public event ItemClickEventHandler ItemClick;
 
@@ -110,17 +103,6 @@ namespace DevExpress.XtraBars
             }
         }
 
-        public bool Enabled
-        {
-            get { return enabled; }
-            set
-            {
-                enabled = value;
-                foreach (ToolStripItem view in Views)
-                    view.Enabled = value;
-            }
-        }
-
         /// <summary>Raises ItemClick as a click on the item does.</summary>
         public void PerformClick()
         {
@@ -146,9 +128,7 @@ namespace DevExpress.XtraBars
             ToolStripItem view = CreateToolStripItem(link);
             view.Text = caption;
             view.Name = Name;
-            view.Tag = this;
             view.Available = visibility != BarItemVisibility.Never;
-            view.Enabled = enabled;
             Views.Add(view);
             return view;
         }
@@ -156,20 +136,6 @@ namespace DevExpress.XtraBars
 
     public class BarButtonItem : BarItem
     {
-        public BarButtonStyle ButtonStyle { get; set; }
-
-        /// <summary>The menu shown by the item's arrow when ButtonStyle is DropDown.</summary>
-        public PopupMenu DropDownControl { get; set; }
-
-        protected override ToolStripItem CreateToolStripItem(BarItemLink link)
-        {
-            if (ButtonStyle != BarButtonStyle.DropDown || DropDownControl == null)
-                return base.CreateToolStripItem(link);
-            ToolStripSplitButton view = new ToolStripSplitButton();
-            view.ButtonClick += delegate { OnItemClick(link); };
-            DropDownControl.ItemLinks.Attach(view.DropDownItems);
-            return view;
-        }
     }
 
     /// <summary>A text item, shown as a label (a status label in the status bar).</summary>
@@ -213,10 +179,6 @@ namespace DevExpress.XtraBars
     public class PopupMenu : Component
     {
         private readonly BarItemLinkCollection itemLinks = new BarItemLinkCollection();
-
-        public PopupMenu()
-        {
-        }
 
         public PopupMenu(IContainer container)
         {

@@ -66,11 +66,6 @@ namespace DevExpress.XtraEditors
                 }
             }
         }
-
-        public void SetCaption(string caption)
-        {
-            Caption = caption;
-        }
     }
 }
 
