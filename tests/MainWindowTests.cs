@@ -298,36 +298,46 @@ namespace SelviNix.Tests
         {
             string data = OperateDataFile.DataFolder;
             Directory.CreateDirectory(data);
-            string local = Path.Combine(data, "线货通.mbdb"), other = Path.Combine(data, "GuangXi.mbdb");
-            File.Delete(local);
-            File.Delete(other);
-            Sql(local, "CREATE TABLE t_jljg_info (jljg_ID TEXT PRIMARY KEY, ss_ym TEXT, note TEXT); INSERT INTO t_jljg_info VALUES ('A', '202401', 'local');"
-                + "CREATE TABLE t_user_info (user_id TEXT PRIMARY KEY, user_name TEXT); CREATE TABLE t_local_only (x);");
-            Sql(other, "CREATE TABLE t_jljg_info (jljg_ID TEXT PRIMARY KEY, ss_ym TEXT, extra TEXT); INSERT INTO t_jljg_info VALUES ('A', '209912', 'e'), ('B', '202402', 'e');"
-                + "CREATE TABLE t_user_info (user_id TEXT PRIMARY KEY, user_name TEXT); INSERT INTO t_user_info VALUES ('u1', '张三'); CREATE TABLE t_other_only (y); INSERT INTO t_other_only VALUES (1);");
-            string log = Text(Dal.Log.FilePath);
-
-            using (var main = new frmMain())
+            string local = Path.Combine(data, "线货通.mbdb"), other = Path.Combine(data, "GuangXi.mbdb"), kept = local + ".kept";
+            if (File.Exists(local))
+                File.Move(local, kept);
+            try
             {
-                // bbiSelect_ItemClick up to the closing message: the wait dialog, then the merge reported to dataimport_Output.
-                main.CreateWaitDialog();
-                var merge = new OperateDataFile();
-                merge.Output += (EventHandler<OutputEventArgs>)Delegate.CreateDelegate(typeof(EventHandler<OutputEventArgs>), main, typeof(frmMain).GetMethod("dataimport_Output", Private));
-                var captions = new List<string>();
-                merge.Output += (s, e) => { if (e.DataTye == ImportDataType.Progress) captions.Add(Field<WaitDialogForm>(main, "waitDialog").Caption); };
-                merge.ImportDbOther("GuangXi", true);
+                Sql(local, "CREATE TABLE t_jljg_info (jljg_ID TEXT PRIMARY KEY, ss_ym TEXT, note TEXT); INSERT INTO t_jljg_info VALUES ('A', '202401', 'local');"
+                    + "CREATE TABLE t_user_info (user_id TEXT PRIMARY KEY, user_name TEXT); CREATE TABLE t_local_only (x);");
+                Sql(other, "CREATE TABLE t_jljg_info (jljg_ID TEXT PRIMARY KEY, ss_ym TEXT, extra TEXT); INSERT INTO t_jljg_info VALUES ('A', '209912', 'e'), ('B', '202402', 'e');"
+                    + "CREATE TABLE t_user_info (user_id TEXT PRIMARY KEY, user_name TEXT); INSERT INTO t_user_info VALUES ('u1', '张三'); CREATE TABLE t_other_only (y); INSERT INTO t_other_only VALUES (1);");
+                string log = Text(Dal.Log.FilePath);
 
-                Assert.Equal(new[] { "50%", "100%" }, captions);
-                Assert.Null(Field<WaitDialogForm>(main, "waitDialog"));
+                using (var main = new frmMain())
+                {
+                    // bbiSelect_ItemClick up to the closing message: the wait dialog, then the merge reported to dataimport_Output.
+                    main.CreateWaitDialog();
+                    var merge = new OperateDataFile();
+                    merge.Output += (EventHandler<OutputEventArgs>)Delegate.CreateDelegate(typeof(EventHandler<OutputEventArgs>), main, typeof(frmMain).GetMethod("dataimport_Output", Private));
+                    var captions = new List<string>();
+                    merge.Output += (s, e) => { if (e.DataTye == ImportDataType.Progress) captions.Add(Field<WaitDialogForm>(main, "waitDialog").Caption); };
+                    merge.ImportDbOther("GuangXi", true);
+
+                    Assert.Equal(new[] { "50%", "100%" }, captions);
+                    Assert.Null(Field<WaitDialogForm>(main, "waitDialog"));
+                }
+                Assert.Equal(new[] { "A|202401|local", "B|202402|" }, Rows(local, "SELECT * FROM t_jljg_info ORDER BY jljg_ID"));
+                Assert.Equal(new[] { "u1|张三" }, Rows(local, "SELECT * FROM t_user_info"));
+                Assert.Empty(Rows(local, "SELECT name FROM sqlite_master WHERE name = 't_other_only'"));
+                Assert.Contains("导入系统\t从Access导入新库\t导入数据\t从Access导入2项", Text(Dal.Log.FilePath).Substring(log.Length));
+
+                new OperateDataFile().ImportDbOther("GuangXi", false);
+                Assert.Equal(new[] { "A|209912|", "B|202402|" }, Rows(local, "SELECT * FROM t_jljg_info ORDER BY jljg_ID"));
+                Assert.Throws<FileNotFoundException>(() => new OperateDataFile().ImportDbOther("Nowhere", true));
             }
-            Assert.Equal(new[] { "A|202401|local", "B|202402|" }, Rows(local, "SELECT * FROM t_jljg_info ORDER BY jljg_ID"));
-            Assert.Equal(new[] { "u1|张三" }, Rows(local, "SELECT * FROM t_user_info"));
-            Assert.Empty(Rows(local, "SELECT name FROM sqlite_master WHERE name = 't_other_only'"));
-            Assert.Contains("导入系统\t从Access导入新库\t导入数据\t从Access导入2项", Text(Dal.Log.FilePath).Substring(log.Length));
-
-            new OperateDataFile().ImportDbOther("GuangXi", false);
-            Assert.Equal(new[] { "A|209912|", "B|202402|" }, Rows(local, "SELECT * FROM t_jljg_info ORDER BY jljg_ID"));
-            Assert.Throws<FileNotFoundException>(() => new OperateDataFile().ImportDbOther("Nowhere", true));
+            finally
+            {
+                File.Delete(local);
+                File.Delete(other);
+                if (File.Exists(kept))
+                    File.Move(kept, local);
+            }
         }
 
         [Fact]
