@@ -14,7 +14,6 @@ using DataImport;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using SelviNix.Common;
 using Xunit;
 
 namespace SelviNix.Tests
