@@ -8,6 +8,7 @@ using SelviNix.Data;
 using tool::SelviNix.TSSB;
 using Xunit;
 using ToolConfig = tool::SelviNix.ShKey.ConfigHelper;
+using TssbDataImport = tool::SelviNix.TSSB.DataImport;
 
 namespace SelviNix.Tests
 {
@@ -173,11 +174,11 @@ namespace SelviNix.Tests
             string dir = Path.Combine(Path.GetTempPath(), NewId());
             string id = NewId();
             ToolConfig.TssbDbPath = SourceDb(dir, id, "旧", Tables);
-            Assert.True(new DataImport().Import(new List<string>()));
+            Assert.True(new TssbDataImport().Import(new List<string>()));
 
             Directory.Delete(dir, true);
             ToolConfig.TssbDbPath = SourceDb(dir, id, "新", "t_tsjh_sb", "t_tssb_info");
-            Assert.False(new DataImport().Import(new List<string>()));
+            Assert.False(new TssbDataImport().Import(new List<string>()));
             Directory.Delete(dir, true);
 
             foreach (string t in Tables)
@@ -194,7 +195,7 @@ namespace SelviNix.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), NewId() + ".db");
             ToolConfig.TssbDbPath = path;
-            Assert.ThrowsAny<Exception>(() => new DataImport().Import(new List<string>()));
+            Assert.ThrowsAny<Exception>(() => new TssbDataImport().Import(new List<string>()));
             Assert.False(File.Exists(path));
         }
     }
