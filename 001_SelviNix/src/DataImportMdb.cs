@@ -377,9 +377,9 @@ namespace SelviNix
             {
                 var equalsType = new Dictionary<string, string>();
                 equalsType.Add("int->Int32", "Int32");
-                // A key found in equalsType is replaced by its value, and any other key is used
-                // unchanged, so "int->Int32" is treated as "Int32".
-                var newType = equalsType.Keys.Contains(_DataType) ? equalsType[_DataType] : _DataType;
+                // A key found in equalsType is replaced by its value; any other key is read by the
+                // column's type name before "->", so "System.Int32->长整型" is treated as "Int32".
+                var newType = equalsType.Keys.Contains(_DataType) ? equalsType[_DataType] : _DataType.Split(new[] { "->" }, StringSplitOptions.None)[0].Replace("System.", "");
 
                 switch (newType)
                 {
@@ -396,7 +396,7 @@ namespace SelviNix
                     case "Decimal":
                         result = _SqlValue.ToString();
                         break;
-                    case "Boolean:":
+                    case "Boolean":
                         result = (bool)_SqlValue == true ? "1" : "0";
                         break;
                     case "DateTime":
@@ -423,6 +423,8 @@ namespace SelviNix
             {
                 this.progress = _progress;
             }
+            public ImportDataType DataTye { get; set; }
+            public int ProgressValue { get { return progress; } }
         }
         public event OutputEventHandler Output;
         /// <summary>

@@ -1,5 +1,3 @@
-using SelviNix.Enum;
-
 namespace SelviNix
 {
     /// <summary>

@@ -16,7 +16,6 @@ namespace SelviNix
     using SelviNix.Entities;
     using SelviNix.Services;
     using DevExpress.XtraEditors;
-    using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraLayout;
     using DevExpress.XtraLayout.Utils;
     using NPOI.HSSF.UserModel;
@@ -299,6 +298,147 @@ namespace SelviNix
 
         private void InitializeComponent()
         {
+            this.panelControl1 = new PanelControl();
+            this.btnCancel = new SimpleButton();
+            this.btnSave = new SimpleButton();
+            this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
+            this.layoutControlGroup1 = new LayoutControlGroup();
+            this.layoutControlItem1 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem2 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem3 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem4 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem6 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem7 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem8 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem9 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.simpleSeparator1 = new DevExpress.XtraLayout.SimpleSeparator();
+            this.panelControl2 = new PanelControl();
+            this.listBoxInfo = new ListBoxControl();
+            this.radioFile = new RadioButton();
+            this.radioYm = new RadioButton();
+            this.dateEditBegin = new DateEdit();
+            this.dateEditEnd = new DateEdit();
+            this.txtFpFile = new DevExpress.XtraEditors.ButtonEdit();
+            this.ofdFpXml = new OpenFileDialog();
+            this.checkIsGsjs = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit_TsInv = new DevExpress.XtraEditors.CheckEdit();
+            this.checkEdit_DkInv = new DevExpress.XtraEditors.CheckEdit();
+            this.panelControl1.SuspendLayout();
+            this.panelControl2.SuspendLayout();
+            this.layoutControl1.SuspendLayout();
+            this.SuspendLayout();
+            // panelControl1
+            this.panelControl1.Controls.Add(this.btnSave);
+            this.panelControl1.Controls.Add(this.btnCancel);
+            this.panelControl1.Dock = DockStyle.Bottom;
+            this.panelControl1.Height = 40;
+            this.panelControl1.Name = "panelControl1";
+            // btnSave
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Text = "下载";
+            this.btnSave.SetBounds(8, 6, 75, 26);
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            // btnCancel
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Text = "取消";
+            this.btnCancel.SetBounds(90, 6, 75, 26);
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            // panelControl2
+            this.panelControl2.Controls.Add(this.listBoxInfo);
+            this.panelControl2.Name = "panelControl2";
+            this.panelControl2.Size = new System.Drawing.Size(360, 120);
+            // listBoxInfo
+            this.listBoxInfo.Dock = DockStyle.Fill;
+            this.listBoxInfo.Name = "listBoxInfo";
+            // radioYm
+            this.radioYm.Name = "radioYm";
+            this.radioYm.Text = "按月份下载";
+            this.radioYm.AutoSize = true;
+            this.radioYm.Checked = true;
+            this.radioYm.CheckedChanged += new EventHandler(this.radio_CheckedChanged);
+            // radioFile
+            this.radioFile.Name = "radioFile";
+            this.radioFile.Text = "从文件导入";
+            this.radioFile.AutoSize = true;
+            this.radioFile.CheckedChanged += new EventHandler(this.radio_CheckedChanged);
+            // dateEditBegin, dateEditEnd
+            this.dateEditBegin.Name = "dateEditBegin";
+            this.dateEditEnd.Name = "dateEditEnd";
+            // txtFpFile
+            this.txtFpFile.Name = "txtFpFile";
+            this.txtFpFile.Width = 260;
+            this.txtFpFile.Click += new EventHandler(this.txtFpFile_Click);
+            // ofdFpXml
+            this.ofdFpXml.Filter = "发票文件(*.xml;*.xls)|*.xml;*.xls";
+            // checkIsGsjs, checkEdit_TsInv, checkEdit_DkInv
+            this.checkIsGsjs.Name = "checkIsGsjs";
+            this.checkIsGsjs.Text = "国税局接收";
+            this.checkEdit_TsInv.Name = "checkEdit_TsInv";
+            this.checkEdit_TsInv.Text = "投保单";
+            this.checkEdit_DkInv.Name = "checkEdit_DkInv";
+            this.checkEdit_DkInv.Text = "单开票";
+            // layoutControl1
+            this.layoutControl1.Controls.Add(this.radioYm);
+            this.layoutControl1.Controls.Add(this.radioFile);
+            this.layoutControl1.Controls.Add(this.dateEditBegin);
+            this.layoutControl1.Controls.Add(this.dateEditEnd);
+            this.layoutControl1.Controls.Add(this.txtFpFile);
+            this.layoutControl1.Controls.Add(this.checkIsGsjs);
+            this.layoutControl1.Controls.Add(this.checkEdit_TsInv);
+            this.layoutControl1.Controls.Add(this.checkEdit_DkInv);
+            this.layoutControl1.Controls.Add(this.panelControl2);
+            this.layoutControl1.Dock = DockStyle.Fill;
+            this.layoutControl1.Name = "layoutControl1";
+            this.layoutControl1.Root = this.layoutControlGroup1;
+            // layout items
+            this.layoutControlItem1.Control = this.radioYm;
+            this.layoutControlItem1.Name = "layoutControlItem1";
+            this.layoutControlItem3.Control = this.dateEditBegin;
+            this.layoutControlItem3.Name = "layoutControlItem3";
+            this.layoutControlItem3.Text = "开始月份";
+            this.layoutControlItem5.Control = this.dateEditEnd;
+            this.layoutControlItem5.Name = "layoutControlItem5";
+            this.layoutControlItem5.Text = "结束月份";
+            this.layoutControlItem2.Control = this.radioFile;
+            this.layoutControlItem2.Name = "layoutControlItem2";
+            this.layoutControlItem6.Control = this.txtFpFile;
+            this.layoutControlItem6.Name = "layoutControlItem6";
+            this.layoutControlItem6.Text = "发票文件";
+            this.layoutControlItem7.Control = this.checkIsGsjs;
+            this.layoutControlItem7.Name = "layoutControlItem7";
+            this.layoutControlItem8.Control = this.checkEdit_TsInv;
+            this.layoutControlItem8.Name = "layoutControlItem8";
+            this.layoutControlItem9.Control = this.checkEdit_DkInv;
+            this.layoutControlItem9.Name = "layoutControlItem9";
+            this.layoutControlItem4.Control = this.panelControl2;
+            this.layoutControlItem4.Name = "layoutControlItem4";
+            this.simpleSeparator1.Name = "simpleSeparator1";
+            // layoutControlGroup1
+            this.layoutControlGroup1.Name = "layoutControlGroup1";
+            this.layoutControlGroup1.TextVisible = false;
+            this.layoutControlGroup1.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+                this.layoutControlItem1,
+                this.layoutControlItem3,
+                this.layoutControlItem5,
+                this.simpleSeparator1,
+                this.layoutControlItem2,
+                this.layoutControlItem6,
+                this.layoutControlItem7,
+                this.layoutControlItem8,
+                this.layoutControlItem9,
+                this.layoutControlItem4});
+            // InvoiceDownLoad
+            this.ClientSize = new System.Drawing.Size(400, 420);
+            this.Controls.Add(this.layoutControl1);
+            this.Controls.Add(this.panelControl1);
+            this.Name = "InvoiceDownLoad";
+            this.Text = "发票下载";
+            this.Load += new EventHandler(this.InvoiceDownLoad_Load);
+            this.panelControl1.ResumeLayout(false);
+            this.panelControl2.ResumeLayout(false);
+            this.layoutControl1.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }

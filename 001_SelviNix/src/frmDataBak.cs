@@ -60,11 +60,11 @@ namespace SelviNix
                 {
                     var sql = daltatraSql[i];
                     // This check runs before Trim, so an INSERT with leading whitespace is written
-                    // unchanged. Matching statements lose every CR-LF pair, tab and space, which
-                    // puts each of them on one line.
+                    // unchanged. Matching statements lose every CR-LF pair and tab, which puts
+                    // each of them on one line.
                     if (sql.StartsWith("INSERT INTO"))
                     {
-                        sql =sql.Trim().Replace("\r\n","").Replace("\t","").Replace(" ","");
+                        sql =sql.Trim().Replace("\r\n","").Replace("\t","");
                     }
                     writer.WriteLine(sql);
                     writer.Flush();

@@ -1,5 +1,5 @@
 /*
- * Asks the user to confirm, then starts a restore in one of two ImportType modes. Default is the
+ * Asks the user to confirm, then starts a restore in one of two ImportType modes. Override is the
  * mode the prompt says clears existing data, and Append is the mode it says adds only entries with
  * new names. DataRestore sets up a DataImport on the Temp/SqliteRestore folder under the
  * application directory and passes its Output progress to the progress bar.
@@ -18,7 +18,7 @@ namespace SelviNix
     /// <summary>
     /// 数据导入
     /// </summary>
-    public class frmDataImport : frmWinBase
+    public partial class frmDataImport : frmWinBase
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.SimpleButton btnOK;
@@ -35,7 +35,7 @@ namespace SelviNix
         {
             if (XtraMessageBox.Show("数据导入知识库，会清空原有数据，是否继续？", "提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
-                DataRestore(ImportType.Default);
+                DataRestore(ImportType.Override);
             }
         }
         /// <summary>

@@ -49,7 +49,7 @@ namespace SelviNix
             CheckDataInfo checkData = new CheckDataInfo();
 
             string taskNo = Convert.ToString(gvCheck.GetFocusedRowCellValue("TaskNo"));
-            string roomNo = Convert.ToString(gvCheck.GetFocusedRowCellValue("RoomNo"));
+            string roomNo = Convert.ToString(gvCheck.GetFocusedRowCellValue("RoomNO"));
 
             if (this.checkDataList.Count > 0)
             {

@@ -26,7 +26,6 @@ using System.Text.RegularExpressions;
 using Newtonsoft.Json;
 using DataImport;
 using DevExpress.XtraBars;
-using DataImportMdb;
 using DevExpress.XtraBars.Ribbon;
 using SelviNix;
 [assembly: global::System.Reflection.AssemblyCompanyAttribute("")]

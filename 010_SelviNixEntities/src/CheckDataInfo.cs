@@ -1,7 +1,7 @@
 /*
  * Holds one row of a quantity check for an ldlp_no, cmcode and sz combination, comparing the two
  * planned quantities with the declared one through QntDifference, while IsChecked lets a row be
- * selected.
+ * selected. A row of an inspection check also names its task (TaskNo) and room (RoomNO).
  */
 namespace SelviNix.Entities
 {
@@ -86,6 +86,25 @@ namespace SelviNix.Entities
             {
                 this.sz = value;
             }
+        }
+
+        private string taskNo;
+        public string TaskNo
+        {
+            get { return this.taskNo; }
+            set { this.taskNo = value; }
+        }
+
+        private string roomNO;
+        public string RoomNO
+        {
+            get { return this.roomNO; }
+            set { this.roomNO = value; }
+        }
+
+        /// <summary>An empty row: no strings, every quantity zero.</summary>
+        public CheckDataInfo()
+        {
         }
 
         /// <summary>

@@ -2,8 +2,8 @@
  * Merges another database file into the local one. ImportDbOther(name, keepLocal) attaches
  * Data\<name>.mbdb to the local Data\线货通.mbdb and copies, table by table, the rows of every
  * table the two share (over the columns they share) in one transaction. Output reports Begin,
- * Progress after each table (ProgressValue tables of TotalValue done) and End. The namespace
- * also holds the event types of the Access import, which raises the same kinds of progress.
+ * Progress after each table (ProgressValue tables of TotalValue done) and End. (The Access
+ * import's event types are DataImportMdb's own.)
  */
 using System;
 using System.Collections.Generic;
@@ -111,22 +111,5 @@ namespace DataImport
             }
             return names;
         }
-    }
-}
-
-namespace DataImportMdb
-{
-    public enum ImportDataType
-    {
-        Begin,
-        Progress,
-        End
-    }
-
-    public class OutputEventArgs : EventArgs
-    {
-        public ImportDataType DataTye { get; set; }
-
-        public int ProgressValue { get; set; }
     }
 }

@@ -1,0 +1,50 @@
+/*
+ * Stands in for the plain controls of DevExpress.XtraEditors (label, button, bordered panel,
+ * split container, list box), each the WinForms control of the same job, and XtraMessageBox over
+ * MessageBox.
+ */
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public class LabelControl : Label
+    {
+        public LabelControl()
+        {
+            AutoSize = true;
+        }
+    }
+
+    public class SimpleButton : Button
+    {
+    }
+
+    public class PanelControl : Panel
+    {
+        public PanelControl()
+        {
+            BorderStyle = BorderStyle.FixedSingle;
+        }
+    }
+
+    public class SplitContainerControl : SplitContainer
+    {
+    }
+
+    public class ListBoxControl : ListBox
+    {
+    }
+
+    public static class XtraMessageBox
+    {
+        public static DialogResult Show(string text)
+        {
+            return MessageBox.Show(text);
+        }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return MessageBox.Show(text, caption, buttons, icon);
+        }
+    }
+}
