@@ -669,6 +669,7 @@ namespace SelviNix {
             this.bbtbnsh2.Caption = DzCaption(DzType.Bnsh2);
             this.bbtbnsh2.Id = 67;
             this.bbtbnsh2.Name = "bbtbnsh2";
+            this.bbtbnsh2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.bbtbnsh2_ItemClick);
             // 
             // ribbonPage1
             // 

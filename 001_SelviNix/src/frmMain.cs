@@ -296,9 +296,11 @@ namespace SelviNix {
         }
         
         private void btnhjcp_ItemClick(object sender,ItemClickEventArgs e) {
+            OpenFrm(new frmt_dz_infoList<t_hjcp_infoService, t_hjcp_info, t_hjcp_infoKey>(DzType.Hjcp));
         }
         
         private void btnbbgd_ItemClick(object sender,ItemClickEventArgs e) {
+            OpenFrm(new frmt_dz_infoList<t_bbgd_infoService, t_bbgd_info, t_bbgd_infoKey>(DzType.Bbgd));
         }
         
         private void btnbhxd_ItemClick(object sender,ItemClickEventArgs e) {
@@ -347,10 +349,10 @@ namespace SelviNix {
         }
         
         /// <summary>
-        /// Opens the same form type as btnjhfpd_ItemClick, so both ribbon items lead to frmRyjhfp.
+        /// Opens the list of the commodity codes (CmCode).
         /// </summary>
         private void btnCmcode_ItemClick(object sender,ItemClickEventArgs e) {
-            OpenFrm(new SelviNix.frmRyjhfp());
+            OpenFrm(new frmt_dz_infoList<t_cmcode_infoService, t_cmcode_info, t_cmcode_infoKey>(DzType.CmCode));
         }
         
         private void btMenuAbout_ItemClick(object sender,ItemClickEventArgs e) {
@@ -716,9 +718,15 @@ namespace SelviNix {
         }
         
         private void bbtRdgb_ItemClick(object sender,ItemClickEventArgs e) {
+            OpenFrm(new frmt_dz_infoList<t_rdbg_infoService, t_rdbg_info, t_rdbg_infoKey>(DzType.Rdbg));
         }
         
         private void bbtCksh2_ItemClick(object sender,ItemClickEventArgs e) {
+            OpenFrm(new frmt_dz_infoList<t_cksh2_infoService, t_cksh2_info, t_cksh2_infoKey>(DzType.Cksh2));
+        }
+        
+        private void bbtbnsh2_ItemClick(object sender,ItemClickEventArgs e) {
+            OpenFrm(new frmt_dz_infoList<t_bnsh2_infoService, t_bnsh2_info, t_bnsh2_infoKey>(DzType.Bnsh2));
         }
     }
 }

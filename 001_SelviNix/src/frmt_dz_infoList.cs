@@ -8,20 +8,18 @@
 namespace SelviNix
 {
     using System.Data;
+    using System.Linq;
     using System.ComponentModel;
     using System.Windows.Forms;
     using SelviNix.Common;
     using SelviNix.Entities;
     using SelviNix.Services;
-    using DevExpress.Data;
-    using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Card;
 
 
     public partial class frmt_dz_infoList<T, EntityId, EntityKey> : frmWinBase where T : ServiceBase<EntityId, EntityKey>, new() where EntityId : IEntityId<EntityKey>, new() where EntityKey : IEntityKey, new()
@@ -124,6 +122,24 @@ using DevExpress.XtraGrid.Columns;
             // With this default, CurrentSSYm reads gvsb_ym until acq is changed.
             this.acq = DzType.Zssb;
             this.InitializeComponent();
+        }
+
+        public frmt_dz_infoList(DzType dztype) : this()
+        {
+            this.Dztype = dztype;
+        }
+
+        /// <summary>
+        /// Lists the records of the kind's table through the service, one column for each listed
+        /// column of the table, under the kind's caption.
+        /// </summary>
+        private void frmt_dz_infoList_Load(object sender, System.EventArgs e)
+        {
+            this.Service = new T();
+            this.Text = this.TableInfo.Caption;
+            foreach (DZColumnInfo column in this.TableInfo.Columns.Where(c => c.ListIsVisible).OrderBy(c => c.ListOrderBy))
+                this.gvList.Columns.Add(new GridColumn { FieldName = column.CValue, Caption = column.CName, Visible = true, VisibleIndex = this.gvList.Columns.Count });
+            this.gcList.DataSource = this.Service.GetAll();
         }
     }
 }

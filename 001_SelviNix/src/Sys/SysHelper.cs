@@ -1,10 +1,12 @@
 /*
  * The helper module: the program's settings (forConFigName reads the main program's app.config
- * appSettings) and the module windows that the ribbon opens from it, for now each a frmWinBase
- * with the module's title.
+ * appSettings) and the module windows that the ribbon opens from it: for a document kind the list
+ * of its records (frmt_dz_infoList), else a frmWinBase with the module's title.
  */
 using System.Configuration;
 using SelviNix.Common;
+using SelviNix.Entities;
+using SelviNix.Services;
 
 namespace SelviNix.Sys
 {
@@ -38,17 +40,17 @@ namespace SelviNix.Sys
             public frmSampleBank() : base("银行信息") { }
         }
 
-        public class frmNxOutSet : frmWinBase
+        public class frmNxOutSet : frmt_dz_infoList<t_ckhwlwfqmsqsm_infoService, t_ckhwlwfqmsqsm_info, t_ckhwlwfqmsqsm_infoKey>
         {
             public frmNxOutSet() : base(DzType.Ckhwlwfqmsqsm) { }
         }
 
-        public class frmXxcx : frmWinBase
+        public class frmXxcx : frmt_dz_infoList<t_xxcx_infoService, t_xxcx_info, t_xxcx_infoKey>
         {
             public frmXxcx() : base(DzType.Xxcx) { }
         }
 
-        public class frmSampleWuxx : frmWinBase
+        public class frmSampleWuxx : frmt_dz_infoList<t_wuxx_infoService, t_wuxx_info, t_wuxx_infoKey>
         {
             public frmSampleWuxx() : base(DzType.Wuxx) { }
         }
