@@ -15,11 +15,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SimpleButton : Button
+    public partial class SimpleButton : Button
     {
     }
 
-    public class PanelControl : Panel
+    public partial class PanelControl : Panel
     {
         public PanelControl()
         {
@@ -27,7 +27,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SplitContainerControl : SplitContainer
+    public partial class SplitContainerControl : SplitContainer
     {
     }
 
