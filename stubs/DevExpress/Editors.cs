@@ -44,10 +44,18 @@ namespace DevExpress.XtraEditors
             set { editor.Text = value; }
         }
 
+        /// <summary>
+        /// The colour behind the value: a text box's own; other editors take the box's, as a child
+        /// control takes its parent's.
+        /// </summary>
         public override Color BackColor
         {
-            get { return editor.BackColor; }
-            set { editor.BackColor = value; }
+            get { return editor is TextBoxBase ? editor.BackColor : base.BackColor; }
+            set
+            {
+                base.BackColor = value;
+                editor.BackColor = value;
+            }
         }
 
         protected void OnEditValueChanged(bool byUser)

@@ -1,0 +1,354 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SQLite;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using SelviNix.Common;
+using SelviNix.Data.GenericClient;
+using SelviNix.Entities;
+using Xunit;
+
+namespace SelviNix.Tests
+{
+    /// <summary>The dialogs and helpers of 001 that no menu opens: backup, restore, check list, purchase invoice, invoice files, rules, text box.</summary>
+    [Collection("MainWindow")]
+    public class DialogTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static readonly string Db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "线货通.mbdb");
+
+        static T Field<T>(object owner, string name) { return (T)owner.GetType().GetField(name, Private).GetValue(owner); }
+
+        static object Call(object owner, string name, params object[] args) { return owner.GetType().GetMethod(name, Private).Invoke(owner, args); }
+
+        /// <summary>The test folder's database put aside for one made anew from the schema, and back after.</summary>
+        sealed class FreshDb : IDisposable
+        {
+            readonly string kept = Db + ".kept";
+
+            public FreshDb()
+            {
+                SQLiteConnection.ClearAllPools();
+                if (File.Exists(Db))
+                    File.Move(Db, kept);
+                Assert.NotNull(new GenericNetTiersProvider { ConnectionString = "Data Source=" + Db, ProviderInvariantName = "System.Data.SQLite" }.DB);
+            }
+
+            public void Dispose()
+            {
+                SQLiteConnection.ClearAllPools();
+                File.Delete(Db);
+                if (File.Exists(kept))
+                    File.Move(kept, Db);
+            }
+        }
+
+        static void Sql(string sql)
+        {
+            using (var conn = new SQLiteConnection("Data Source=" + Db))
+            {
+                conn.Open();
+                using (var cmd = new SQLiteCommand(sql, conn))
+                    cmd.ExecuteNonQuery();
+            }
+        }
+
+        static List<string> Codes()
+        {
+            var rows = new List<string>();
+            using (var conn = new SQLiteConnection("Data Source=" + Db))
+            {
+                conn.Open();
+                using (var cmd = new SQLiteCommand("SELECT ywlxcode_ID, ywlxname FROM t_ywlxcode_info ORDER BY ywlxcode_ID", conn))
+                using (var reader = cmd.ExecuteReader())
+                    while (reader.Read())
+                        rows.Add(reader.GetString(0) + "=" + reader.GetString(1));
+            }
+            SQLiteConnection.ClearAllPools();
+            return rows;
+        }
+
+        /// <summary>Answers, in order, the modal windows that show while it lives; keeps their texts.</summary>
+        sealed class Answers : IDisposable
+        {
+            readonly Queue<Action<Form>> steps;
+            readonly Timer timer = new Timer { Interval = 100 };
+            readonly HashSet<Form> seen = new HashSet<Form>();
+            public readonly List<string> Texts = new List<string>();
+
+            public Answers(params Action<Form>[] steps)
+            {
+                this.steps = new Queue<Action<Form>>(steps);
+                timer.Tick += delegate
+                {
+                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+                    if (form == null)
+                        return;
+                    seen.Add(form);
+                    FieldInfo text = form.GetType().GetField("msgbox_text", Private);
+                    Texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
+                    if (this.steps.Count == 0)
+                        form.Close();
+                    else
+                        this.steps.Dequeue()(form);
+                };
+                timer.Start();
+            }
+
+            public void Dispose() { timer.Dispose(); }
+        }
+
+        static Action<Form> Press(string button)
+        {
+            return f => All(f).OfType<Button>().First(b => b.Text == button).PerformClick();
+        }
+
+        static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
+
+        static void Pump(int ms)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end;)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        [Fact]
+        public void BackUpWritesEachTablesSqlOneStatementALineAndRestoreRunsItInEitherMode()
+        {
+            using (new FreshDb())
+            {
+                Sql("INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname, flag) VALUES ('1', '01', 'a b''c' || char(10) || 'd', 2.5)");
+                string file = Path.Combine(Path.GetTempPath(), "selvinix" + Guid.NewGuid().ToString("N") + ".scftsbk");
+                using (var form = new frmDataBak())
+                using (var answers = new Answers(f => { All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file; Press("Save")(f); }, Press("OK")))
+                {
+                    form.Show();
+                    Field<SimpleButton>(form, "btnSave").PerformClick();
+                    Assert.Equal("数据已保存在：" + file, answers.Texts[1]);
+                }
+                string[] lines = File.ReadAllLines(file);
+                Assert.Contains(lines, l => l.StartsWith("CREATE TABLE IF NOT EXISTS \"t_ywlxcode_info\""));
+                Assert.Contains("DELETE FROM \"t_ywlxcode_info\"", lines);
+                Assert.Contains(lines, l => l.StartsWith("INSERT INTO \"t_ywlxcode_info\"") && l.Contains("'a b''c' || char(10) || 'd'"));
+
+                string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Temp", "SqliteRestore");
+                Directory.CreateDirectory(folder);
+                foreach (string old in Directory.GetFiles(folder))
+                    File.Delete(old);
+                File.Move(file, Path.Combine(folder, "backup.scftsbk"));
+                Sql("UPDATE t_ywlxcode_info SET ywlxname = 'changed'; INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxname) VALUES ('2', 'new')");
+                using (var form = new frmDataImport())
+                {
+                    form.Show();
+                    var bar = Field<ProgressBarControl>(form, "progressBarControl1");
+                    using (var answers = new Answers(Press("Cancel")))
+                        Field<SimpleButton>(form, "btnDataAppend").PerformClick();
+                    Assert.Null(Application.OpenForms.OfType<frmDataImport.DataImport>().FirstOrDefault());
+
+                    using (var answers = new Answers(Press("OK")))
+                    {
+                        Field<SimpleButton>(form, "btnDataAppend").PerformClick();
+                        Assert.Equal("数据导入知识库，会追加不重名的数据，是否继续？", answers.Texts.Single());
+                    }
+                    Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
+                    Assert.Equal(100, bar.EditValue);
+                    Assert.Equal(new[] { "1=changed", "2=new" }, Codes());
+
+                    bar.EditValue = 0;
+                    using (var answers = new Answers(Press("OK")))
+                    {
+                        Field<SimpleButton>(form, "btnOK").PerformClick();
+                        Assert.Equal("数据导入知识库，会清空原有数据，是否继续？", answers.Texts.Single());
+                    }
+                    Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
+                    Assert.Equal(100, bar.EditValue);
+                    Assert.Equal(new[] { "1=a b'c\nd" }, Codes());
+                }
+                Directory.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Temp"), true);
+            }
+        }
+
+        [Fact]
+        public void CheckListShowsTheRowsAndDoubleClickOpensTheFocusedOnesDetail()
+        {
+            var rows = new List<CheckDataInfo>
+            {
+                new CheckDataInfo("L1", "C1", "z", 3, 1, 1) { TaskNo = "T1", RoomNO = "R1" },
+                new CheckDataInfo("L2", "C2", "x", 8, null, null) { TaskNo = "T2", RoomNO = "R2" }
+            };
+            using (var form = new frmGLCheck(rows))
+            {
+                form.Show();
+                Pump(100);
+                var view = (GridView)Field<GridControl>(form, "gcCheck").MainView;
+                Assert.Equal(2, view.RowCount);
+                view.FocusedRowHandle = 1;
+                string detail = null;
+                using (var answers = new Answers(f =>
+                {
+                    detail = string.Join("|", new[] { "txtTaskNo", "txtRoomNO", "txtLdlp_no", "txtQntDifference" }.Select(n => f.Controls.Find(n, true).Single().Text));
+                    f.Close();
+                }))
+                    typeof(Control).GetMethod("OnDoubleClick", Private).Invoke(Field<GridControl>(form, "gcCheck").Controls.OfType<DataGridView>().Single(), new object[] { EventArgs.Empty });
+                Assert.Equal("T2|R2|L2|-8", detail);
+            }
+        }
+
+        [Fact]
+        public void PurchaseInvoiceOpensWithTheSellerAndCodesAndKeepsTheAmountWithinTheRecords()
+        {
+            using (new FreshDb())
+            {
+                Sql("INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname) VALUES ('a', '02', '二'), ('b', '01', '一')");
+                Global.Dpcode_ID = "D7";
+                Global.Sysin = new t_sysinf_info { nsr_id = "91440300X" };
+                using (var form = new frmDALTATRA_TSJH { Issblx = 101, tTsjhinfo = new t_tsjh_info { amt = 1000m } })
+                {
+                    form.Show();
+                    Pump(100);
+                    Assert.Equal("91440300X", Field<TPTextEdit>(form, "txtdpcode").Text);
+                    Assert.Equal("D7", Field<ComboBoxEdit>(form, "txtdpcode_ID").Text);
+                    Assert.Equal(new[] { "01", "02" }, Field<IList<t_ywlxcode_info>>(form, "ywlxcodelist").Select(c => c.ywlxcode));
+
+                    var amt = Field<TPTextEdit>(form, "txtamt");
+                    Func<string, int, List<string>> leave = (text, issblx) =>
+                    {
+                        form.Issblx = issblx;
+                        amt.Text = text;
+                        using (var answers = new Answers(Press("OK")))
+                        {
+                            Call(form, "txtamt_Leave", amt, EventArgs.Empty);
+                            return answers.Texts;
+                        }
+                    };
+                    Assert.Empty(leave("1000", 101));
+                    Assert.Equal(new[] { "金额不能高于原金额，请调整后再上传" }, leave("1000.01", 198));
+                    Assert.Empty(leave("5000", 102));
+                }
+            }
+        }
+
+        [Fact]
+        public void InvoiceFilesCountTheirCodeNumberPairsAndReadTheSheetUnderItsSecondRow()
+        {
+            Global.UserList = new List<t_user_info>();
+            using (var form = new InvoiceDownLoad())
+            {
+                string dir = Path.Combine(Path.GetTempPath(), "selvinix" + Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(dir);
+                string xml = Path.Combine(dir, "fp.xml");
+                File.WriteAllText(xml, "<FP><A><FPBASE><FPDM>1</FPDM><FPHM>2</FPHM></FPBASE><FPBASE><FPDM>3</FPDM><FPHM>4</FPHM></FPBASE></A>"
+                    + "<B><FPBASE><FPDM>5</FPDM></FPBASE></B><C><X/><FPBASE><FPHM>6</FPHM><FPDM>7</FPDM></FPBASE></C></FP>");
+                int rows, count;
+                string error;
+                Assert.True(form.Read_XML_to_fapiao(xml, "", out rows, out count, out error, new List<string>()));
+                Assert.Equal(2, count);
+                File.WriteAllText(xml, "<FP></FP>");
+                Assert.False(form.Read_XML_to_fapiao(xml, "", out rows, out count, out error, new List<string>()));
+                Assert.Equal("发票为空", error);
+
+                string xls = Path.Combine(dir, "fp.xls");
+                var book = new HSSFWorkbook();
+                ISheet sheet = book.CreateSheet("s");
+                sheet.CreateRow(0).CreateCell(0).SetCellValue("title");
+                IRow head = sheet.CreateRow(1);
+                head.CreateCell(0).SetCellValue("FPDM");
+                head.CreateCell(1).SetCellValue("FPHM");
+                sheet.CreateRow(2).CreateCell(0).SetCellValue("10");
+                IRow row = sheet.CreateRow(3);
+                row.CreateCell(0).SetCellValue("11");
+                row.CreateCell(1).SetCellValue("22");
+                row.CreateCell(2).SetCellValue("dropped");
+                using (var stream = File.Create(xls))
+                    book.Write(stream);
+                var args = new object[] { xls, null };
+                var table = (DataTable)form.GetType().GetMethod("ExcelToDataTable", Private).Invoke(form, args);
+                Assert.Equal(new[] { "FPDM", "FPHM" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Assert.Equal(new[] { "10|", "11|22" }, table.Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]));
+
+                args = new object[] { "/in/skfp1234567890123456789012.xml", null };
+                Assert.Null(form.GetType().GetMethod("ExcelToDataTable", Private).Invoke(form, args));
+                Assert.Equal("1234567890123456789012", args[1]);
+                Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void RulesAcceptAndRejectAsTheirPatternsSay()
+        {
+            using (var edit = new TextEdit())
+            {
+                Assert.True(ValidationRulesHelper.RuleCpCode.Validate(edit, "12345"));
+                edit.IsModified = true;
+                Assert.True(ValidationRulesHelper.RuleCpCode.Validate(edit, "123456789A"));
+                Assert.True(ValidationRulesHelper.RuleCpCode.Validate(edit, "123456"));
+                Assert.False(ValidationRulesHelper.RuleCpCode.Validate(edit, "12345"));
+                Assert.False(ValidationRulesHelper.RuleCpCode.Validate(edit, "123456789a"));
+                Assert.True(ValidationRulesHelper.RuleNum.Validate(edit, "-"));
+                Assert.False(ValidationRulesHelper.RuleNum.Validate(edit, "1-2"));
+                Assert.True(ValidationRulesHelper.RuleOfficeTel.Validate(edit, "0755-1234567-123"));
+                Assert.False(ValidationRulesHelper.RuleOfficeTel.Validate(edit, "0755 1234567"));
+                Assert.True(ValidationRulesHelper.RuleMobile.Validate(edit, "(010)13912345678"));
+                Assert.False(ValidationRulesHelper.RuleMobile.Validate(edit, "12912345678"));
+                Assert.True(ValidationRulesHelper.RuleEmail.Validate(edit, "mail: a.b@c.cn"));
+                Assert.False(ValidationRulesHelper.RuleEmail.Validate(edit, "a@b"));
+                Assert.False(ValidationRulesHelper.RuleIsNotBlank.Validate(edit, " "));
+                Assert.True(ValidationRulesHelper.RuleGreaterOrEqual(5).Validate(edit, "5"));
+                Assert.False(ValidationRulesHelper.RuleGreaterOrEqual(5).Validate(edit, "4.9"));
+                Assert.Equal("值需要大于等于2.50", ValidationRulesHelper.RuleGreaterOrEqual(2.50m).ErrorText);
+            }
+        }
+
+        [Fact]
+        public void TextBoxTurnsPaleYellowOnFocusAndSelectsAllOnTheFirstClickOnly()
+        {
+            using (var form = new Form())
+            {
+                var edit = new TPTextEdit { Text = "abc" };
+                var other = new TextBox { Top = 40 };
+                var readOnly = new TPTextEdit { Top = 80, Text = "xyz", ReadOnly = true };
+                form.Controls.AddRange(new Control[] { edit, other, readOnly });
+                form.Show();
+                Color before = edit.BackColor;
+                var box = edit.Controls.OfType<TextBox>().Single();
+                Action click = () => typeof(Control).GetMethod("OnClick", Private).Invoke(box, new object[] { EventArgs.Empty });
+
+                edit.Focus();
+                Pump(100);
+                Assert.Equal(Color.FromArgb(255, 255, 218), edit.BackColor);
+                box.Select(1, 0);
+                click();
+                Assert.Equal("abc", edit.SelectedText);
+                box.Select(1, 0);
+                click();
+                Assert.Equal("", edit.SelectedText);
+
+                other.Focus();
+                Pump(100);
+                Assert.Equal(before, edit.BackColor);
+                edit.Focus();
+                Pump(100);
+                box.Select(1, 0);
+                click();
+                Assert.Equal("abc", edit.SelectedText);
+
+                Color readOnlyBefore = readOnly.BackColor;
+                readOnly.Focus();
+                Pump(100);
+                Assert.Equal(readOnlyBefore, readOnly.BackColor);
+            }
+        }
+    }
+}
