@@ -97,10 +97,17 @@ namespace SelviNix.Tests
                     seen.Add(form);
                     FieldInfo text = form.GetType().GetField("msgbox_text", Private);
                     Texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                    if (this.steps.Count == 0)
-                        form.Close();
-                    else
+                    try
+                    {
+                        if (this.steps.Count == 0)
+                            throw new InvalidOperationException("unexpected window " + Texts.Last());
                         this.steps.Dequeue()(form);
+                    }
+                    catch (Exception ex)
+                    {
+                        Texts.Add(ex.Message);
+                        form.Close();
+                    }
                 };
                 timer.Start();
             }
@@ -131,19 +138,26 @@ namespace SelviNix.Tests
             {
                 Sql("INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname, flag) VALUES ('1', '01', 'a b''c' || char(10) || 'd', 2.5)");
                 string file = Path.Combine(Path.GetTempPath(), "selvinix" + Guid.NewGuid().ToString("N") + ".scftsbk");
+                // Mono's save dialog opens on the desktop folder and warns first when there is none.
+                string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+                bool madeDesktop = !Directory.Exists(desktop);
+                Directory.CreateDirectory(desktop);
                 using (var form = new frmDataBak())
-                using (var answers = new Answers(f => { All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file; Press("Save")(f); }, Press("OK")))
+                using (var answers = new Answers(f => { All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file; f.AcceptButton.PerformClick(); }, Press("OK")))
                 {
                     form.Show();
                     Field<SimpleButton>(form, "btnSave").PerformClick();
                     Assert.Equal("数据已保存在：" + file, answers.Texts[1]);
                 }
+                if (madeDesktop)
+                    Directory.Delete(desktop);
                 string[] lines = File.ReadAllLines(file);
                 Assert.Contains(lines, l => l.StartsWith("CREATE TABLE IF NOT EXISTS \"t_ywlxcode_info\""));
                 Assert.Contains("DELETE FROM \"t_ywlxcode_info\"", lines);
                 Assert.Contains(lines, l => l.StartsWith("INSERT INTO \"t_ywlxcode_info\"") && l.Contains("'a b''c' || char(10) || 'd'"));
 
-                string folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Temp", "SqliteRestore");
+                // The folder as the form names it (the test host's base folder may lack the closing separator).
+                string folder = AppDomain.CurrentDomain.BaseDirectory + "Temp/SqliteRestore";
                 Directory.CreateDirectory(folder);
                 foreach (string old in Directory.GetFiles(folder))
                     File.Delete(old);
@@ -160,7 +174,7 @@ namespace SelviNix.Tests
                     using (var answers = new Answers(Press("OK")))
                     {
                         Field<SimpleButton>(form, "btnDataAppend").PerformClick();
-                        Assert.Equal("数据导入知识库，会追加不重名的数据，是否继续？", answers.Texts.Single());
+                        Assert.Equal(new[] { "数据导入知识库，会追加不重名的数据，是否继续？" }, answers.Texts);
                     }
                     Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
                     Assert.Equal(100, bar.EditValue);
@@ -170,13 +184,13 @@ namespace SelviNix.Tests
                     using (var answers = new Answers(Press("OK")))
                     {
                         Field<SimpleButton>(form, "btnOK").PerformClick();
-                        Assert.Equal("数据导入知识库，会清空原有数据，是否继续？", answers.Texts.Single());
+                        Assert.Equal(new[] { "数据导入知识库，会清空原有数据，是否继续？" }, answers.Texts);
                     }
                     Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
                     Assert.Equal(100, bar.EditValue);
                     Assert.Equal(new[] { "1=a b'c\nd" }, Codes());
                 }
-                Directory.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Temp"), true);
+                Directory.Delete(AppDomain.CurrentDomain.BaseDirectory + "Temp", true);
             }
         }
 
