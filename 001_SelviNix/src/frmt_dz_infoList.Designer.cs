@@ -82,8 +82,8 @@ namespace SelviNix
             for (int i = 0; i < buttons.Length; i++)
             {
                 buttons[i].Text = texts[i];
-                buttons[i].Location = new Point(4 + 78 * i, 5);
-                buttons[i].Size = new Size(75, 26);
+                buttons[i].Location = new Point(4 + 76 * i, 5);
+                buttons[i].Size = new Size(73, 26);
                 buttons[i].TabIndex = i;
                 this.panelControl1.Controls.Add(buttons[i]);
             }
