@@ -31,28 +31,6 @@ namespace SelviNix.Tests
 
         static object Call(object owner, string name, params object[] args) { return owner.GetType().GetMethod(name, Private).Invoke(owner, args); }
 
-        /// <summary>The test folder's database put aside for one made anew from the schema, and back after.</summary>
-        sealed class FreshDb : IDisposable
-        {
-            readonly string kept = Db + ".kept";
-
-            public FreshDb()
-            {
-                SQLiteConnection.ClearAllPools();
-                if (File.Exists(Db))
-                    File.Move(Db, kept);
-                Assert.NotNull(new GenericNetTiersProvider { ConnectionString = "Data Source=" + Db, ProviderInvariantName = "System.Data.SQLite" }.DB);
-            }
-
-            public void Dispose()
-            {
-                SQLiteConnection.ClearAllPools();
-                File.Delete(Db);
-                if (File.Exists(kept))
-                    File.Move(kept, Db);
-            }
-        }
-
         static void Sql(string sql)
         {
             using (var conn = new SQLiteConnection("Data Source=" + Db))
@@ -78,50 +56,6 @@ namespace SelviNix.Tests
             return rows;
         }
 
-        /// <summary>Answers, in order, the modal windows that show while it lives; keeps their texts.</summary>
-        sealed class Answers : IDisposable
-        {
-            readonly Queue<Action<Form>> steps;
-            readonly Timer timer = new Timer { Interval = 100 };
-            readonly HashSet<Form> seen = new HashSet<Form>();
-            public readonly List<string> Texts = new List<string>();
-
-            public Answers(params Action<Form>[] steps)
-            {
-                this.steps = new Queue<Action<Form>>(steps);
-                timer.Tick += delegate
-                {
-                    Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
-                    if (form == null)
-                        return;
-                    seen.Add(form);
-                    FieldInfo text = form.GetType().GetField("msgbox_text", Private);
-                    Texts.Add(text != null ? (string)text.GetValue(form) : form.Text);
-                    try
-                    {
-                        if (this.steps.Count == 0)
-                            throw new InvalidOperationException("unexpected window " + Texts.Last());
-                        this.steps.Dequeue()(form);
-                    }
-                    catch (Exception ex)
-                    {
-                        Texts.Add(ex.Message);
-                        form.Close();
-                    }
-                };
-                timer.Start();
-            }
-
-            public void Dispose() { timer.Dispose(); }
-        }
-
-        static Action<Form> Press(string button)
-        {
-            return f => All(f).OfType<Button>().First(b => b.Text == button).PerformClick();
-        }
-
-        static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
-
         static void Pump(int ms)
         {
             for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end;)
@@ -134,7 +68,7 @@ namespace SelviNix.Tests
         [Fact]
         public void BackUpWritesEachTablesSqlOneStatementALineAndRestoreRunsItInEitherMode()
         {
-            using (new FreshDb())
+            using (new ModuleListTests.FreshDb())
             {
                 Sql("INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname, flag) VALUES ('1', '01', 'a b''c' || char(10) || 'd', 2.5)");
                 string file = Path.Combine(Path.GetTempPath(), "selvinix" + Guid.NewGuid().ToString("N") + ".scftsbk");
@@ -143,7 +77,7 @@ namespace SelviNix.Tests
                 bool madeDesktop = !Directory.Exists(desktop);
                 Directory.CreateDirectory(desktop);
                 using (var form = new frmDataBak())
-                using (var answers = new Answers(f => { All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file; f.AcceptButton.PerformClick(); }, Press("OK")))
+                using (var answers = new MainWindowTests.Answers(f => { MainWindowTests.All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file; f.AcceptButton.PerformClick(); }, MainWindowTests.Press("OK")))
                 {
                     form.Show();
                     Field<SimpleButton>(form, "btnSave").PerformClick();
@@ -167,26 +101,26 @@ namespace SelviNix.Tests
                 {
                     form.Show();
                     var bar = Field<ProgressBarControl>(form, "progressBarControl1");
-                    using (var answers = new Answers(Press("Cancel")))
+                    using (var answers = new MainWindowTests.Answers(MainWindowTests.Press("Cancel")))
                         Field<SimpleButton>(form, "btnDataAppend").PerformClick();
                     Assert.Null(Application.OpenForms.OfType<frmDataImport.DataImport>().FirstOrDefault());
 
-                    using (var answers = new Answers(Press("OK")))
+                    using (var answers = new MainWindowTests.Answers(MainWindowTests.Press("OK")))
                     {
                         Field<SimpleButton>(form, "btnDataAppend").PerformClick();
                         Assert.Equal(new[] { "数据导入知识库，会追加不重名的数据，是否继续？" }, answers.Texts);
                     }
-                    Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
+                    MainWindowTests.Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
                     Assert.Equal(100, bar.EditValue);
                     Assert.Equal(new[] { "1=changed", "2=new" }, Codes());
 
                     bar.EditValue = 0;
-                    using (var answers = new Answers(Press("OK")))
+                    using (var answers = new MainWindowTests.Answers(MainWindowTests.Press("OK")))
                     {
                         Field<SimpleButton>(form, "btnOK").PerformClick();
                         Assert.Equal(new[] { "数据导入知识库，会清空原有数据，是否继续？" }, answers.Texts);
                     }
-                    Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
+                    MainWindowTests.Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
                     Assert.Equal(100, bar.EditValue);
                     Assert.Equal(new[] { "1=a b'c\nd" }, Codes());
                 }
@@ -210,7 +144,7 @@ namespace SelviNix.Tests
                 Assert.Equal(2, view.RowCount);
                 view.FocusedRowHandle = 1;
                 string detail = null;
-                using (var answers = new Answers(f =>
+                using (var answers = new MainWindowTests.Answers(f =>
                 {
                     detail = string.Join("|", new[] { "txtTaskNo", "txtRoomNO", "txtLdlp_no", "txtQntDifference" }.Select(n => f.Controls.Find(n, true).Single().Text));
                     f.Close();
@@ -223,7 +157,7 @@ namespace SelviNix.Tests
         [Fact]
         public void PurchaseInvoiceOpensWithTheSellerAndCodesAndKeepsTheAmountWithinTheRecords()
         {
-            using (new FreshDb())
+            using (new ModuleListTests.FreshDb())
             {
                 Sql("INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname) VALUES ('a', '02', '二'), ('b', '01', '一')");
                 Global.Dpcode_ID = "D7";
@@ -241,7 +175,7 @@ namespace SelviNix.Tests
                     {
                         form.Issblx = issblx;
                         amt.Text = text;
-                        using (var answers = new Answers(Press("OK")))
+                        using (var answers = new MainWindowTests.Answers(MainWindowTests.Press("OK")))
                         {
                             Call(form, "txtamt_Leave", amt, EventArgs.Empty);
                             return answers.Texts;

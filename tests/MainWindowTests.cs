@@ -28,7 +28,7 @@ namespace SelviNix.Tests
 
         static T Field<T>(object owner, string name) { return (T)owner.GetType().GetField(name, Private).GetValue(owner); }
 
-        static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
+        internal static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
 
         /// <summary>
         /// Sets a setting of the running program (its app.config appSettings). Mono keeps the loaded
@@ -45,7 +45,7 @@ namespace SelviNix.Tests
         }
 
         /// <summary>Answers the modal windows that appear, in order, while it is alive; records their texts.</summary>
-        sealed class Answers : IDisposable
+        internal sealed class Answers : IDisposable
         {
             readonly Queue<Action<Form>> steps;
             readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -84,7 +84,7 @@ namespace SelviNix.Tests
             public void Dispose() { timer.Dispose(); }
         }
 
-        static Action<Form> Press(string button)
+        internal static Action<Form> Press(string button)
         {
             return f => All(f).OfType<Button>().First(b => b.Text == button).PerformClick();
         }

@@ -23,7 +23,7 @@ namespace SelviNix.Tests
         /// Puts the test folder's database aside for one made anew from the schema, and back after
         /// (with no pooled connection left on either).
         /// </summary>
-        sealed class FreshDb : IDisposable
+        internal sealed class FreshDb : IDisposable
         {
             static readonly string Db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "线货通.mbdb");
             readonly string kept = Db + ".kept";
