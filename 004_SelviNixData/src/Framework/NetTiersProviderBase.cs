@@ -120,8 +120,8 @@ namespace SelviNix.Data.Bases
 		}
 
 		/// <summary>
-		/// Builds the database from the connection settings; a missing SQLite file is created from
-		/// the shipped schema first.
+		/// Builds the database from the connection settings; a missing SQLite file, or an empty one
+		/// left by a start that ended while creating it, is created from the shipped schema first.
 		/// </summary>
 		protected virtual Database CreateDatabase()
 		{
@@ -137,7 +137,7 @@ namespace SelviNix.Data.Bases
 				builder["Data Source"] = path;
 			}
 			Database db = new Database(builder.ConnectionString, factory);
-			if (path != null && !File.Exists(path))
+			if (path != null && (!File.Exists(path) || new FileInfo(path).Length == 0))
 				CreateDatabaseFile(db, path);
 			return db;
 		}
