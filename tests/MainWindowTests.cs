@@ -297,11 +297,11 @@ namespace SelviNix.Tests
         {
             string data = OperateDataFile.DataFolder;
             Directory.CreateDirectory(data);
-            string local = Path.Combine(data, "线货通.mbdb"), other = Path.Combine(data, "GuangXi.mbdb"), kept = local + ".kept";
-            if (File.Exists(local))
-                File.Move(local, kept);
+            string local = Path.Combine(data, "线货通.mbdb"), other = Path.Combine(data, "GuangXi.mbdb");
+            using (new ModuleListTests.FreshDb())
             try
             {
+                File.Delete(local);
                 Sql(local, "CREATE TABLE t_jljg_info (jljg_ID TEXT PRIMARY KEY, ss_ym TEXT, note TEXT); INSERT INTO t_jljg_info VALUES ('A', '202401', 'local');"
                     + "CREATE TABLE t_user_info (user_id TEXT PRIMARY KEY, user_name TEXT); CREATE TABLE t_local_only (x);");
                 Sql(other, "CREATE TABLE t_jljg_info (jljg_ID TEXT PRIMARY KEY, ss_ym TEXT, extra TEXT); INSERT INTO t_jljg_info VALUES ('A', '209912', 'e'), ('B', '202402', 'e');"
@@ -332,10 +332,7 @@ namespace SelviNix.Tests
             }
             finally
             {
-                File.Delete(local);
                 File.Delete(other);
-                if (File.Exists(kept))
-                    File.Move(kept, local);
             }
         }
 

@@ -20,8 +20,8 @@ namespace SelviNix.Tests
     public class ModuleListTests
     {
         /// <summary>
-        /// Puts the test folder's database aside for one made anew from the schema, and back after
-        /// (with no pooled connection left on either).
+        /// Puts the test folder's database aside for one made anew from the schema, and back after, or
+        /// a new one where there was none (with no pooled connection left on either).
         /// </summary>
         internal sealed class FreshDb : IDisposable
         {
@@ -42,6 +42,8 @@ namespace SelviNix.Tests
                 File.Delete(Db);
                 if (File.Exists(kept))
                     File.Move(kept, Db);
+                else // the data layer's cached providers stay on a database made from the schema
+                    Assert.NotNull(new GenericNetTiersProvider { ConnectionString = "Data Source=" + Db, ProviderInvariantName = "System.Data.SQLite" }.DB);
             }
         }
 
