@@ -30,7 +30,7 @@ namespace SelviNix.Tests
         [Fact]
         public void StartsHiddenWithCodeAndPasswordInEitherOrder()
         {
-            foreach (var args in new[] { "-c C9 -pass p1", "-pass p2 -c C8" })
+            foreach (var args in new[] { "-c C9 -pass pw7731", "-pass pw7732 -c C8" })
             {
                 string code = args.Contains("C9") ? "C9" : "C8";
                 using (var p = Start(args))
@@ -41,7 +41,7 @@ namespace SelviNix.Tests
                     p.Kill();
                 }
             }
-            Assert.DoesNotContain("p1", LogText());
+            Assert.DoesNotContain("pw773", LogText());
         }
 
         [Fact]
