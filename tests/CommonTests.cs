@@ -15,13 +15,6 @@ namespace SelviNix.Tests
     {
         static string P(params string[] parts) { return Path.Combine(parts); }
 
-        static string NewDir()
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "cmn" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            return dir;
-        }
-
         static byte[] Data(int seed, int length)
         {
             var bytes = new byte[length];
@@ -32,7 +25,7 @@ namespace SelviNix.Tests
         [Fact]
         public void ZipOneFileUnzipsToSameBytes()
         {
-            string dir = NewDir();
+            string dir = MainWindowTests.TempFolder();
             byte[] data = Data(1, 10000);
             File.WriteAllBytes(P(dir, "a.bin"), data);
             Assert.True(ZipClass.Zip(P(dir, "a.bin"), P(dir, "a.zip")));
@@ -43,7 +36,7 @@ namespace SelviNix.Tests
         [Fact]
         public void ZipWithPasswordNeedsThePassword()
         {
-            string dir = NewDir();
+            string dir = MainWindowTests.TempFolder();
             byte[] data = Data(2, 5000);
             File.WriteAllBytes(P(dir, "p.bin"), data);
             Assert.True(ZipClass.Zip(P(dir, "p.bin"), P(dir, "p.zip"), "s3cret"));
@@ -67,7 +60,7 @@ namespace SelviNix.Tests
         [Fact]
         public void ZipFolderTreeKeepsFolderNameAndSkipsAggregorbak()
         {
-            string dir = NewDir();
+            string dir = MainWindowTests.TempFolder();
             Directory.CreateDirectory(P(dir, "tree", "sub"));
             Directory.CreateDirectory(P(dir, "tree", "aggregorbak"));
             byte[] a = Data(3, 3000), b = Data(4, 70);
@@ -84,7 +77,7 @@ namespace SelviNix.Tests
         [Fact]
         public void UnzipRefusesEntryLeavingTargetAndEmptiesTarget()
         {
-            string dir = NewDir();
+            string dir = MainWindowTests.TempFolder();
             using (var zs = new ZipOutputStream(File.Create(P(dir, "evil.zip"))))
             {
                 foreach (string name in new[] { "../evil.txt", "ok/good.txt" })

@@ -27,31 +27,11 @@ namespace SelviNix.Tests
         const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string Db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "线货通.mbdb");
 
-        static T Field<T>(object owner, string name) { return (T)owner.GetType().GetField(name, Private).GetValue(owner); }
-
         static object Call(object owner, string name, params object[] args) { return owner.GetType().GetMethod(name, Private).Invoke(owner, args); }
-
-        static void Sql(string sql)
-        {
-            using (var conn = new SQLiteConnection("Data Source=" + Db))
-            {
-                conn.Open();
-                using (var cmd = new SQLiteCommand(sql, conn))
-                    cmd.ExecuteNonQuery();
-            }
-        }
 
         static List<string> Codes()
         {
-            var rows = new List<string>();
-            using (var conn = new SQLiteConnection("Data Source=" + Db))
-            {
-                conn.Open();
-                using (var cmd = new SQLiteCommand("SELECT ywlxcode_ID, ywlxname FROM t_ywlxcode_info ORDER BY ywlxcode_ID", conn))
-                using (var reader = cmd.ExecuteReader())
-                    while (reader.Read())
-                        rows.Add(reader.GetString(0) + "=" + reader.GetString(1));
-            }
+            List<string> rows = MainWindowTests.Rows(Db, "SELECT ywlxcode_ID || '=' || ywlxname FROM t_ywlxcode_info ORDER BY ywlxcode_ID");
             SQLiteConnection.ClearAllPools();
             return rows;
         }
@@ -70,7 +50,7 @@ namespace SelviNix.Tests
         {
             using (new ModuleListTests.FreshDb())
             {
-                Sql("INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname, flag) VALUES ('1', '01', 'a b''c' || char(10) || 'd', 2.5)");
+                MainWindowTests.Sql(Db, "INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname, flag) VALUES ('1', '01', 'a b''c' || char(10) || 'd', 2.5)");
                 string file = Path.Combine(Path.GetTempPath(), "selvinix" + Guid.NewGuid().ToString("N") + ".scftsbk");
                 // Mono's save dialog opens on the desktop folder and warns first when there is none.
                 string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
@@ -80,7 +60,7 @@ namespace SelviNix.Tests
                 using (var answers = new MainWindowTests.Answers(f => { MainWindowTests.All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file; f.AcceptButton.PerformClick(); }, MainWindowTests.Press("OK")))
                 {
                     form.Show();
-                    Field<SimpleButton>(form, "btnSave").PerformClick();
+                    MainWindowTests.Field<SimpleButton>(form, "btnSave").PerformClick();
                     Assert.Equal("数据已保存在：" + file, answers.Texts[1]);
                 }
                 if (madeDesktop)
@@ -96,18 +76,18 @@ namespace SelviNix.Tests
                 foreach (string old in Directory.GetFiles(folder))
                     File.Delete(old);
                 File.Move(file, Path.Combine(folder, "backup.scftsbk"));
-                Sql("UPDATE t_ywlxcode_info SET ywlxname = 'changed'; INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxname) VALUES ('2', 'new')");
+                MainWindowTests.Sql(Db, "UPDATE t_ywlxcode_info SET ywlxname = 'changed'; INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxname) VALUES ('2', 'new')");
                 using (var form = new frmDataImport())
                 {
                     form.Show();
-                    var bar = Field<ProgressBarControl>(form, "progressBarControl1");
+                    var bar = MainWindowTests.Field<ProgressBarControl>(form, "progressBarControl1");
                     using (var answers = new MainWindowTests.Answers(MainWindowTests.Press("Cancel")))
-                        Field<SimpleButton>(form, "btnDataAppend").PerformClick();
+                        MainWindowTests.Field<SimpleButton>(form, "btnDataAppend").PerformClick();
                     Assert.Null(Application.OpenForms.OfType<frmDataImport.DataImport>().FirstOrDefault());
 
                     using (var answers = new MainWindowTests.Answers(MainWindowTests.Press("OK")))
                     {
-                        Field<SimpleButton>(form, "btnDataAppend").PerformClick();
+                        MainWindowTests.Field<SimpleButton>(form, "btnDataAppend").PerformClick();
                         Assert.Equal(new[] { "数据导入知识库，会追加不重名的数据，是否继续？" }, answers.Texts);
                     }
                     MainWindowTests.Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
@@ -117,7 +97,7 @@ namespace SelviNix.Tests
                     bar.EditValue = 0;
                     using (var answers = new MainWindowTests.Answers(MainWindowTests.Press("OK")))
                     {
-                        Field<SimpleButton>(form, "btnOK").PerformClick();
+                        MainWindowTests.Field<SimpleButton>(form, "btnOK").PerformClick();
                         Assert.Equal(new[] { "数据导入知识库，会清空原有数据，是否继续？" }, answers.Texts);
                     }
                     MainWindowTests.Press("确定")(Application.OpenForms.OfType<frmDataImport.DataImport>().Single());
@@ -140,7 +120,7 @@ namespace SelviNix.Tests
             {
                 form.Show();
                 Pump(100);
-                var view = (GridView)Field<GridControl>(form, "gcCheck").MainView;
+                var view = (GridView)MainWindowTests.Field<GridControl>(form, "gcCheck").MainView;
                 Assert.Equal(2, view.RowCount);
                 view.FocusedRowHandle = 1;
                 string detail = null;
@@ -149,7 +129,7 @@ namespace SelviNix.Tests
                     detail = string.Join("|", new[] { "txtTaskNo", "txtRoomNO", "txtLdlp_no", "txtQntDifference" }.Select(n => f.Controls.Find(n, true).Single().Text));
                     f.Close();
                 }))
-                    typeof(Control).GetMethod("OnDoubleClick", Private).Invoke(Field<GridControl>(form, "gcCheck").Controls.OfType<DataGridView>().Single(), new object[] { EventArgs.Empty });
+                    typeof(Control).GetMethod("OnDoubleClick", Private).Invoke(MainWindowTests.Field<GridControl>(form, "gcCheck").Controls.OfType<DataGridView>().Single(), new object[] { EventArgs.Empty });
                 Assert.Equal("T2|R2|L2|-8", detail);
             }
         }
@@ -159,18 +139,18 @@ namespace SelviNix.Tests
         {
             using (new ModuleListTests.FreshDb())
             {
-                Sql("INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname) VALUES ('a', '02', '二'), ('b', '01', '一')");
+                MainWindowTests.Sql(Db, "INSERT INTO t_ywlxcode_info (ywlxcode_ID, ywlxcode, ywlxname) VALUES ('a', '02', '二'), ('b', '01', '一')");
                 Global.Dpcode_ID = "D7";
                 Global.Sysin = new t_sysinf_info { nsr_id = "91440300X" };
                 using (var form = new frmDALTATRA_TSJH { Issblx = 101, tTsjhinfo = new t_tsjh_info { amt = 1000m } })
                 {
                     form.Show();
                     Pump(100);
-                    Assert.Equal("91440300X", Field<TPTextEdit>(form, "txtdpcode").Text);
-                    Assert.Equal("D7", Field<ComboBoxEdit>(form, "txtdpcode_ID").Text);
-                    Assert.Equal(new[] { "01", "02" }, Field<IList<t_ywlxcode_info>>(form, "ywlxcodelist").Select(c => c.ywlxcode));
+                    Assert.Equal("91440300X", MainWindowTests.Field<TPTextEdit>(form, "txtdpcode").Text);
+                    Assert.Equal("D7", MainWindowTests.Field<ComboBoxEdit>(form, "txtdpcode_ID").Text);
+                    Assert.Equal(new[] { "01", "02" }, MainWindowTests.Field<IList<t_ywlxcode_info>>(form, "ywlxcodelist").Select(c => c.ywlxcode));
 
-                    var amt = Field<TPTextEdit>(form, "txtamt");
+                    var amt = MainWindowTests.Field<TPTextEdit>(form, "txtamt");
                     Func<string, int, List<string>> leave = (text, issblx) =>
                     {
                         form.Issblx = issblx;
@@ -194,8 +174,7 @@ namespace SelviNix.Tests
             Global.UserList = new List<t_user_info>();
             using (var form = new InvoiceDownLoad())
             {
-                string dir = Path.Combine(Path.GetTempPath(), "selvinix" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(dir);
+                string dir = MainWindowTests.TempFolder();
                 string xml = Path.Combine(dir, "fp.xml");
                 File.WriteAllText(xml, "<FP><A><FPBASE><FPDM>1</FPDM><FPHM>2</FPHM></FPBASE><FPBASE><FPDM>3</FPDM><FPHM>4</FPHM></FPBASE></A>"
                     + "<B><FPBASE><FPDM>5</FPDM></FPBASE></B><C><X/><FPBASE><FPHM>6</FPHM><FPDM>7</FPDM></FPBASE></C></FP>");

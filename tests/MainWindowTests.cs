@@ -26,7 +26,7 @@ namespace SelviNix.Tests
         static readonly string Db = Path.Combine(Application.StartupPath, "Data", "线货通.mbdb");
         static readonly string BackUp = Path.Combine(Application.StartupPath, "Data", "BackUp");
 
-        static T Field<T>(object owner, string name) { return (T)owner.GetType().GetField(name, Private).GetValue(owner); }
+        internal static T Field<T>(object owner, string name) { return (T)owner.GetType().GetField(name, Private).GetValue(owner); }
 
         internal static IEnumerable<Control> All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))); }
 
@@ -117,7 +117,7 @@ namespace SelviNix.Tests
             }
         }
 
-        static void Sql(string file, string sql)
+        internal static void Sql(string file, string sql)
         {
             using (var conn = new SQLiteConnection("Data Source=" + file))
             {
@@ -127,7 +127,7 @@ namespace SelviNix.Tests
             }
         }
 
-        static List<string> Rows(string file, string sql)
+        internal static List<string> Rows(string file, string sql)
         {
             var rows = new List<string>();
             using (var conn = new SQLiteConnection("Data Source=" + file))
@@ -163,7 +163,7 @@ namespace SelviNix.Tests
             }
         }
 
-        static string TempFolder()
+        internal static string TempFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "selvinix" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);

@@ -71,8 +71,7 @@ namespace SelviNix.Tests
         [Fact]
         public void SettingsFileSavesAndLoadsRoutedKeys()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "shkey" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = MainWindowTests.TempFolder();
             File.Copy(Path.Combine(Path.GetDirectoryName(Exe), "SelviNix.ShKey.config.xml"), Path.Combine(dir, "SelviNix.ShKey.config.xml"));
             ConfigHelper.ConfigPaht = dir;
             Assert.True(ConfigHelper.ExistsConfig());
