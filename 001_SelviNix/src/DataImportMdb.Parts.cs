@@ -8,9 +8,7 @@
  * DateTime, string), from the types the table declares. SetParas turns the properties of an object
  * into named parameters (@name).
  */
-using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Reflection;
 using SelviNix.Common;
 using SqlSugar;
@@ -51,8 +49,7 @@ namespace SelviNix
             {
                 ConnectionConfig config = new ConnectionConfig();
                 config.DbType = DbType.Sqlite;
-                config.ConnectionString = SqliteConnection != "" ? SqliteConnection
-                    : "Data Source=" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "线货通.mbdb") + ";FailIfMissing=True";
+                config.ConnectionString = SqliteConnection != "" ? SqliteConnection : Class.DBUtil.LocalConnectionString;
                 return new SqlSugarClient(config);
             }
         }

@@ -72,12 +72,8 @@ namespace SelviNix
             public void Restore(string file)
             {
                 string[] lines = File.ReadAllLines(file);
-                SQLiteConnectionStringBuilder local = new SQLiteConnectionStringBuilder();
-                local.DataSource = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "线货通.mbdb");
-                local.FailIfMissing = true;
-                using (SQLiteConnection conn = new SQLiteConnection(local.ConnectionString))
+                using (SQLiteConnection conn = Class.DBUtil.Open())
                 {
-                    conn.Open();
                     using (SQLiteTransaction tran = conn.BeginTransaction())
                     {
                         for (int i = 0; i < lines.Length; i++)

@@ -4,7 +4,9 @@
  * same tables whatever the skin, so every skin has them all. GetGlabContent gives, table by table,
  * the SQL that puts the tables back: a CREATE TABLE IF NOT EXISTS line, a DELETE FROM line and one
  * INSERT INTO line per row. Each statement is one line: a line break or tab inside a text value is
- * written as char(10), char(13) or char(9).
+ * written as char(10), char(13) or char(9). Open and LocalConnectionString are how the backup
+ * here, the restore (frmDataImport), the merge (OperateDataFile) and the Access import
+ * (DataImportMdb) reach that file.
  */
 using System;
 using System.Collections.Generic;
@@ -19,12 +21,22 @@ namespace SelviNix.Class
 {
     public static class DBUtil
     {
-        private static SQLiteConnection Open()
+        /// <summary>The connection string of the local database; opening it fails when the file is missing.</summary>
+        internal static string LocalConnectionString
         {
-            SQLiteConnectionStringBuilder local = new SQLiteConnectionStringBuilder();
-            local.DataSource = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "线货通.mbdb");
-            local.FailIfMissing = true;
-            SQLiteConnection conn = new SQLiteConnection(local.ConnectionString);
+            get
+            {
+                SQLiteConnectionStringBuilder local = new SQLiteConnectionStringBuilder();
+                local.DataSource = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "线货通.mbdb");
+                local.FailIfMissing = true;
+                return local.ConnectionString;
+            }
+        }
+
+        /// <summary>The local database, opened.</summary>
+        internal static SQLiteConnection Open()
+        {
+            SQLiteConnection conn = new SQLiteConnection(LocalConnectionString);
             conn.Open();
             return conn;
         }

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SQLite;
 using System.IO;
+using SelviNix.Class;
 
 namespace DataImport
 {
@@ -54,12 +55,8 @@ namespace DataImport
             string other = Path.Combine(DataFolder, name + ".mbdb");
             if (!File.Exists(other))
                 throw new FileNotFoundException("没有找到要合并的数据库", other);
-            SQLiteConnectionStringBuilder local = new SQLiteConnectionStringBuilder();
-            local.DataSource = Path.Combine(DataFolder, "线货通.mbdb");
-            local.FailIfMissing = true;
-            using (SQLiteConnection conn = new SQLiteConnection(local.ConnectionString))
+            using (SQLiteConnection conn = DBUtil.Open())
             {
-                conn.Open();
                 Execute(conn, "ATTACH DATABASE @file AS other", "@file", other);
                 List<string> tables = Read(conn, "SELECT name FROM other.sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite%' "
                     + "AND name IN (SELECT name FROM main.sqlite_master WHERE type = 'table') ORDER BY name", null);
