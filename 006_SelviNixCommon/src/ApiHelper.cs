@@ -2,8 +2,9 @@
  * HTTP and JSON helpers of the tax-bureau and key-login code. ApiHelper.SendGet fetches a URL and
  * hands back the reply, whose JSON is read below a chain of root members (getResponseObject).
  * JsonHelper parses JSON text into a type. WebClientProxy downloads a file into a folder under the
- * name the server gives it, and SatWebHelperInstance uploads a file or posts a body; both send
- * the session's cookies (WdSatConsts.Wd_CookieContainer) and return what the server answers.
+ * name the server gives it, and SatWebHelperInstance uploads a file or posts a body (the service
+ * client's JSON calls go through its Post too); both send the session's cookies
+ * (WdSatConsts.Wd_CookieContainer) and return what the server answers.
  */
 using System;
 using System.IO;
@@ -136,19 +137,10 @@ namespace SelviNix.Common
         public string UploadFile(string url, string filePath)
         {
             string boundary = "----" + DateTime.Now.Ticks.ToString("x");
-            HttpWebRequest request = this.CreateRequest(url);
-            request.ContentType = "multipart/form-data; boundary=" + boundary;
             byte[] head = Encoding.UTF8.GetBytes("--" + boundary + "\r\nContent-Disposition: form-data; name=\"file\"; filename=\""
                 + Path.GetFileName(filePath) + "\"\r\nContent-Type: application/octet-stream\r\n\r\n");
             byte[] tail = Encoding.UTF8.GetBytes("\r\n--" + boundary + "--\r\n");
-            byte[] data = File.ReadAllBytes(filePath);
-            using (Stream stream = request.GetRequestStream())
-            {
-                stream.Write(head, 0, head.Length);
-                stream.Write(data, 0, data.Length);
-                stream.Write(tail, 0, tail.Length);
-            }
-            return this.ReadResponse(request);
+            return this.Post(url, "multipart/form-data; boundary=" + boundary, head, File.ReadAllBytes(filePath), tail);
         }
 
         /// <summary>
@@ -156,26 +148,23 @@ namespace SelviNix.Common
         /// </summary>
         public string GetUriPostString(string url, string body)
         {
-            HttpWebRequest request = this.CreateRequest(url);
-            request.ContentType = "application/x-www-form-urlencoded";
-            byte[] data = Encoding.UTF8.GetBytes(body ?? "");
-            using (Stream stream = request.GetRequestStream())
-            {
-                stream.Write(data, 0, data.Length);
-            }
-            return this.ReadResponse(request);
+            return this.Post(url, "application/x-www-form-urlencoded", Encoding.UTF8.GetBytes(body ?? ""));
         }
 
-        private HttpWebRequest CreateRequest(string url)
+        /// <summary>
+        /// 依次 POST 各段数据（带会话 cookie），返回服务器应答文本
+        /// </summary>
+        internal string Post(string url, string contentType, params byte[][] parts)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = "POST";
+            request.ContentType = contentType;
             request.CookieContainer = WdSatConsts.Wd_CookieContainer;
-            return request;
-        }
-
-        private string ReadResponse(HttpWebRequest request)
-        {
+            using (Stream stream = request.GetRequestStream())
+            {
+                foreach (byte[] part in parts)
+                    stream.Write(part, 0, part.Length);
+            }
             using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
             using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
             {

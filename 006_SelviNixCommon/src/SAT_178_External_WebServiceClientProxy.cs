@@ -8,8 +8,6 @@
  */
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Net;
 using System.Text;
 using Newtonsoft.Json;
 
@@ -83,7 +81,7 @@ namespace SelviNix.Common
         {
             string url = this.baseUrl + "DownZyorWs?jcsbSbid=" + Uri.EscapeDataString(jcsbSbid ?? "") + "&sltzsType=" + Uri.EscapeDataString(sltzsType ?? "")
                 + "&sbunNames=" + Uri.EscapeDataString(sbunNames ?? "") + "&sltzsId=" + Uri.EscapeDataString(sltzsId ?? "");
-            return new WebClientProxy { CookieContainer = WdSatConsts.Wd_CookieContainer }.DownloadFile(url, folder);
+            return Download(url, folder);
         }
 
         public List<ResponseZssbInfo> GetDzZssbDqrList(string tokenId) { return Call<List<ResponseZssbInfo>>("GetDzZssbDqrList", new { tokenId }); }
@@ -129,8 +127,7 @@ namespace SelviNix.Common
             // 有审核结果文书包时下载到反馈文书目录，FILENAME 换成下载后的文件路径
             ShjgDownResult.ShjgDown down = result == null ? null : result.SBWZDZSBZSSBDZSHJGWSDOWN;
             if (down != null && down.DZSHJGWSZIP && down.SHJGWSZIP != null && !string.IsNullOrEmpty(down.SHJGWSZIP.FILENAME))
-                down.SHJGWSZIP.FILENAME = new WebClientProxy { CookieContainer = WdSatConsts.Wd_CookieContainer }
-                    .DownloadFile(this.baseUrl + "ShjgFile?name=" + Uri.EscapeDataString(down.SHJGWSZIP.FILENAME), WdSatConsts.Wd_FkDownPath);
+                down.SHJGWSZIP.FILENAME = Download(this.baseUrl + "ShjgFile?name=" + Uri.EscapeDataString(down.SHJGWSZIP.FILENAME), WdSatConsts.Wd_FkDownPath);
             return result;
         }
 
@@ -147,20 +144,8 @@ namespace SelviNix.Common
         private T Call<T>(string method, object args)
         {
             this.CheckOpen();
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(this.baseUrl + method);
-            request.Method = "POST";
-            request.ContentType = "application/json; charset=utf-8";
-            request.CookieContainer = WdSatConsts.Wd_CookieContainer;
-            byte[] body = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(args));
-            using (Stream stream = request.GetRequestStream())
-            {
-                stream.Write(body, 0, body.Length);
-            }
-            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
-            using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
-            {
-                return JsonConvert.DeserializeObject<T>(reader.ReadToEnd());
-            }
+            string reply = SatWebHelperInstance.ins.Post(this.baseUrl + method, "application/json; charset=utf-8", Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(args)));
+            return JsonConvert.DeserializeObject<T>(reply);
         }
 
         private T Upload<T>(string method, string tokenId, string filePath)
@@ -168,6 +153,14 @@ namespace SelviNix.Common
             this.CheckOpen();
             string reply = SatWebHelperInstance.ins.UploadFile(this.baseUrl + method + "?tokenId=" + Uri.EscapeDataString(tokenId ?? ""), filePath);
             return JsonConvert.DeserializeObject<T>(reply);
+        }
+
+        /// <summary>
+        /// 带会话 cookie 下载到目录，返回文件路径
+        /// </summary>
+        private static string Download(string url, string folder)
+        {
+            return new WebClientProxy { CookieContainer = WdSatConsts.Wd_CookieContainer }.DownloadFile(url, folder);
         }
 
         private void CheckOpen()

@@ -321,8 +321,7 @@ namespace TaxBureau
                 case "DzFkDown":
                     {
                         string tree = name == "FkDown" ? "feedback/" : "feedback-dz/";
-                        int id;
-                        string rel = int.TryParse(q["sbId"], out id) ? this.state.FileIds.Where(p => p.Value == id).Select(p => p.Key).FirstOrDefault() : null;
+                        string rel = this.FileOf(q["sbId"]);
                         if (rel == null || !rel.StartsWith(tree))
                             this.NotFound(ctx);
                         else
@@ -443,8 +442,7 @@ namespace TaxBureau
             if (ysb == null || ysb.Kind != kind || ysb.Status != "Received")
                 return "未找到原始申报：" + sbId;
             string tree = kind == "TsYsb" ? "feedback/" : "feedback-dz/";
-            int id;
-            string rel = int.TryParse(fkId, out id) ? this.state.FileIds.Where(p => p.Value == id).Select(p => p.Key).FirstOrDefault() : null;
+            string rel = this.FileOf(fkId);
             if (rel == null || !rel.StartsWith(tree + (kind == "TsYsb" ? ysb.Batch : ysb.Ym) + "/"))
                 return "未找到该申报的反馈文书：" + fkId;
             string zkind = kind == "TsYsb" ? "TsZssb" : "DzZssb";
@@ -525,6 +523,15 @@ namespace TaxBureau
                 this.Save();
             }
             return id;
+        }
+
+        /// <summary>
+        /// 文件 id 对应的反馈文书（相对路径），没有时为 null
+        /// </summary>
+        private string FileOf(string id)
+        {
+            int n;
+            return int.TryParse(id, out n) ? this.state.FileIds.Where(p => p.Value == n).Select(p => p.Key).FirstOrDefault() : null;
         }
 
         private void Save()
