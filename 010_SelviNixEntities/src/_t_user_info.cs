@@ -69,10 +69,9 @@ namespace SelviNix.Entities
 		}
 
 		public t_user_infoEventArgs ( t_user_infoBase entity, t_user_infoColumn column, object value)
+			: this(column, value)
 		{
 			this.entity = entity;
-			this.column = column;
-			this.value = value;
 		}
 
 		private t_user_infoBase entity;
@@ -282,14 +281,6 @@ namespace SelviNix.Entities
 		///   current key.
 		/// </summary>
 		/// <returns>An <see cref="System.Collections.IDictionary">IDictionary</see> object.</returns>
-		/// <summary>
-		/// Gives entity this key's values.
-		/// </summary>
-		public void CopyComposite(t_user_infoBase entity)
-		{
-			entity.User_ID = this.User_ID;
-		}
-
 		public override System.Collections.IDictionary ToDictionary()
 		{
 			// A new Hashtable is built on every call, so changes a caller makes to the returned
@@ -297,6 +288,14 @@ namespace SelviNix.Entities
 			System.Collections.IDictionary values = new System.Collections.Hashtable();
             values.Add("User_ID", this.User_ID);
 			return values;
+		}
+		
+		/// <summary>
+		/// Gives entity this key's values.
+		/// </summary>
+		public void CopyComposite(t_user_infoBase entity)
+		{
+			entity.User_ID = this.User_ID;
 		}
 		
 		/// <summary>

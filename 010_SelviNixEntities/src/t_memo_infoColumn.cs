@@ -52,35 +52,45 @@ namespace SelviNix.Entities {
         /// The columns below are read and written by the data layer's provider; they are held in
         /// the entity's InnerData, beside the Base's own columns.
         /// </summary>
-        [EnumTextValue("ohter_UserMemo")]
         [ColumnEnum("ohter_UserMemo", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+        [EnumTextValue("ohter_UserMemo")]
         ohter_UserMemo = 7,
 
-        [EnumTextValue("c_last")]
         [ColumnEnum("c_last", typeof(System.DateTime), System.Data.DbType.DateTime, false, false, true)]
+        [EnumTextValue("c_last")]
         c_last = 8,
 
-        [EnumTextValue("c_emp")]
         [ColumnEnum("c_emp", typeof(string), System.Data.DbType.String, false, false, true, 0x7fffffff)]
+        [EnumTextValue("c_emp")]
         c_emp = 9,
-		[ColumnEnum("shyc_ID", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Shyc_ID")]
-		Shyc_ID = 10,
-		[ColumnEnum("yzpf_begindate", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Yzpf_begindate")]
-		Yzpf_begindate = 11,
-		[ColumnEnum("yzpf_enddate", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Yzpf_enddate")]
-		Yzpf_enddate = 12,
-		[ColumnEnum("yzpf_memo", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Yzpf_memo")]
-		Yzpf_memo = 13,
-		[ColumnEnum("yzpf_question", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Yzpf_question")]
-		Yzpf_question = 14,
-		[ColumnEnum("yzpf_remark", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Yzpf_remark")]
-		Yzpf_remark = 15,
-	}
+
+        /// <summary>
+        /// The columns below are the generic client's stored-procedure parameters (see
+        /// DataLayerColumns.cs), also held in InnerData.
+        /// </summary>
+        [ColumnEnum("shyc_ID", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Shyc_ID")]
+        Shyc_ID = 10,
+        
+        [ColumnEnum("yzpf_begindate", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Yzpf_begindate")]
+        Yzpf_begindate = 11,
+        
+        [ColumnEnum("yzpf_enddate", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Yzpf_enddate")]
+        Yzpf_enddate = 12,
+        
+        [ColumnEnum("yzpf_memo", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Yzpf_memo")]
+        Yzpf_memo = 13,
+        
+        [ColumnEnum("yzpf_question", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Yzpf_question")]
+        Yzpf_question = 14,
+        
+        [ColumnEnum("yzpf_remark", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Yzpf_remark")]
+        Yzpf_remark = 15,
+    }
 }
 #pragma warning restore 1591

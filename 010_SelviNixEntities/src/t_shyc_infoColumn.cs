@@ -117,21 +117,26 @@ namespace SelviNix.Entities {
         [ColumnEnum("UpdateTime", typeof(string), System.Data.DbType.String, false, false, true, 20)]
         [EnumTextValue("Update Time")]
         UpdateTime = 20,
-		[ColumnEnum("shyc_begindate", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Shyc_begindate")]
-		Shyc_begindate = 21,
-		[ColumnEnum("shyc_enddate", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Shyc_enddate")]
-		Shyc_enddate = 22,
-		[ColumnEnum("shyc_memo", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Shyc_memo")]
-		Shyc_memo = 23,
-		[ColumnEnum("shyc_quota", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Shyc_quota")]
-		Shyc_quota = 24,
-		[ColumnEnum("shyc_remark", typeof(string), System.Data.DbType.String, false, false, true)]
-		[EnumTextValue("Shyc_remark")]
-		Shyc_remark = 25,
-	}
+        
+        [ColumnEnum("shyc_begindate", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Shyc_begindate")]
+        Shyc_begindate = 21,
+        
+        [ColumnEnum("shyc_enddate", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Shyc_enddate")]
+        Shyc_enddate = 22,
+        
+        [ColumnEnum("shyc_memo", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Shyc_memo")]
+        Shyc_memo = 23,
+        
+        [ColumnEnum("shyc_quota", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Shyc_quota")]
+        Shyc_quota = 24,
+        
+        [ColumnEnum("shyc_remark", typeof(string), System.Data.DbType.String, false, false, true)]
+        [EnumTextValue("Shyc_remark")]
+        Shyc_remark = 25,
+    }
 }
 #pragma warning restore 1591

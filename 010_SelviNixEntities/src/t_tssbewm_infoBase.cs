@@ -500,9 +500,6 @@ namespace SelviNix.Entities
 			}
 		}
 		/// <summary>
-		/// Called when an property on this object or a child has been changed.
-		/// </summary>
-		/// <summary>
 		/// The record's tracking key, as the debug trace names it.
 		/// </summary>
 		private string EntityID
@@ -510,6 +507,9 @@ namespace SelviNix.Entities
 			get { return EntityTrackingKey; }
 		}
 
+		/// <summary>
+		/// Called when an property on this object or a child has been changed.
+		/// </summary>
 		private void OnEntityChanged()
 		{
 			#if DEBUG

@@ -217,7 +217,8 @@ namespace SelviNix.Entities
         }
 
         /// <summary>
-        /// Sets the original value of a column; its current value becomes newValue without events.
+        /// Sets the original value of a column; its current value is left as it is (newValue is
+        /// not used).
         /// </summary>
         public void SetOriginalPropertyValue(string column, object originalValue, object newValue)
         {

@@ -110,7 +110,7 @@ namespace SelviNix.Entities
                 IDictionary values = value.ToDictionary();
                 foreach (KeyValuePair<TColumn, ColumnEnumAttribute> column in columns)
                     if (column.Value.IsPrimaryKey && values.Contains(column.Key.ToString()))
-                        SetColumn(column.Key, values[column.Key.ToString()]);
+                        Set(column.Key, values[column.Key.ToString()]);
             }
         }
 
@@ -127,11 +127,6 @@ namespace SelviNix.Entities
         private object GetColumn(TColumn column)
         {
             return GetCurrentValue(column.ToString());
-        }
-
-        private void SetColumn(TColumn column, object value)
-        {
-            SetProperty((Enum)(object)column, value);
         }
 
         /// <summary>

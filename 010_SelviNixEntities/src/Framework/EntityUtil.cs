@@ -125,13 +125,8 @@ namespace SelviNix.Entities
                 foreach (KeyValuePair<string, IEntity> pair in tracked)
                     if (ReferenceEquals(pair.Value, entity))
                         oldKey = pair.Key;
-                if (oldKey == null)
-                    return;
-                tracked.Remove(oldKey);
-                entity.EntityTrackingKey = null;
-                string key = entity.EntityTrackingKey;
-                if (key != null)
-                    tracked[key] = entity;
+                if (oldKey != null)
+                    Retrack(oldKey, entity);
             }
         }
 
@@ -145,13 +140,21 @@ namespace SelviNix.Entities
             lock (trackLock)
             {
                 IEntity existing;
-                if (!tracked.TryGetValue(oldKey, out existing) || !ReferenceEquals(existing, entity))
-                    return;
-                tracked.Remove(oldKey);
-                entity.EntityTrackingKey = null;
-                if (entity.EntityTrackingKey != null)
-                    tracked[entity.EntityTrackingKey] = entity;
+                if (tracked.TryGetValue(oldKey, out existing) && ReferenceEquals(existing, entity))
+                    Retrack(oldKey, entity);
             }
+        }
+
+        /// <summary>
+        /// Moves a tracked entity from oldKey to the tracking key it builds anew (under trackLock).
+        /// </summary>
+        private static void Retrack(string oldKey, IEntity entity)
+        {
+            tracked.Remove(oldKey);
+            entity.EntityTrackingKey = null;
+            string key = entity.EntityTrackingKey;
+            if (key != null)
+                tracked[key] = entity;
         }
 
         /// <summary>
