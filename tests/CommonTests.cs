@@ -216,6 +216,7 @@ namespace SelviNix.Tests
             Assert.Equal("ss_ym", info.YmColumn);
             Assert.Equal("jljg_ID", info.Columns[0].CName);
             Assert.Contains(info.Columns, c => c.CName == "ss_ym");
+            Assert.Contains(info.Columns, c => c.CName == "qnt" && c.DataType == "Decimal" && c.MaxLength == -1);
             Assert.StartsWith("SELECT [jljg_ID],[ss_ym],", info.CreateSelect());
             Assert.EndsWith(" FROM [t_jljg_info]", info.CreateSelect());
 

@@ -61,8 +61,8 @@ namespace SelviNix.Common
             {
                 foreach (CustomAttributeData data in field.GetCustomAttributesData())
                 {
-                    // ColumnEnum(name, systemType, dbType, isPrimaryKey, isIdentity, allowDbNull, length)
-                    if (data.AttributeType.Name != "ColumnEnumAttribute" || data.ConstructorArguments.Count < 7)
+                    // ColumnEnum(name, systemType, dbType, isPrimaryKey, isIdentity, allowDbNull[, length])
+                    if (data.AttributeType.Name != "ColumnEnumAttribute" || data.ConstructorArguments.Count < 6)
                         continue;
                     IList<CustomAttributeTypedArgument> args = data.ConstructorArguments;
                     DZColumnInfo column = new DZColumnInfo();
@@ -77,7 +77,7 @@ namespace SelviNix.Common
                     column.AllowUpdate = !(bool)args[3].Value;
                     column.IsAllowEmpty = (bool)args[5].Value;
                     column.DataType = ((Type)args[1].Value).Name;
-                    column.MaxLength = Convert.ToInt32(args[6].Value);
+                    column.MaxLength = args.Count > 6 ? Convert.ToInt32(args[6].Value) : -1;
                     info.Columns.Add(column);
                 }
             }
