@@ -13,7 +13,7 @@ namespace SelviNix.Data.Bases
 	{
 		public override bool Delete(TransactionManager transactionManager, t_shyc_infoKey key)
 		{
-			return Delete(transactionManager, (string)key.ToDictionary()["shyc_ID"]);
+			return Delete(transactionManager, key.shyc_ID);
 		}
 
 		public bool Delete(string _shyc_ID)
@@ -26,7 +26,7 @@ namespace SelviNix.Data.Bases
 		public override t_shyc_info Get(TransactionManager transactionManager, t_shyc_infoKey key, int start, int pageLength)
 		{
 			int count;
-			return GetByshyc_ID(transactionManager, (string)key.ToDictionary()["shyc_ID"], start, pageLength, out count);
+			return GetByshyc_ID(transactionManager, key.shyc_ID, start, pageLength, out count);
 		}
 
 		public t_shyc_info GetByshyc_ID(string _shyc_ID)

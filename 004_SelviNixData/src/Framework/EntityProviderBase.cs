@@ -107,14 +107,7 @@ namespace SelviNix.Data.Bases
 		{
 			if (key == null)
 				throw new ArgumentNullException("key");
-			List<SqlFilterParameter> where = new List<SqlFilterParameter>();
-			foreach (DictionaryEntry entry in key.ToDictionary())
-			{
-				TableColumn column = Map.Find((string)entry.Key);
-				if (column == null)
-					throw new ArgumentException("The key names " + entry.Key + ", which is no column of " + Map.TableName + ".", "key");
-				where.Add(new SqlFilterParameter("@k" + where.Count, column.Name, entry.Value));
-			}
+			List<SqlFilterParameter> where = KeyWhere(key);
 			int count;
 			TList<TEntity> rows = Select(transactionManager, EqualsClause(where), where, null, start, pageLength, out count);
 			return rows.Count > 0 ? rows[0] : default(TEntity);
@@ -394,15 +387,7 @@ namespace SelviNix.Data.Bases
 		{
 			if (key == null)
 				throw new ArgumentNullException("key");
-			List<SqlFilterParameter> where = new List<SqlFilterParameter>();
-			foreach (DictionaryEntry entry in key.ToDictionary())
-			{
-				TableColumn column = Map.Find((string)entry.Key);
-				if (column == null)
-					throw new ArgumentException("The key names " + entry.Key + ", which is no column of " + Map.TableName + ".", "key");
-				where.Add(new SqlFilterParameter("@k" + where.Count, column.Name, entry.Value));
-			}
-			return DeleteWhere(transactionManager, where);
+			return DeleteWhere(transactionManager, KeyWhere(key));
 		}
 
 		public bool Delete(TKey key)
@@ -450,20 +435,18 @@ namespace SelviNix.Data.Bases
 		{
 			if (entities == null)
 				throw new ArgumentNullException("entities");
-			TransactionManager own = transactionManager == null ? new TransactionManager(this.DB) : null;
-			if (own != null)
-				own.BeginTransaction();
-			try
+			if (transactionManager != null)
 			{
 				foreach (TEntity entity in entities)
-					Insert(transactionManager ?? own, entity);
-				if (own != null)
-					own.Commit();
+					Insert(transactionManager, entity);
+				return;
 			}
-			finally
+			using (TransactionManager own = new TransactionManager(this.DB))
 			{
-				if (own != null)
-					own.Dispose();
+				own.BeginTransaction();
+				foreach (TEntity entity in entities)
+					Insert(own, entity);
+				own.Commit();
 			}
 		}
 
@@ -513,6 +496,20 @@ namespace SelviNix.Data.Bases
 
 		#region SQL helpers
 
+		/// <summary>The key's columns with its values.</summary>
+		private static List<SqlFilterParameter> KeyWhere(TKey key)
+		{
+			List<SqlFilterParameter> where = new List<SqlFilterParameter>();
+			foreach (DictionaryEntry entry in key.ToDictionary())
+			{
+				TableColumn column = Map.Find((string)entry.Key);
+				if (column == null)
+					throw new ArgumentException("The key names " + entry.Key + ", which is no column of " + Map.TableName + ".", "key");
+				where.Add(new SqlFilterParameter("@k" + where.Count, column.Name, entry.Value));
+			}
+			return where;
+		}
+
 		/// <summary>The key columns of an entity with their values (original ones when asked and kept).</summary>
 		private static List<SqlFilterParameter> KeyOf(TEntity entity, bool original)
 		{
@@ -549,10 +546,8 @@ namespace SelviNix.Data.Bases
 		/// <summary>Runs a SELECT of the table and counts all matching rows.</summary>
 		protected TList<TEntity> Select(TransactionManager transactionManager, string whereClause, IEnumerable<SqlFilterParameter> parameters, string orderBy, int skip, int take, out int count)
 		{
-			string table = SqlFilterBuilder.QuoteName(Map.TableName);
-			string where = string.IsNullOrEmpty(whereClause) || whereClause.Trim().Length == 0 ? "" : " WHERE " + whereClause;
-			string sql = "SELECT * FROM " + table + where;
-			if (!string.IsNullOrEmpty(orderBy) && orderBy.Trim().Length > 0)
+			string sql = "SELECT * FROM " + SqlFilterBuilder.QuoteName(Map.TableName) + SqlFilterBuilder.WhereClause(whereClause);
+			if (!string.IsNullOrWhiteSpace(orderBy))
 				sql += " ORDER BY " + orderBy;
 			if (take != int.MaxValue || skip > 0)
 				sql += " LIMIT " + (take == int.MaxValue ? -1 : Math.Max(take, 0)) + " OFFSET " + Math.Max(skip, 0);
@@ -566,7 +561,7 @@ namespace SelviNix.Data.Bases
 				{
 					while (reader.Read())
 					{
-						TEntity entity = Map.MapFromReader<TEntity>(reader);
+						TEntity entity = GetItem(reader);
 						OnGet(entity);
 						rows.Add(entity);
 					}
@@ -579,8 +574,7 @@ namespace SelviNix.Data.Bases
 		/// <summary>The number of rows matching the clause.</summary>
 		protected int Count(TransactionManager transactionManager, string whereClause, IEnumerable<SqlFilterParameter> parameters)
 		{
-			string sql = "SELECT COUNT(*) FROM " + SqlFilterBuilder.QuoteName(Map.TableName)
-				+ (string.IsNullOrEmpty(whereClause) || whereClause.Trim().Length == 0 ? "" : " WHERE " + whereClause);
+			string sql = "SELECT COUNT(*) FROM " + SqlFilterBuilder.QuoteName(Map.TableName) + SqlFilterBuilder.WhereClause(whereClause);
 			return Convert.ToInt32(Execute(transactionManager, sql, parameters, true), CultureInfo.InvariantCulture);
 		}
 

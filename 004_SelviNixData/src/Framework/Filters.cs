@@ -133,6 +133,12 @@ namespace SelviNix.Data
 			return "\"" + name.Replace("\"", "\"\"") + "\"";
 		}
 
+		/// <summary>" WHERE " and the clause, or nothing for an empty clause.</summary>
+		public static string WhereClause(string clause)
+		{
+			return string.IsNullOrWhiteSpace(clause) ? "" : " WHERE " + clause;
+		}
+
 		/// <summary>A value written as a SQL literal; quotes in text are doubled.</summary>
 		public static string Literal(object value)
 		{

@@ -251,20 +251,22 @@ namespace SelviNix.Data.Bases
 
 		public void CommitTransaction()
 		{
-			TransactionManager manager = this.CurrentTransaction;
-			if (manager == null)
-				throw new InvalidOperationException("No transaction is open.");
-			this.currentTransaction = null;
-			manager.Commit();
+			EndCurrentTransaction().Commit();
 		}
 
 		public void RollbackTransaction()
+		{
+			EndCurrentTransaction().Rollback();
+		}
+
+		/// <summary>The open provider-wide transaction, which stops being the current one.</summary>
+		private TransactionManager EndCurrentTransaction()
 		{
 			TransactionManager manager = this.CurrentTransaction;
 			if (manager == null)
 				throw new InvalidOperationException("No transaction is open.");
 			this.currentTransaction = null;
-			manager.Rollback();
+			return manager;
 		}
 
 		#endregion
@@ -316,8 +318,7 @@ namespace SelviNix.Data.Bases
 		/// <summary>The number of rows of a table matching the clause.</summary>
 		public int GetRecordCount(TransactionManager transactionManager, string whereClause, string tableName)
 		{
-			string sql = "SELECT COUNT(*) FROM " + SqlFilterBuilder.QuoteName(tableName)
-				+ (string.IsNullOrEmpty(whereClause) || whereClause.Trim().Length == 0 ? "" : " WHERE " + whereClause);
+			string sql = "SELECT COUNT(*) FROM " + SqlFilterBuilder.QuoteName(tableName) + SqlFilterBuilder.WhereClause(whereClause);
 			using (DbCommand command = this.DB.GetSqlStringCommand(sql))
 			{
 				object value = transactionManager != null

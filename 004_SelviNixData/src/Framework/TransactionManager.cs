@@ -34,9 +34,7 @@ namespace SelviNix.Data
 		/// <summary>A manager with its transaction begun on the default provider's database.</summary>
 		public static TransactionManager Create()
 		{
-			TransactionManager manager = new TransactionManager(DataRepository.Provider.DB);
-			manager.BeginTransaction();
-			return manager;
+			return DataRepository.Provider.CreateTransaction();
 		}
 
 		public Database Database
