@@ -15,11 +15,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class SimpleButton : Button
+    public class SimpleButton : Button
     {
     }
 
-    public partial class PanelControl : Panel
+    public class PanelControl : Panel
     {
         public PanelControl()
         {
@@ -27,8 +27,14 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public partial class SplitContainerControl : SplitContainer
+    /// <summary>Two panels side by side; SplitterPosition is the width of the first.</summary>
+    public class SplitContainerControl : SplitContainer
     {
+        public int SplitterPosition
+        {
+            get { return SplitterDistance; }
+            set { SplitterDistance = value; }
+        }
     }
 
     public class ListBoxControl : ListBox

@@ -7,10 +7,9 @@ namespace DevExpress.LookAndFeel
     public class UserLookAndFeel
     {
         private static readonly UserLookAndFeel defaultLookAndFeel = new UserLookAndFeel();
-        private readonly string skinName = "Default";
 
         public static UserLookAndFeel Default { get { return defaultLookAndFeel; } }
 
-        public string ActiveSkinName { get { return skinName; } }
+        public string ActiveSkinName { get { return "Default"; } }
     }
 }

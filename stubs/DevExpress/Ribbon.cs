@@ -25,12 +25,12 @@ namespace DevExpress.XtraBars.Ribbon
         private readonly ToolStrip appBar = new ToolStrip();
         private readonly ToolStripDropDownButton appButton = new ToolStripDropDownButton();
         private readonly List<BarItem> items = new List<BarItem>();
-        private readonly RibbonPageCollection pages;
+        private readonly RibbonChildCollection<RibbonPage> pages;
         private PopupMenu applicationMenu;
 
         public RibbonControl()
         {
-            pages = new RibbonPageCollection(tabs);
+            pages = new RibbonChildCollection<RibbonPage>(tabs);
             Dock = DockStyle.Top;
             Height = 124;
             tabs.Dock = DockStyle.Fill;
@@ -63,7 +63,7 @@ namespace DevExpress.XtraBars.Ribbon
         /// <summary>Every item of the ribbon, linked somewhere or not.</summary>
         public List<BarItem> Items { get { return items; } }
 
-        public RibbonPageCollection Pages { get { return pages; } }
+        public RibbonChildCollection<RibbonPage> Pages { get { return pages; } }
 
         public string ApplicationButtonText
         {
@@ -88,27 +88,26 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar StatusBar { get; set; }
     }
 
-    public class RibbonPageCollection : IEnumerable<RibbonPage>
+    /// <summary>The pages or groups of a ribbon part: the child controls of the control that shows them.</summary>
+    public class RibbonChildCollection<T> : IEnumerable<T> where T : Control
     {
-        private readonly TabControl tabs;
+        private readonly Control host;
 
-        internal RibbonPageCollection(TabControl tabs)
+        internal RibbonChildCollection(Control host)
         {
-            this.tabs = tabs;
+            this.host = host;
         }
 
-        public void Add(RibbonPage page) { tabs.TabPages.Add(page); }
-
-        public void AddRange(RibbonPage[] pages)
+        public void AddRange(T[] children)
         {
-            foreach (RibbonPage page in pages)
-                Add(page);
+            foreach (T child in children)
+                host.Controls.Add(child);
         }
 
-        public IEnumerator<RibbonPage> GetEnumerator()
+        public IEnumerator<T> GetEnumerator()
         {
-            foreach (TabPage page in tabs.TabPages)
-                yield return (RibbonPage)page;
+            foreach (Control child in host.Controls)
+                yield return (T)child;
         }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
@@ -121,7 +120,7 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPage()
         {
-            Groups = new RibbonPageGroupCollection(flow);
+            Groups = new RibbonChildCollection<RibbonPageGroup>(flow);
             flow.Dock = DockStyle.Fill;
             Controls.Add(flow);
         }
@@ -131,33 +130,7 @@ namespace DevExpress.XtraBars.Ribbon
             return flow.GetPreferredSize(new Size(width, 0)).Height;
         }
 
-        public RibbonPageGroupCollection Groups { get; private set; }
-    }
-
-    public class RibbonPageGroupCollection : IEnumerable<RibbonPageGroup>
-    {
-        private readonly Control host;
-
-        internal RibbonPageGroupCollection(Control host)
-        {
-            this.host = host;
-        }
-
-        public void Add(RibbonPageGroup group) { host.Controls.Add(group); }
-
-        public void AddRange(RibbonPageGroup[] groups)
-        {
-            foreach (RibbonPageGroup group in groups)
-                Add(group);
-        }
-
-        public IEnumerator<RibbonPageGroup> GetEnumerator()
-        {
-            foreach (Control group in host.Controls)
-                yield return (RibbonPageGroup)group;
-        }
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        public RibbonChildCollection<RibbonPageGroup> Groups { get; private set; }
     }
 
     /// <summary>A captioned box holding a ToolStrip with one button for each linked item.</summary>

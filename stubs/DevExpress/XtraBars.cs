@@ -11,21 +11,12 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemVisibility { Always, Never }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
-        {
-            Item = item;
-            Link = link;
-        }
-
-        public BarItem Item { get; private set; }
-
-        public BarItemLink Link { get; private set; }
     }
 
     public class BarItemLink
@@ -52,7 +43,7 @@ namespace DevExpress.XtraBars
             BarItemLink link = new BarItemLink(item);
             links.Add(link);
             foreach (ToolStripItemCollection target in targets)
-                target.Add(item.CreateView(link));
+                target.Add(item.CreateView());
             return link;
         }
 
@@ -60,7 +51,7 @@ namespace DevExpress.XtraBars
         {
             targets.Add(target);
             foreach (BarItemLink link in links)
-                target.Add(link.Item.CreateView(link));
+                target.Add(link.Item.CreateView());
         }
 
         public IEnumerator<BarItemLink> GetEnumerator() { return links.GetEnumerator(); }
@@ -106,26 +97,21 @@ namespace DevExpress.XtraBars
         /// <summary>Raises ItemClick as a click on the item does.</summary>
         public void PerformClick()
         {
-            OnItemClick(null);
-        }
-
-        protected void OnItemClick(BarItemLink link)
-        {
             if (ItemClick != null)
-                ItemClick(this, new ItemClickEventArgs(this, link));
+                ItemClick(this, new ItemClickEventArgs());
         }
 
         /// <summary>The WinForms item that shows this item in one place; buttons by default.</summary>
-        protected virtual ToolStripItem CreateToolStripItem(BarItemLink link)
+        protected virtual ToolStripItem CreateToolStripItem()
         {
             ToolStripItem view = new ToolStripButton();
-            view.Click += delegate { OnItemClick(link); };
+            view.Click += delegate { PerformClick(); };
             return view;
         }
 
-        internal ToolStripItem CreateView(BarItemLink link)
+        internal ToolStripItem CreateView()
         {
-            ToolStripItem view = CreateToolStripItem(link);
+            ToolStripItem view = CreateToolStripItem();
             view.Text = caption;
             view.Name = Name;
             view.Available = visibility != BarItemVisibility.Never;
@@ -141,7 +127,7 @@ namespace DevExpress.XtraBars
     /// <summary>A text item, shown as a label (a status label in the status bar).</summary>
     public class BarStaticItem : BarItem
     {
-        protected override ToolStripItem CreateToolStripItem(BarItemLink link)
+        protected override ToolStripItem CreateToolStripItem()
         {
             return new ToolStripStatusLabel();
         }
@@ -154,7 +140,7 @@ namespace DevExpress.XtraBars
 
         public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
 
-        protected override ToolStripItem CreateToolStripItem(BarItemLink link)
+        protected override ToolStripItem CreateToolStripItem()
         {
             ToolStripDropDownButton view = new ToolStripDropDownButton();
             itemLinks.Attach(view.DropDownItems);

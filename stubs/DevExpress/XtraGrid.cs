@@ -3,11 +3,14 @@
  * BindingSource of its data source, its main view with the columns it shows and the focused row,
  * and the column. A view without columns shows every property of the rows; a view with columns
  * shows its visible ones in VisibleIndex order, a column edited by a check edit as check boxes.
- * The classes are partial, so other files can add the members their callers use.
+ * The grid view also fits the columns to their contents, reads a cell of the focused row by field
+ * name (a column of a table row, a property of an object row), and raises DoubleClick when the grid
+ * of its grid control is double-clicked (the view is to be the grid control's main view first).
  */
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
@@ -16,7 +19,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
 {
-    public partial class GridControl : UserControl
+    public class GridControl : UserControl
     {
         /// <summary>The row handle of no row.</summary>
         public const int InvalidRowHandle = int.MinValue;
@@ -93,7 +96,7 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public partial class GridColumn : Component
+    public class GridColumn : Component
     {
         private bool visible;
 
@@ -125,7 +128,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnView View { get; internal set; }
     }
 
-    public partial class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : Collection<GridColumn>
     {
         private readonly ColumnView view;
 
@@ -172,7 +175,7 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public partial class BaseView : Component
+    public class BaseView : Component
     {
         public string Name { get; set; }
 
@@ -181,7 +184,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     /// <summary>A view of rows and columns: its columns and its focused row.</summary>
-    public partial class ColumnView : BaseView
+    public class ColumnView : BaseView
     {
         public ColumnView()
         {
@@ -222,15 +225,54 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public partial class GridView : DevExpress.XtraGrid.Views.Base.ColumnView
+    public class GridView : DevExpress.XtraGrid.Views.Base.ColumnView
+    {
+        private EventHandler doubleClick;
+        private GridControl hooked;
+
+        public event EventHandler DoubleClick
+        {
+            add
+            {
+                doubleClick += value;
+                if (GridControl != null && hooked != GridControl)
+                {
+                    hooked = GridControl;
+                    hooked.Grid.DoubleClick += delegate(object sender, EventArgs e)
+                    {
+                        if (doubleClick != null)
+                            doubleClick(this, e);
+                    };
+                }
+            }
+            remove { doubleClick -= value; }
+        }
+
+        public void BestFitColumns()
+        {
+            if (GridControl != null)
+                GridControl.Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
+
+        /// <summary>The value of the field in the focused row; null without a row or such a field.</summary>
+        public object GetFocusedRowCellValue(string fieldName)
+        {
+            object row = GetFocusedRow();
+            if (row == null)
+                return null;
+            DataRowView dataRow = row as DataRowView;
+            if (dataRow != null)
+                return dataRow.Row.Table.Columns.Contains(fieldName) ? dataRow[fieldName] : null;
+            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, false);
+            return property == null ? null : property.GetValue(row);
+        }
+    }
+
+    public class ColumnHeaderCustomDrawEventArgs : EventArgs
     {
     }
 
-    public partial class ColumnHeaderCustomDrawEventArgs : EventArgs
-    {
-    }
-
-    public partial class RowIndicatorCustomDrawEventArgs : EventArgs
+    public class RowIndicatorCustomDrawEventArgs : EventArgs
     {
     }
 }
