@@ -1,14 +1,13 @@
-extern alias tool;
 using System;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.IO;
 using System.Collections.Generic;
 using SelviNix.Data;
-using tool::SelviNix.TSSB;
+using SelviNix.TSSB;
 using Xunit;
-using ToolConfig = tool::SelviNix.ShKey.ConfigHelper;
-using TssbDataImport = tool::SelviNix.TSSB.DataImport;
+using ToolConfig = SelviNix.ShKey.ConfigHelper;
+using TssbDataImport = SelviNix.TSSB.DataImport;
 
 namespace SelviNix.Tests
 {

@@ -230,9 +230,18 @@ namespace SelviNix.Tests
         [Fact]
         public void BackUpCopiesTheDatabaseAfterYesAndNothingAfterNo()
         {
-            using (new LiveDb("live data"))
+            var provider = SelviNix.Data.DataRepository.Provider;
+            string connection = provider.ConnectionString;
+            using (new LiveDb(""))
             using (var main = new frmMain())
+            try
             {
+                // A first start: no database file, none opened yet, the data layer on the program's folder (the test host's).
+                File.Delete(Db);
+                if (Directory.Exists(BackUp))
+                    Directory.Delete(BackUp, true);
+                provider.ConnectionString = "Data Source=" + Db;
+                provider.SetCurrentDatabase(null);
                 main.Show();
                 using (var answers = new Answers(Press("No")))
                     Field<BarItem>(main, "btnDbBackUp").PerformClick();
@@ -247,7 +256,13 @@ namespace SelviNix.Tests
                 }
                 string copy = Directory.GetFiles(BackUp).Single();
                 Assert.Contains(Path.GetFileName(copy), new[] { stamp, DateTime.Now.ToString("yyyyMMddHHmm") }.Select(t => "线货通." + t + ".mbdb"));
-                Assert.Equal("live data", File.ReadAllText(copy));
+                Assert.Equal(File.ReadAllBytes(Db), File.ReadAllBytes(copy));
+                Assert.NotEmpty(Rows(copy, "SELECT name FROM sqlite_master WHERE name = 't_jljg_info'"));
+            }
+            finally
+            {
+                provider.ConnectionString = connection;
+                provider.SetCurrentDatabase(null);
             }
         }
 

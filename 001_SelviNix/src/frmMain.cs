@@ -214,10 +214,11 @@ namespace SelviNix {
         }
         
         /// <summary>
-        /// Runs once when the main window first loads; the only setup here is hiding the import
-        /// button.
+        /// Runs once when the main window first loads: it leaves the database in place (the data
+        /// layer creates it from the schema when missing) and hides the import button.
         /// </summary>
         private void frmMain_Load(object sender,EventArgs e) {
+            _ = DataRepository.Provider.DB;
             // Never removes the item from the ribbon entirely, not just greying it out.
             this.btnImportData.Visibility = BarItemVisibility.Never;
         }

@@ -2,7 +2,8 @@
  * The file half of ConfigHelper: where the settings file lies and how a value is read from or
  * written to the settings element. The file is named after the namespace and sits in ConfigPaht.
  * Keys under the app-settings prefix are <add key="" value=""/> entries; the others are child
- * elements whose text is the value.
+ * elements whose text is the value. TssbDbPath is the import tool's: the path of the database it
+ * reads, as given on its command line.
  */
 using System.IO;
 using System.Xml;
@@ -11,6 +12,11 @@ namespace SelviNix.ShKey
 {
     public partial class ConfigHelper
     {
+        /// <summary>
+        /// 特殊申报数据库路径
+        /// </summary>
+        public static string TssbDbPath { get; set; }
+
         private static string GetConfigFilePath(string ns, string fileName)
         {
             return Path.Combine(ConfigPaht, ns + "." + fileName);
