@@ -214,11 +214,11 @@ namespace SelviNix
             // is opened and null is returned.
             if (_FileName.Trim().ToLower().IndexOf(".xml") > 0)
             {
-                // Takes 22 characters that start right after the last "/skfp" in the path, so the
-                // path must use forward slashes. If the marker is missing, LastIndexOf gives -1
+                // Takes 22 characters that start right after the last "/skfp" in the path, with
+                // backslashes read as forward slashes. If the marker is missing, LastIndexOf gives -1
                 // and the cut starts at index 4; a name too short for 22 characters throws
                 // ArgumentOutOfRangeException.
-                nsrdj_noXML = _FileName.Substring(_FileName.ToLower().LastIndexOf("/skfp") + 5, 0x16);
+                nsrdj_noXML = _FileName.Substring(_FileName.Replace('\\', '/').ToLower().LastIndexOf("/skfp") + 5, 0x16);
                 return null;
             }
             // HSSFWorkbook reads only the binary .xls format, and only the first sheet is used.
@@ -264,7 +264,7 @@ namespace SelviNix
                     }
                     // Only as many cells as there are header columns are copied; cells to the
                     // right of the last header are dropped.
-                    for (int k = row.FirstCellNum; k < table2.Columns.Count; k++)
+                    for (int k = Math.Max(0, (int)row.FirstCellNum); k < table2.Columns.Count; k++)
                     {
                         row2[k] = row.GetCell(k);
                     }
