@@ -88,7 +88,7 @@ namespace SelviNix
         {
             get
             {
-                return GetRuleRegex(@"^([A-Za-z0-9]|[*_-~`!@#$%&'] *[ \u4e00-\u9fa5]){1,18}$");
+                return GetRuleRegex(@"^([A-Za-z0-9]|[*_-~`!@#$%&']|[ \u4e00-\u9fa5]){1,18}$");
             }
         }
 
