@@ -164,6 +164,7 @@ namespace SelviNix.Tests
                     Assert.Empty(leave("1000", 101));
                     Assert.Equal(new[] { "金额不能高于原金额，请调整后再上传" }, leave("1000.01", 198));
                     Assert.Empty(leave("5000", 102));
+                    Assert.Empty(leave("", 101));
                 }
             }
         }

@@ -303,10 +303,11 @@ namespace SelviNix
             // The ceiling applies only to Issblx 101 or 198 with an original record present. The
             // test is strict: with an original amt of 1000, an entry of 1000 passes, while 1000.01
             // shows the message and returns focus to txtamt. The typed value is not reverted.
-            // Convert.ToDecimal throws on text that is not a number.
+            // An amount that is empty or not a number skips the check.
+            decimal amtValue;
             if ((Issblx == 101 || Issblx == 198) && tTsjhinfo != null)
             {
-                if (Convert.ToDecimal(txtamt.Text) > Convert.ToDecimal(tTsjhinfo.amt))
+                if (decimal.TryParse(txtamt.Text, out amtValue) && amtValue > Convert.ToDecimal(tTsjhinfo.amt))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("金额不能高于原金额，请调整后再上传");
                     txtamt.Focus();
