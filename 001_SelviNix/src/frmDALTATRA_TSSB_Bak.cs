@@ -1,8 +1,8 @@
 /*
  * Declares a Windows Forms window derived from frmWinBase, whose fields hold DevExpress text
  * boxes, combo boxes, a date editor, labels, panels and buttons for one export refund declaration
- * record. The constructor calls InitializeComponent. Every other method, including the event
- * handlers, the Dispose override and InitializeComponent, has an empty body. As a result, the
+ * record. The constructor calls InitializeComponent. Every other method except the Dispose
+ * override, including the event handlers and InitializeComponent, has an empty body. As a result, the
  * methods share no state and need no particular order of calls.
  */
 namespace SelviNix
@@ -21,7 +21,7 @@ namespace SelviNix
 	public class frmDALTATRA_TSSB_Bak : frmWinBase
 	{
 		/// <summary>
-		/// components starts as null, and no method in this class assigns it or reads it.
+		/// components starts as null, no method in this class assigns it, and only Dispose reads it.
 		/// </summary>
 		private IContainer components = null;
 		private PanelControl panelControl1;
@@ -175,6 +175,11 @@ namespace SelviNix
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing && (this.components != null))
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
