@@ -276,7 +276,9 @@ namespace SelviNix
         {
             // The request sends the account number in f_v1 as well as in f_zhbh.
             fk.f_v1 = fk.f_zhbh;
-            DataSet ds = new SelviNix.Services.fkFileServiceSoapClient().ReadFkInfo(fk);
+            DataSet ds;
+            using (SelviNix.Services.fkFileServiceSoapClient client = new SelviNix.Services.fkFileServiceSoapClient())
+                ds = client.ReadFkInfo(fk);
             if (ds != null)
             {
 
@@ -296,7 +298,9 @@ namespace SelviNix
         private void ImportFkZip(SelviNix.Entities.fkInfo_dz fk, bool iscopy)
         {
             fk.f_v1 = fk.f_zhbh;
-            string str = new SelviNix.Services.fkFileServiceSoapClient().ReadFkInfoFile(fk);
+            string str;
+            using (SelviNix.Services.fkFileServiceSoapClient client = new SelviNix.Services.fkFileServiceSoapClient())
+                str = client.ReadFkInfoFile(fk);
             if (!string.IsNullOrEmpty(str))
             {
                 // The file name is fixed, so each call overwrites the previous temp.zip, and two
