@@ -65,9 +65,10 @@ namespace SelviNix
                 }
             }
 
-            frmGLCheckAdd frmGLCheck = new frmGLCheckAdd(checkData);
-
-            frmGLCheck.ShowDialog();
+            using (frmGLCheckAdd frmGLCheck = new frmGLCheckAdd(checkData))
+            {
+                frmGLCheck.ShowDialog();
+            }
         }
     }
 }
