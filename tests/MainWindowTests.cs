@@ -304,6 +304,18 @@ namespace SelviNix.Tests
                 Assert.Equal("old data", File.ReadAllText(Db));
                 string entry = Text(Dal.Log.FilePath).Substring(log.Length);
                 Assert.Contains("还原数据库\t还原数据库\t警告：删除系统数据，原数据库未备份", entry);
+
+                // A copy that fails (the live file is a link to nowhere) is reported and still
+                // closes the wait form.
+                File.Delete(Db);
+                System.Diagnostics.Process.Start("ln", "-s /nonexistent/线货通.mbdb \"" + Db + "\"").WaitForExit();
+                using (var answers = new Answers(Press("Yes"), Press("Yes"), Choose(chosen), Press("OK")))
+                {
+                    Field<BarItem>(main, "btnDBRestore").PerformClick();
+                    Assert.StartsWith("还原数据库失败：", answers.Texts[3]);
+                }
+                File.Delete(Db);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), x => x is WaitDialogForm);
             }
         }
 

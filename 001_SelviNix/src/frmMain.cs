@@ -429,36 +429,43 @@ namespace SelviNix {
             if (dr != DialogResult.Yes)
                 return;
 
-            // The wait form is created before the second confirmation and closed at the end, so it
-            // stays on screen during the file dialog and the copy.
+            // The wait form is created before the second confirmation and closed at the end, also
+            // when the copy fails (which is logged and shown), so it stays on screen during the
+            // file dialog and the copy.
             DevExpress.XtraEditors.WaitDialogForm fm = new DevExpress.XtraEditors.WaitDialogForm("请稍等", "正在还原数据中...");
+            try {
+                //最终确认一次
+                dr = MessageBox.Show("强制提示：是否要清空现有的数据库！清空后所有系统数据将清零！确定进行此操作吗？", "确认还原", MessageBoxButtons.YesNo);
+                if (dr == DialogResult.Yes) {
+                    OpenFileDialog fd = new OpenFileDialog();
+                    fd.Title = "选择备份数据库文件";
+                    // Starts browsing in the same Data\BackUp folder that btnDbBackUp_ItemClick writes
+                    // to, so the newest backups are found right away.
+                    fd.InitialDirectory = Application.StartupPath + "\\Data\\BackUp";
 
-            //最终确认一次
-            dr = MessageBox.Show("强制提示：是否要清空现有的数据库！清空后所有系统数据将清零！确定进行此操作吗？", "确认还原", MessageBoxButtons.YesNo);
-            if (dr == DialogResult.Yes) {
-                OpenFileDialog fd = new OpenFileDialog();
-                fd.Title = "选择备份数据库文件";
-                // Starts browsing in the same Data\BackUp folder that btnDbBackUp_ItemClick writes
-                // to, so the newest backups are found right away.
-                fd.InitialDirectory = Application.StartupPath + "\\Data\\BackUp";
+                    fd.Filter = "线货通数据文件(*.mbdb)|*.mbdb";//设置要选择的文件的类型
+                    if (fd.ShowDialog() == DialogResult.OK) {
 
-                fd.Filter = "线货通数据文件(*.mbdb)|*.mbdb";//设置要选择的文件的类型
-                if (fd.ShowDialog() == DialogResult.OK) {
+                        // The log entry is written before the copy and records that the current data
+                        // was not backed up first.
+                        SelviNix.Dal.Log.Insert("还原数据库", "还原数据库", "警告：删除系统数据，原数据库未备份");
 
-                    // The log entry is written before the copy and records that the current data
-                    // was not backed up first.
-                    SelviNix.Dal.Log.Insert("还原数据库", "还原数据库", "警告：删除系统数据，原数据库未备份");
+                        string filename = Path.GetFileName(fd.FileName);
+                        // Overwrites the live database file in place (overwrite flag true); no copy of
+                        // the previous file is kept here.
+                        File.Copy(fd.FileName, Application.StartupPath + "\\Data\\线货通.mbdb", true);
 
-                    string filename = Path.GetFileName(fd.FileName);
-                    // Overwrites the live database file in place (overwrite flag true); no copy of
-                    // the previous file is kept here.
-                    File.Copy(fd.FileName, Application.StartupPath + "\\Data\\线货通.mbdb", true);
-
-                    MessageBox.Show("蒙古线管理 已成功将数据库还原为" + filename + "!");
+                        MessageBox.Show("蒙古线管理 已成功将数据库还原为" + filename + "!");
+                    }
                 }
             }
-
-            fm.Close();
+            catch (Exception ex) {
+                BgdOperate.Log.WriteLog(ex);
+                MessageBox.Show("还原数据库失败：" + ex.Message, "提示");
+            }
+            finally {
+                fm.Close();
+            }
         }
 
         #region 导入数据
@@ -517,10 +524,10 @@ namespace SelviNix {
 
                 // The yyyyMMddHHmm stamp gives a 12-digit name part; because overwrite is true,
                 // two backups taken within the same minute leave only the later one.
-                File.Copy(dbFolderPath + @"\线货通.mbdb", string.Format(@"{0}/线货通.{1}.mbdb", bakFolderPath, DateTime.Now.ToString("yyyyMMddHHmm")), true);//备份数据库
-                // The message rebuilds the target name from a second DateTime.Now reading rather
-                // than reusing the path from the copy.
-                MessageBox.Show("数据已经备份成功!保存目录在" + string.Format(@"{0}/线货通.{1}.mbdb", bakFolderPath, DateTime.Now.ToString("yyyyMMddHHmm")));
+                string bakFilePath = string.Format(@"{0}/线货通.{1}.mbdb", bakFolderPath, DateTime.Now.ToString("yyyyMMddHHmm"));
+                File.Copy(dbFolderPath + @"\线货通.mbdb", bakFilePath, true);//备份数据库
+                // The message reuses the path from the copy.
+                MessageBox.Show("数据已经备份成功!保存目录在" + bakFilePath);
             }
         }
 
