@@ -219,8 +219,8 @@ namespace SelviNix.Data.GenericClient
 		public override TList<t_memo_info> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			DbCommand commandWrapper = null;
-			// When UseStoredProcedure is false the method binds the same parameters to a new
-			// SqlCommand that has no command text.
+			// When UseStoredProcedure is false the method binds the same parameters to a command
+			// for the same named procedure.
 			if (this.UseStoredProcedure)
 			{
 				
@@ -228,7 +228,7 @@ namespace SelviNix.Data.GenericClient
 			}		
 			if (null == commandWrapper)
 			{
-				commandWrapper = new System.Data.SqlClient.SqlCommand();
+				commandWrapper = CreateDbCommandWrapper("dbo.p_memo_info_Find_for_CS");
 			}
 			commandWrapper.CommandTimeout = 120;
 			// whereClause is sent as a plain string parameter to dbo.p_memo_info_Find_for_CS, so
@@ -382,7 +382,7 @@ namespace SelviNix.Data.GenericClient
 			}		
 			if (null == commandWrapper)
 			{
-				commandWrapper = new System.Data.SqlClient.SqlCommand();
+				commandWrapper = CreateDbCommandWrapper("dbo.p_memo_info_SelectPaged_for_CS");
 			}
 	
 			commandWrapper.CommandTimeout = 120;
@@ -444,7 +444,7 @@ namespace SelviNix.Data.GenericClient
 			}		
 			if (commandWrapper == null)
 			{
-				commandWrapper = new System.Data.SqlClient.SqlCommand();
+				commandWrapper = CreateDbCommandWrapper("dbo.p_memo_info_IndexOf_memo_ID_for_CS");
 			}
 			// The primary key is sent together with paging inputs and an output @count, matching
 			// the parameter list of the index procedure.
@@ -507,11 +507,11 @@ namespace SelviNix.Data.GenericClient
 		{
 			for (int i=0; i < entities.Count; i++)
 			{
-				// Only the opened connection's string is handed to DBCommandProvider; each insert
+				// Only the provider's ConnectionString is handed to DBCommandProvider; each insert
 				// runs through DBCommandProvider.Instance.ExecuteMultiSql under the key
 				// "InsertByDBCP.t_memo_info", with the entity serialized by
 				// t_memo_infoColumn.Serialization.
-				DBCommandProvider.CreateConnectionString(conn.ConnectionString);
+				DBCommandProvider.CreateConnectionString(ConnectionString);
 				orm.QueryResult transResult = DBCommandProvider.Instance.ExecuteMultiSql("InsertByDBCP.t_memo_info", DataRepository.Provider.DB, SelviNix.Entities.t_memo_infoColumn.Serialization(entities[i]));
 				// The first entity whose QueryResult reports errors stops the loop: its messages
 				// are gathered in an ExceptionMessageCollection and thrown as a plain Exception,
@@ -595,11 +595,10 @@ namespace SelviNix.Data.GenericClient
 					csh.CreateSPPM(conn,trans,spName);
 					
 					// Every parameter here is InputOutput. The key and both dates go as
-					// VarChar(20) and the three long fields as Text, whereas Update sends the same
-					// fields as NVarChar(20) and NText.
+					// NVarChar(20) and the three long fields as NText, the same types Update sends.
 					SqlParameter workParam=new SqlParameter();
 					workParam.ParameterName="@memo_ID";
-					workParam.SqlDbType=SqlDbType.VarChar;
+					workParam.SqlDbType=SqlDbType.NVarChar;
 					workParam.Size=20;				
 					workParam.Value=entity.Memo_ID;
 					workParam.Direction=ParameterDirection.InputOutput;
@@ -607,7 +606,7 @@ namespace SelviNix.Data.GenericClient
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@shyc_ID";
-					workParam.SqlDbType=SqlDbType.VarChar;
+					workParam.SqlDbType=SqlDbType.NVarChar;
 					workParam.Size=20;				
 					workParam.Value=entity.Shyc_ID;
 					workParam.Direction=ParameterDirection.InputOutput;
@@ -615,7 +614,7 @@ namespace SelviNix.Data.GenericClient
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@yzpf_begindate";
-					workParam.SqlDbType=SqlDbType.VarChar;
+					workParam.SqlDbType=SqlDbType.NVarChar;
 					workParam.Size=20;				
 					workParam.Value=entity.Yzpf_begindate;
 					workParam.Direction=ParameterDirection.InputOutput;
@@ -623,7 +622,7 @@ namespace SelviNix.Data.GenericClient
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@yzpf_enddate";
-					workParam.SqlDbType=SqlDbType.VarChar;
+					workParam.SqlDbType=SqlDbType.NVarChar;
 					workParam.Size=20;				
 					workParam.Value=entity.Yzpf_enddate;
 					workParam.Direction=ParameterDirection.InputOutput;
@@ -631,21 +630,21 @@ namespace SelviNix.Data.GenericClient
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@yzpf_memo";
-					workParam.SqlDbType=SqlDbType.Text;
+					workParam.SqlDbType=SqlDbType.NText;
 					workParam.Value=entity.Yzpf_memo;
 					workParam.Direction=ParameterDirection.InputOutput;
 					csh.AddSqlParameter(workParam);
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@yzpf_question";
-					workParam.SqlDbType=SqlDbType.Text;
+					workParam.SqlDbType=SqlDbType.NText;
 					workParam.Value=entity.Yzpf_question;
 					workParam.Direction=ParameterDirection.InputOutput;
 					csh.AddSqlParameter(workParam);
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@yzpf_remark";
-					workParam.SqlDbType=SqlDbType.Text;
+					workParam.SqlDbType=SqlDbType.NText;
 					workParam.Value=entity.Yzpf_remark;
 					workParam.Direction=ParameterDirection.InputOutput;
 					csh.AddSqlParameter(workParam);
