@@ -246,8 +246,8 @@ namespace SelviNix.Data.GenericClient
 		public override TList<t_shyc_info> Find(TransactionManager transactionManager, string whereClause, int start, int pageLength, out int count)
 		{
 			DbCommand commandWrapper = null;
-			// With UseStoredProcedure false no procedure command is built, and the parameters
-			// below go onto a fresh SqlCommand with no command text.
+			// When UseStoredProcedure is false the parameters below go onto a command for the
+			// same named procedure.
 			if (this.UseStoredProcedure)
 			{
 				
@@ -255,7 +255,7 @@ namespace SelviNix.Data.GenericClient
 			}		
 			if (null == commandWrapper)
 			{
-				commandWrapper = new System.Data.SqlClient.SqlCommand();
+				commandWrapper = CreateDbCommandWrapper("dbo.p_shyc_info_Find_for_CS");
 			}
 			commandWrapper.CommandTimeout = 120;
 			// whereClause is passed unchanged to dbo.p_shyc_info_Find_for_CS, which decides how to
@@ -408,7 +408,7 @@ namespace SelviNix.Data.GenericClient
 			}		
 			if (null == commandWrapper)
 			{
-				commandWrapper = new System.Data.SqlClient.SqlCommand();
+				commandWrapper = CreateDbCommandWrapper("dbo.p_shyc_info_SelectPaged_for_CS");
 			}
 	
 			commandWrapper.CommandTimeout = 120;
@@ -469,7 +469,7 @@ namespace SelviNix.Data.GenericClient
 			}		
 			if (commandWrapper == null)
 			{
-				commandWrapper = new System.Data.SqlClient.SqlCommand();
+				commandWrapper = CreateDbCommandWrapper("dbo.p_shyc_info_IndexOf_shyc_ID_for_CS");
 			}
 			// The key, paging inputs and output @count together match the parameter list of the
 			// index procedure.
@@ -532,11 +532,11 @@ namespace SelviNix.Data.GenericClient
 		{
 			for (int i=0; i < entities.Count; i++)
 			{
-				// The open connection supplies only its connection string; each insert runs
+				// Only the provider's ConnectionString is handed on; each insert runs
 				// through DBCommandProvider.Instance.ExecuteMultiSql under the key
 				// "InsertByDBCP.t_shyc_info", with the entity serialized by
 				// t_shyc_infoColumn.Serialization.
-				DBCommandProvider.CreateConnectionString(conn.ConnectionString);
+				DBCommandProvider.CreateConnectionString(ConnectionString);
 				orm.QueryResult transResult = DBCommandProvider.Instance.ExecuteMultiSql("InsertByDBCP.t_shyc_info", DataRepository.Provider.DB, SelviNix.Entities.t_shyc_infoColumn.Serialization(entities[i]));
 				// The first QueryResult reporting errors ends the loop with a plain Exception
 				// built from an ExceptionMessageCollection, so later entities are not attempted;
@@ -618,12 +618,11 @@ namespace SelviNix.Data.GenericClient
 					trans = conn.BeginTransaction();
 					csh.CreateSPPM(conn,trans,spName);
 					
-					// All six parameters are InputOutput: the key and both dates as VarChar(20),
-					// the memo, quota and remark fields as Text, while Update sends the same
-					// fields as NVarChar(20) and NText.
+					// All six parameters are InputOutput: the key and both dates as NVarChar(20),
+					// the memo, quota and remark fields as NText, the same types Update sends.
 					SqlParameter workParam=new SqlParameter();
 					workParam.ParameterName="@shyc_ID";
-					workParam.SqlDbType=SqlDbType.VarChar;
+					workParam.SqlDbType=SqlDbType.NVarChar;
 					workParam.Size=20;				
 					workParam.Value=entity.Shyc_ID;
 					workParam.Direction=ParameterDirection.InputOutput;
@@ -631,7 +630,7 @@ namespace SelviNix.Data.GenericClient
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@shyc_begindate";
-					workParam.SqlDbType=SqlDbType.VarChar;
+					workParam.SqlDbType=SqlDbType.NVarChar;
 					workParam.Size=20;				
 					workParam.Value=entity.Shyc_begindate;
 					workParam.Direction=ParameterDirection.InputOutput;
@@ -639,7 +638,7 @@ namespace SelviNix.Data.GenericClient
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@shyc_enddate";
-					workParam.SqlDbType=SqlDbType.VarChar;
+					workParam.SqlDbType=SqlDbType.NVarChar;
 					workParam.Size=20;				
 					workParam.Value=entity.Shyc_enddate;
 					workParam.Direction=ParameterDirection.InputOutput;
@@ -647,21 +646,21 @@ namespace SelviNix.Data.GenericClient
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@shyc_memo";
-					workParam.SqlDbType=SqlDbType.Text;
+					workParam.SqlDbType=SqlDbType.NText;
 					workParam.Value=entity.Shyc_memo;
 					workParam.Direction=ParameterDirection.InputOutput;
 					csh.AddSqlParameter(workParam);
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@shyc_quota";
-					workParam.SqlDbType=SqlDbType.Text;
+					workParam.SqlDbType=SqlDbType.NText;
 					workParam.Value=entity.Shyc_quota;
 					workParam.Direction=ParameterDirection.InputOutput;
 					csh.AddSqlParameter(workParam);
 					
 					workParam=new SqlParameter();
 					workParam.ParameterName="@shyc_remark";
-					workParam.SqlDbType=SqlDbType.Text;
+					workParam.SqlDbType=SqlDbType.NText;
 					workParam.Value=entity.Shyc_remark;
 					workParam.Direction=ParameterDirection.InputOutput;
 					csh.AddSqlParameter(workParam);
