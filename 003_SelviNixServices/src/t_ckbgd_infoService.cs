@@ -174,6 +174,7 @@ public  List<string> GetInsertBgdSql(string bgdStr, string bgdSubStr)
             bgdSub.YB = bgd.ZZLLX + "||" + bgd.JYLX + "||" + bgd.YSFS + "||" + bgd.CDZMFS + "||" + bgd.ZZLBZ;
             bgdSub.CDRQ = cdrq;
             bgdSub.BGD = bgd.BGD;
+            bgdSub.FJH = bgd.FJH;
             string scorrsql = "Select count(*) from t_tdcode_info where SL > 0 and SPWYBM = '" + EscapeSql(bgdSub.YZSQDM) + "'";
             DataTable scorrdt = sxh.Query(scorrsql, null).Tables[0];
             int scorr = NumericHelper.ChangeToInt(scorrdt.Rows[0][0]);
