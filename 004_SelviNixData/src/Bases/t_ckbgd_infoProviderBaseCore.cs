@@ -564,11 +564,11 @@ namespace SelviNix.Data.Bases
 				{
 					// IsNew decides the operation: an entity not yet stored is inserted through
 					// the base provider, and any other entity is updated.
-					base.Insert(entity);
+					base.Insert(transactionManager, entity);
 				}
 				else
 				{
-					base.Update(entity);
+					base.Update(transactionManager, entity);
 				}
 					
 				// True is returned whenever the base insert or update returns without throwing;
