@@ -140,7 +140,7 @@ namespace SelviNix.Data
 		/// first AddConnection call, so Connections returns null before any connection has been
 		/// added.
 		/// </summary>
-		private static Dictionary<string, ConnectionProvider> _connections;
+		private static volatile Dictionary<string, ConnectionProvider> _connections;
 
 		#endregion Private Members
 
@@ -185,7 +185,7 @@ namespace SelviNix.Data
 			// setAsDefault is true. With an empty netTiersService section, _provider is null and
 			// the added provider becomes the default. After that, later Providers reads no longer
 			// rebuild the collection.
-			if (setAsDefault || Providers.Count == 1 || _provider == null)
+			if (setAsDefault || _providers.Count == 1 || _provider == null)
 				_provider = provider;
 		}
 
@@ -386,13 +386,15 @@ namespace SelviNix.Data
 			{
 				if (_connections == null)
 					_connections = new Dictionary<string, ConnectionProvider>();
+				Dictionary<string, ConnectionProvider> connections = new Dictionary<string, ConnectionProvider>(_connections);
 
 				// The indexer assignment overwrites any entry with the same name: calling
 				// AddConnection twice with "Archive" keeps only the second ConnectionProvider, and
 				// any provider the first one loaded is dropped with it. No database is opened
 				// here; the provider is built on the first Provider or Providers read. An empty
 				// name makes the constructor throw, and no entry is stored for it.
-				_connections[connectionStringName] = new ConnectionProvider(connectionStringName, connectionString);
+				connections[connectionStringName] = new ConnectionProvider(connectionStringName, connectionString);
+				_connections = connections;
 			}
 		}
 
@@ -413,7 +415,7 @@ namespace SelviNix.Data
 			/// Clone of the configured default provider, bound to this connection's database. It is
 			/// null until LoadProviders runs.
 			/// </summary>
-			private SelviNix.Data.Bases.NetTiersProvider _provider;
+			private volatile SelviNix.Data.Bases.NetTiersProvider _provider;
 			/// <summary>
 			/// Receives only that one provider, so once loaded the collection holds exactly one
 			/// entry.
@@ -512,13 +514,13 @@ namespace SelviNix.Data
 							// reached through this provider works against that connection.
 							p.SetCurrentDatabase(db);
 
+							// Adds the same instance to the collection, so Provider and
+							// Providers[0] refer to one object.
+							_providers.Add(p);
+
 							// Once _provider is non-null, later reads skip the lock because the
 							// outer check passes.
 							_provider = p;
-
-							// Adds the same instance to the collection, so Provider and
-							// Providers[0] refer to one object.
-							_providers.Add(_provider);
 						}
 					}
 				}
