@@ -195,9 +195,9 @@ namespace SelviNix.Tests
                 Assert.False(ConfigHelper.LoadConfig(new[] { "DomainName" }, out values));
                 Assert.Equal(new string[] { null }, values);
 
-                // No file: the failure is logged and the call still says true, with no values.
+                // No file: the failure is logged and the call says false, with no values.
                 File.Delete(ConfigFile);
-                Assert.True(ConfigHelper.LoadConfig(new[] { "DomainName", "Note" }, out values));
+                Assert.False(ConfigHelper.LoadConfig(new[] { "DomainName", "Note" }, out values));
                 Assert.Equal(new string[] { null, null }, values);
             }
             finally

@@ -39,7 +39,7 @@ namespace SelviNix.Common
             catch(Exception ex)
             {
                 new LogHelper().WriteSpeLog(ex.ToString(), null);
-                return true;
+                return false;
             }
             if (_ds.Tables.Count > 0)
             {
