@@ -57,8 +57,14 @@ namespace SelviNix.ShKey
             // FileMode.Open throws if the file is absent, so callers can check ExistsConfig first;
             // the stream is closed right after loading, before any value is read.
             FileStream fs = new FileStream(GetConfigFilePath(typeof(ConfigHelper).Namespace, GetConfigFileName()), FileMode.Open, FileAccess.Read);
-            xmldoc.Load(fs);
-            fs.Close();
+            try
+            {
+                xmldoc.Load(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             xmlnode = xmldoc.GetElementsByTagName(GetSettingsTag()).Item(0);
 
 
@@ -102,8 +108,14 @@ namespace SelviNix.ShKey
             XmlNode xmlnode;
 
             FileStream fs = new FileStream(GetConfigFilePath(typeof(ConfigHelper).Namespace, GetConfigFileName()), FileMode.Open, FileAccess.Read);
-            xmldoc.Load(fs);
-            fs.Close();
+            try
+            {
+                xmldoc.Load(fs);
+            }
+            finally
+            {
+                fs.Close();
+            }
             xmlnode = xmldoc.GetElementsByTagName(GetSettingsTag()).Item(0);
 
             // As in LoadConfig, every matching prefix writes, so a key matching more than one
