@@ -57,7 +57,7 @@ namespace SelviNix.Tests
         }
 
         [Fact]
-        public void ThreeArgumentsExitAtOnce()
+        public void ThreeArgumentsOrAFlagWithoutValueExitAtOnce()
         {
             string before = LogText();
             using (var p = Start("-c C7 -pass"))
@@ -66,6 +66,13 @@ namespace SelviNix.Tests
                 Assert.Equal(0, p.ExitCode);
             }
             Assert.Equal(before, LogText());
+
+            using (var p = Start("-c C6 x -pass"))
+            {
+                Assert.True(p.WaitForExit(10000));
+                Assert.Equal(0, p.ExitCode);
+            }
+            Assert.Contains("pCode:C6 caPass:", LogText());
         }
 
         [Fact]

@@ -53,10 +53,10 @@ namespace SelviNix.ShKey
                 switch (arg)
                 {
                     case "-c":
-                        pCode = args[index++];
+                        pCode = index < args.Length ? args[index++] : string.Empty;
                         break;
                     case "-pass":
-                        caPass = args[index++];
+                        caPass = index < args.Length ? args[index++] : string.Empty;
                         break;
                 }
             }
