@@ -914,6 +914,7 @@ namespace SelviNix.Entities
 		{
 			// Clones instead of sharing the reference, so that later setter calls, which write
 			// into entityData, leave the accepted values untouched.
+			base.AcceptChanges();
 			this._originalData         = (t_rdbg_infoEntityData)this.entityData.Clone();
 			OnEntityChanged();
 		}
@@ -1081,7 +1082,12 @@ namespace SelviNix.Entities
             // changed.
             if (entityData == null || _originalData == null)
                 return true;
-			return !object.Equals(entityData, _originalData);
+			foreach (t_rdbg_infoColumn column in Enum.GetValues(typeof(t_rdbg_infoColumn)))
+			{
+				if (this.IsPropertyChanged(column))
+					return true;
+			}
+			return false;
 		}
 		
 		/// <summary>
@@ -1300,6 +1306,9 @@ namespace SelviNix.Entities
 			if (!this.IsDisposed)
 			{
 				this.IsDisposed = true;
+				EventHandler handler = Disposed;
+				if (handler != null)
+					handler(this, EventArgs.Empty);
 			}
 		}
 
