@@ -940,7 +940,7 @@ namespace SelviNix.Entities
 
 			// if there is no current data to cancel then return.
 			// this could occur if CancelChanges is called twice in a row.
-			if (this.entityData == null || this.entityData.EntityState == null)
+			if (this.entityData == null || this.entityData.EntityState == null || this._originalData == null)
 				return;
 			
             EntityState es = this.entityData.EntityState;
