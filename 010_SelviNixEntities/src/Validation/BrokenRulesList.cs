@@ -99,8 +99,9 @@ namespace SelviNix.Entities.Validation
         break; // we can stop looking, the collection only has one rule per property
       }
 
-      // A savable rule stops before the first entry that cannot be saved. For example, with [A
-      // savable, B blocking], a new savable C stops at index 1, giving [A, C, B]. A blocking rule
+      // A savable rule skips entries that cannot be saved and stops before the first savable entry
+      // whose severity compares lower. For example, with [B blocking, A savable] and C outranking
+      // A, a new savable C stops at index 1, giving [B, C, A]. A blocking rule
       // stops before the first entry whose severity compares lower, and with no stop the rule is
       // appended.
       var index2 = 0;
@@ -111,8 +112,8 @@ namespace SelviNix.Entities.Validation
         if (rule.Severity.CanSave)
         {
           // Rule can be saved so find where the first "soft" rule exists and then insert there.
-            if (!arule.Severity.CanSave)
-                if ((rule.Severity.CanSave && !arule.Severity.CanSave) || rule.Severity > arule.Severity)
+            if (arule.Severity.CanSave)
+                if (rule.Severity > arule.Severity)
                 found = true;
         }
         else
