@@ -90,6 +90,40 @@ namespace SelviNix.Entities
 		public t_dljkzm_infoBase(string _dljkzm_ID, string _ss_ym, string _sb_no, string _no, string _nsrdj_no, string _wt_cpname, string _wt_cpcode, string _item_no, DateTime? _lj_date, string _bgd_no, string _dzbq_flag, string _cmcode, string _cmname, string _cmunit, decimal? _bg_qnt, decimal? _rmb_amt, decimal? _hgdz_amt, string _ht_no, string _xxbq_flag, string _note, string _dzsbh, string _sb_flag, string _sh_flag, string _flag, string _sb_rsv, string _bsy, string _addUserID, string _addTime, string _updateUserID, string _updateTime, string _sb_swname, string _ycj_no, string _hgdjc_no, string _jgdw)
 		{
 			this.entityData = new t_dljkzm_infoEntityData();
+			this.dljkzm_ID = _dljkzm_ID;
+			this.ss_ym = _ss_ym;
+			this.sb_no = _sb_no;
+			this.no = _no;
+			this.nsrdj_no = _nsrdj_no;
+			this.wt_cpname = _wt_cpname;
+			this.wt_cpcode = _wt_cpcode;
+			this.item_no = _item_no;
+			this.lj_date = _lj_date;
+			this.bgd_no = _bgd_no;
+			this.dzbq_flag = _dzbq_flag;
+			this.cmcode = _cmcode;
+			this.cmname = _cmname;
+			this.cmunit = _cmunit;
+			this.bg_qnt = _bg_qnt;
+			this.rmb_amt = _rmb_amt;
+			this.hgdz_amt = _hgdz_amt;
+			this.ht_no = _ht_no;
+			this.xxbq_flag = _xxbq_flag;
+			this.note = _note;
+			this.dzsbh = _dzsbh;
+			this.sb_flag = _sb_flag;
+			this.sh_flag = _sh_flag;
+			this.flag = _flag;
+			this.sb_rsv = _sb_rsv;
+			this.bsy = _bsy;
+			this.AddUserID = _addUserID;
+			this.AddTime = _addTime;
+			this.UpdateUserID = _updateUserID;
+			this.UpdateTime = _updateTime;
+			this.sb_swname = _sb_swname;
+			this.ycj_no = _ycj_no;
+			this.hgdjc_no = _hgdjc_no;
+			this.jgdw = _jgdw;
 		}
 		#endregion
 
@@ -103,6 +137,40 @@ namespace SelviNix.Entities
 		    	
 			t_dljkzm_info _t_dljkzm_info = new t_dljkzm_info();
 			
+			_t_dljkzm_info.dljkzm_ID = _dljkzm_ID;
+			_t_dljkzm_info.ss_ym = _ss_ym;
+			_t_dljkzm_info.sb_no = _sb_no;
+			_t_dljkzm_info.no = _no;
+			_t_dljkzm_info.nsrdj_no = _nsrdj_no;
+			_t_dljkzm_info.wt_cpname = _wt_cpname;
+			_t_dljkzm_info.wt_cpcode = _wt_cpcode;
+			_t_dljkzm_info.item_no = _item_no;
+			_t_dljkzm_info.lj_date = _lj_date;
+			_t_dljkzm_info.bgd_no = _bgd_no;
+			_t_dljkzm_info.dzbq_flag = _dzbq_flag;
+			_t_dljkzm_info.cmcode = _cmcode;
+			_t_dljkzm_info.cmname = _cmname;
+			_t_dljkzm_info.cmunit = _cmunit;
+			_t_dljkzm_info.bg_qnt = _bg_qnt;
+			_t_dljkzm_info.rmb_amt = _rmb_amt;
+			_t_dljkzm_info.hgdz_amt = _hgdz_amt;
+			_t_dljkzm_info.ht_no = _ht_no;
+			_t_dljkzm_info.xxbq_flag = _xxbq_flag;
+			_t_dljkzm_info.note = _note;
+			_t_dljkzm_info.dzsbh = _dzsbh;
+			_t_dljkzm_info.sb_flag = _sb_flag;
+			_t_dljkzm_info.sh_flag = _sh_flag;
+			_t_dljkzm_info.flag = _flag;
+			_t_dljkzm_info.sb_rsv = _sb_rsv;
+			_t_dljkzm_info.bsy = _bsy;
+			_t_dljkzm_info.AddUserID = _addUserID;
+			_t_dljkzm_info.AddTime = _addTime;
+			_t_dljkzm_info.UpdateUserID = _updateUserID;
+			_t_dljkzm_info.UpdateTime = _updateTime;
+			_t_dljkzm_info.sb_swname = _sb_swname;
+			_t_dljkzm_info.ycj_no = _ycj_no;
+			_t_dljkzm_info.hgdjc_no = _hgdjc_no;
+			_t_dljkzm_info.jgdw = _jgdw;
 			return _t_dljkzm_info;
 		}
 		#endregion
