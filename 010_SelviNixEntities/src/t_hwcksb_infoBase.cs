@@ -4,7 +4,8 @@
  * nullability and length. The class also has members for IEditableObject editing, copying, change
  * queries, equality, ordering, component lifetime and column-change events. Every column getter
  * returns null and every setter discards its value, and the factory and copy methods return null.
- * The change and equality checks return true, and the hash and comparison return zero. Only the
+ * The change checks return true, equality compares the column values, and the hash and
+ * comparison return zero. Only the
  * auto-properties Site, EntityId, EntityState and EntityTrackingKey keep an assigned value, while
  * the nested t_hwcksb_infoEntityData class holds one public field per column.
  */
@@ -1665,8 +1666,9 @@ namespace SelviNix.Entities
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool Equals(Object Object1)
 		{
-			// This returns true for any argument, including null and objects of unrelated types.
-			return true;
+			// Only another t_hwcksb_infoBase with the same column values is equal; null and
+			// objects of unrelated types are not.
+			return ValueEquals(this, Object1 as t_hwcksb_infoBase);
 		}
 
 		/// <summary>
@@ -1676,10 +1678,9 @@ namespace SelviNix.Entities
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override int GetHashCode()
 		{
-			// This returns 0 for every instance, which is consistent with Equals returning true:
-			// all instances are equal and share one hash code. A HashSet<t_hwcksb_info> therefore
-			// holds at most one entity, and a Dictionary keyed by entities maps every instance to
-			// the same entry.
+			// This returns 0 for every instance, which stays consistent with value equality:
+			// equal entities always share one hash code, though lookups in a
+			// HashSet<t_hwcksb_info> or a Dictionary keyed by entities scan every entry.
 			return default(int);
 		}
 
@@ -1692,9 +1693,9 @@ namespace SelviNix.Entities
 		public virtual bool Equals(t_hwcksb_infoBase toObject)
 		{
 			// The compiler picks this typed overload when the argument's static type is
-			// t_hwcksb_infoBase or derived from it. It also returns true for any argument, null
-			// included.
-			return true;
+			// t_hwcksb_infoBase or derived from it. It compares the column values, and a null
+			// argument is not equal.
+			return ValueEquals(this, toObject);
 		}
 
 		/// <summary>
@@ -1706,8 +1707,18 @@ namespace SelviNix.Entities
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static bool ValueEquals(t_hwcksb_infoBase Object1, t_hwcksb_infoBase Object2)
 		{
-			// This static form returns true for every pair. For example, ValueEquals(null, entity)
-			// and ValueEquals(null, null) are both true.
+			// This static form compares every column property. ValueEquals(null, null) is true
+			// and ValueEquals(null, entity) is false.
+			if (Object.ReferenceEquals(Object1, Object2))
+				return true;
+			if (Object.ReferenceEquals(Object1, null) || Object.ReferenceEquals(Object2, null))
+				return false;
+			foreach (System.Reflection.PropertyInfo property in typeof(t_hwcksb_infoBase).GetProperties())
+			{
+				if (property.IsDefined(typeof(DataObjectFieldAttribute), true)
+					&& !Object.Equals(property.GetValue(Object1, null), property.GetValue(Object2, null)))
+					return false;
+			}
 			return true;
 		}
 
