@@ -1344,8 +1344,10 @@ namespace SelviNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
 		{
-			// Drops any IEditableObject backup; inTxn is left as it was.
+			// Resets EntityState, drops any IEditableObject backup and closes any open edit.
+			base.AcceptChanges();
 			this.backupData = null;
+			inTxn = false;
 			// The new snapshot is a clone, so the current values and the snapshot can diverge
 			// again from here. Afterwards every IsPropertyChanged call returns false until a
 			// setter stores a different value.
@@ -1529,41 +1531,41 @@ namespace SelviNix.Entities
 			if (toObject == null) return false;
 
 	
-			// Each column check compares this instance against its own snapshot, not against the
-			// other object. The only value read from Object1 is its EntityState, and the result is
-			// false as soon as any check fails.
-			if (this.IsPropertyChanged(t_lljghx_infoColumn.lljghx_ID)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.ss_ym)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.sb_no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.item_no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.nsrdj_no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.jgqymc)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.lljg_no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.jgffph)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.jgfje)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.jldw)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.sl)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.hgdjc_no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.bgd_no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.inv_no)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.cmcode)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.cmname)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.cmunit)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.qnt)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.note)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.dzsbh)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.sb_flag)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.sh_flag)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.flag)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.sb_rsv)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.bsy)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.AddUserID)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.AddTime)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.UpdateUserID)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.UpdateTime)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.jldwykjzmmc)
-				|| this.IsPropertyChanged(t_lljghx_infoColumn.ycj_no)
+			// Each column check compares the live value of this instance with the live value of
+			// the other object, followed by their EntityState, and the result is false as soon as
+			// any check fails.
+			if (this.entityData.lljghx_ID != toObject.entityData.lljghx_ID
+				|| this.entityData.ss_ym != toObject.entityData.ss_ym
+				|| this.entityData.sb_no != toObject.entityData.sb_no
+				|| this.entityData.no != toObject.entityData.no
+				|| this.entityData.item_no != toObject.entityData.item_no
+				|| this.entityData.nsrdj_no != toObject.entityData.nsrdj_no
+				|| this.entityData.jgqymc != toObject.entityData.jgqymc
+				|| this.entityData.lljg_no != toObject.entityData.lljg_no
+				|| this.entityData.jgffph != toObject.entityData.jgffph
+				|| this.entityData.jgfje != toObject.entityData.jgfje
+				|| this.entityData.jldw != toObject.entityData.jldw
+				|| this.entityData.sl != toObject.entityData.sl
+				|| this.entityData.hgdjc_no != toObject.entityData.hgdjc_no
+				|| this.entityData.bgd_no != toObject.entityData.bgd_no
+				|| this.entityData.inv_no != toObject.entityData.inv_no
+				|| this.entityData.cmcode != toObject.entityData.cmcode
+				|| this.entityData.cmname != toObject.entityData.cmname
+				|| this.entityData.cmunit != toObject.entityData.cmunit
+				|| this.entityData.qnt != toObject.entityData.qnt
+				|| this.entityData.note != toObject.entityData.note
+				|| this.entityData.dzsbh != toObject.entityData.dzsbh
+				|| this.entityData.sb_flag != toObject.entityData.sb_flag
+				|| this.entityData.sh_flag != toObject.entityData.sh_flag
+				|| this.entityData.flag != toObject.entityData.flag
+				|| this.entityData.sb_rsv != toObject.entityData.sb_rsv
+				|| this.entityData.bsy != toObject.entityData.bsy
+				|| this.entityData.AddUserID != toObject.entityData.AddUserID
+				|| this.entityData.AddTime != toObject.entityData.AddTime
+				|| this.entityData.UpdateUserID != toObject.entityData.UpdateUserID
+				|| this.entityData.UpdateTime != toObject.entityData.UpdateTime
+				|| this.entityData.jldwykjzmmc != toObject.entityData.jldwykjzmmc
+				|| this.entityData.ycj_no != toObject.entityData.ycj_no
 				|| !Object.Equals(((EntityBase)Object1).EntityState, this.EntityState)
 			)
 				
@@ -1620,7 +1622,9 @@ namespace SelviNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual int CompareTo(object obj)
 		{
-			return 1;
+			// Orders by the key; null and objects of other types come first.
+			t_lljghx_infoBase toObject = obj as t_lljghx_infoBase;
+			return toObject == null ? 1 : String.CompareOrdinal(this.lljghx_ID, toObject.lljghx_ID);
 		}
 		#endregion
 
@@ -1654,7 +1658,8 @@ namespace SelviNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected virtual void Dispose(bool disposing)
 		{					
-			
+			if (disposing && Disposed != null)
+				Disposed(this, EventArgs.Empty);
 		}		
 		
 		[XmlIgnore]
