@@ -1689,7 +1689,11 @@ namespace SelviNix.Entities
 				System.Threading.Interlocked.Exchange<t_shydfk_infoBase.CancelAddNewEventHandler>(ref this.cancelAddNew, null);
 				// Interlocked.Exchange swaps the field to null in one step, matching the
 				// CompareExchange loops the accessors use.
-				System.Threading.Interlocked.Exchange<EventHandler>(ref this.disposedHandler, null);
+				EventHandler handler = System.Threading.Interlocked.Exchange<EventHandler>(ref this.disposedHandler, null);
+				if (handler != null)
+				{
+					handler(this, EventArgs.Empty);
+				}
 
 				// Only the parent link is dropped. The column data in entityData is left intact
 				// and can still be read after Dispose.
