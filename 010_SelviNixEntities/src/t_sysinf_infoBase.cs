@@ -1964,9 +1964,9 @@ namespace SelviNix.Entities
 			if (this.backupData != null)
 			{
 				this.entityData = null;
-				// The snapshot becomes the current data directly, bypassing the per-property
+				// A copy of the snapshot becomes the current data directly, bypassing the per-property
 				// setters, so no property change notification is raised for the restored values.
-				this.entityData = this.backupData;
+				this.entityData = this.backupData.Clone() as t_sysinf_infoEntityData;
 				// Base CancelChanges runs only after the swap, so any base-class state handling
 				// sees the restored values.
 				base.CancelChanges();
@@ -2226,6 +2226,8 @@ namespace SelviNix.Entities
 		protected virtual void Dispose(bool disposing)
 		{
             // Release resources
+            if (disposing && Disposed != null)
+                Disposed(this, EventArgs.Empty);
         }
             
         #endregion
