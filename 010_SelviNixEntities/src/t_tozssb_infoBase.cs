@@ -727,6 +727,11 @@ namespace SelviNix.Entities
 				// Reverts the changes
 				if (parentCollection != null && !inTxn)
 				{
+					if (backupData != null)
+					{
+						this.entityData = backupData;
+						backupData = null;
+					}
 					this.DiscardChanges();				
 					// A record that was only being added is treated as never having joined:
 					// CancelAddNew is raised and the state becomes Deleted.
