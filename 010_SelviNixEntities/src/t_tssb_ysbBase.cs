@@ -2114,9 +2114,10 @@ namespace SelviNix.Entities
 		protected override void AddValidationRules()
 		{
 			// Registers one max-length rule per string column, with limits that match each
-			// property's DataObjectField length. tssb_ID is left out of this list, and the date
+			// property's DataObjectField length. tssb_ID gets only a not-null rule, and the date
 			// and decimal columns get no rules at all. This method only registers rules; none of
 			// the property setters consult them.
+			ValidationRules.AddRule(CommonRules.NotNull, new ValidationRuleArgs("tssb_ID"));
 			ValidationRules.AddRule(CommonRules.MaxLength, new CommonRules.MaxLengthRuleArgs("ldlp_no", 10));
 			
 			// The int.MaxValue limit here, as for AddUserID and UpdateUserID below, is one no
@@ -2828,6 +2829,7 @@ namespace SelviNix.Entities
 			// The snapshot is a clone, so later edits to entityData leave it untouched; from here
 			// GetOriginalEntity and CancelChanges work from these values, and CancelChanges will
 			// restore the entity state captured now.
+			base.AcceptChanges();
 			this._originalData = (t_tssb_ysb.t_tssb_ysbEntityData) this.entityData.Clone();
 			this.backupData = null;
 			// Same early exit as in CancelChanges: with the base flag off, the snapshot is taken
@@ -3418,7 +3420,9 @@ namespace SelviNix.Entities
 		/// <returns><c>true</c> if the specified <see cref="t_tssb_ysb" /> is equal to this instance; otherwise, <c>false</c>.</returns>
 		public static bool ValueEquals(t_tssb_ysbBase Object1, t_tssb_ysbBase Object2) 
 		{
-			// Both arguments must be non-null, since each property is read without a check.
+			// Two nulls are equal, and one null is not.
+			if (Object.ReferenceEquals(Object1, null) || Object.ReferenceEquals(Object2, null))
+				return Object.ReferenceEquals(Object1, Object2);
 			// Columns are compared in declaration order through the type-specific ValueEquals
 			// helpers, returning false at the first difference; entity state, snapshot and
 			// tracking key take no part.
