@@ -211,6 +211,8 @@ namespace SelviNix.Entities
 			{
 				if ( Originaltssbewm_ID != value )
 				{
+					if (_originalData == null)
+						_originalData = (t_tssbewm_infoEntityData)entityData.Clone();
 					_originalData.Originaltssbewm_ID = value;
 					entityData.EntityState = EntityState.Changed;
 				}
@@ -518,7 +520,7 @@ namespace SelviNix.Entities
 
 			if (_originalData == null)
 			{
-				_originalData = new t_tssbewm_infoEntityData();
+				_originalData = (t_tssbewm_infoEntityData)entityData.Clone();
 			}
 
 			if (entityData.EntityState != EntityState.Added)
@@ -723,7 +725,7 @@ namespace SelviNix.Entities
 		/// </summary>
 		public override void AcceptChanges()
 		{
-			if (this.entityData.EntityState == EntityState.Added)
+			if (this.entityData.EntityState == EntityState.Added || this.entityData.EntityState == EntityState.Changed)
 				this.entityData.EntityState = EntityState.Unchanged;
 
 			this._originalData = null;
@@ -852,6 +854,8 @@ namespace SelviNix.Entities
 		/// </summary>
 		public static bool ValueEquals(t_tssbewm_infoBase Object1, t_tssbewm_infoBase Object2)
 		{
+			if (Object.ReferenceEquals(Object1, null) || Object.ReferenceEquals(Object2, null))
+				return Object.ReferenceEquals(Object1, Object2);
 			if (!Object.Equals(Object1.tssbewm_ID, Object2.tssbewm_ID))
 				return false;
 			if (!Object.Equals(Object1.sblx, Object2.sblx))
@@ -885,23 +889,23 @@ namespace SelviNix.Entities
 				t_tssbewm_infoBase temp = (t_tssbewm_infoBase)obj;
 				
 				if (this.entityData.tssbewm_ID != temp.entityData.tssbewm_ID)
-					return 1;
+					return String.CompareOrdinal(this.entityData.tssbewm_ID, temp.entityData.tssbewm_ID);
 				if (this.entityData.sblx != temp.entityData.sblx)
-					return 1;
+					return String.CompareOrdinal(this.entityData.sblx, temp.entityData.sblx);
 				if (this.entityData.sbympc != temp.entityData.sbympc)
-					return 1;
+					return String.CompareOrdinal(this.entityData.sbympc, temp.entityData.sbympc);
 				if (this.entityData.ewm != temp.entityData.ewm)
-					return 1;
+					return String.CompareOrdinal(this.entityData.ewm, temp.entityData.ewm);
 				if (this.entityData.AddTime != temp.entityData.AddTime)
-					return 1;
+					return String.CompareOrdinal(this.entityData.AddTime, temp.entityData.AddTime);
 				if (this.entityData.UpdateTime != temp.entityData.UpdateTime)
-					return 1;
+					return String.CompareOrdinal(this.entityData.UpdateTime, temp.entityData.UpdateTime);
 				if (this.entityData.Update_flag != temp.entityData.Update_flag)
-					return 1;
+					return String.CompareOrdinal(this.entityData.Update_flag, temp.entityData.Update_flag);
 				return 0;			
 			}
 			if(obj is IComparable)
-				return ((IComparable)this).CompareTo(obj);
+				return -((IComparable)obj).CompareTo(this);
 			else
 				return 0;
 		}
