@@ -724,16 +724,14 @@ namespace SelviNix.Entities
 			    {
 			        if (this._originalData == null)
 			        {
-                        // The current inner data becomes the original snapshot before InnerData is
-                        // replaced below.
-                        this._originalData = (t_user_infoEntityData) this.InnerData;
+                        // The current inner data is left as it is, with any pending edits.
                         // A throwaway entity receives this entity's key through CopyComposite, is
-                        // loaded with LoadInternal(false), and then supplies the InnerData that
-                        // this entity uses from now on.
+                        // loaded with LoadInternal(false), and then supplies the stored data that
+                        // becomes the original snapshot.
                         var tmp = new t_user_info();
                         this._entityId.CopyComposite(tmp);
                         tmp.LoadInternal(false);
-                        this.InnerData = (t_user_infoEntityData) tmp.InnerData;
+                        this._originalData = (t_user_infoEntityData) tmp.InnerData;
                         // Called on the throwaway entity only after its data has been handed over,
                         // so this entity's own state is not touched by the cancel.
                         tmp.CancelChanges();
@@ -897,7 +895,7 @@ namespace SelviNix.Entities
         {
             add
             {
-                // Subscribers are stored in kj; neither Dispose overload below invokes kj.
+                // Subscribers are stored in kj, which Dispose(true) below invokes.
                 this.kj += value;
             }
             
@@ -924,6 +922,8 @@ namespace SelviNix.Entities
         /// <param name="disposing"><c>true</c> to release both managed and unmanaged resources; <c>false</c> to release only unmanaged resources.</param>
         protected virtual void Dispose(bool disposing)
         {
+            if (disposing && this.kj != null)
+                this.kj(this, EventArgs.Empty);
         }
         #endregion
             
@@ -1230,6 +1230,7 @@ namespace SelviNix.Entities
 				copy.AddTime = this.AddTime;
 				copy.UpdateUserID = this.UpdateUserID;
 				copy.UpdateTime = this.UpdateTime;
+				copy.SuppressEntityEvents = false;
             
 				// OriginalUser_ID and the snapshot's entity state are not carried into the
 				// returned entity.
