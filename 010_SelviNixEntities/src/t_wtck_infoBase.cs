@@ -1821,8 +1821,8 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				t_wtck_infoKey temp = new t_wtck_infoKey();
-				return _entityId = temp;
+				// A key that was not assigned is built from this record's wtck_ID.
+				return _entityId ?? new t_wtck_infoKey(this);
 			}
 			set
 			{
