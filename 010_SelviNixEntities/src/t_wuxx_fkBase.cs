@@ -1515,8 +1515,8 @@ namespace SelviNix.Entities
 			if (inTxn) return;
 			if (ColumnChanged != null)
 			{
-			   	// OnEntityChanged runs first, so by the time handlers see the event the tracked
-			   	// entity may already have left its parent collection.
+			   	// OnEntityChanged runs first, so by the time handlers see the event another tracked
+			   	// instance with this key may already have left its parent collection.
 			   	this.OnEntityChanged();
 				ColumnChanged(this, new t_wuxx_fkEventArgs(EntityManager.GetEntity(this.EntityTrackingKey), column, value));
 			}
@@ -1532,10 +1532,10 @@ namespace SelviNix.Entities
 			{
                 // Looks up the tracked instance by key, which need not be this object.
                 IEntity retEntity = EntityManager.ChangeTracker[entityTrackingKey];
-				// If the tracked instance belongs to a parent collection, it is removed from it
-				// through IList.Remove, so a changed entity leaves its TList. A missing entry or
-				// an entity with no parent is skipped.
-				if(retEntity != null && retEntity.ParentCollection != null)
+				// If the tracked instance is another object that belongs to a parent collection, it
+				// is removed from it through IList.Remove; the changed entity itself stays in its
+				// TList. A missing entry or an entity with no parent is skipped.
+				if(retEntity != null && retEntity.ParentCollection != null && !object.ReferenceEquals(retEntity, this))
 				{
 					((IList)retEntity.ParentCollection).Remove(retEntity);
 				}
