@@ -4,7 +4,7 @@
  * setter follows the same path: raise ColumnChanging, report a real change to the base class,
  * store the value, raise ColumnChanged and finish with ApplyPropertyChange; an assignment equal to
  * the stored value stops after the first step. AcceptChanges clones the live data into a snapshot
- * that CancelChanges later swaps back in. Originalzbzm_ID travels with the data so an original
+ * that CancelChanges later copies back in. Originalzbzm_ID travels with the data so an original
  * entity can be rebuilt from the key. Equality comes in three forms: reference comparison through
  * Equals(object), column-by-column comparison through ValueEquals, and a hash and tracking key
  * built from zbzm_ID alone.
@@ -2106,13 +2106,13 @@ namespace SelviNix.Entities
 		/// </summary>
 		public override void CancelChanges()
 		{
-			// The base class is told first. The live data is then replaced by the snapshot object
-			// itself, not a copy, so edits after this point also write into _originalData until
-			// AcceptChanges clones it again.
+			// The base class is told first. The live data is then replaced by a copy of the
+			// snapshot, so edits after this point leave _originalData untouched.
 			this.MarkAsClean();
 			// Because EntityState lives in the data object, this swap also brings back the state
 			// that was captured in the snapshot.
-			entityData = _originalData;
+			if (_originalData != null)
+				entityData = (t_zbzm_infoEntityData)_originalData.Clone();
 			// Passes the cached tracking key. If that key was built before zbzm_ID changed, the
 			// older key is the one passed here.
 			EntityManager.StopTracking(EntityTrackingKey);
@@ -2152,7 +2152,10 @@ namespace SelviNix.Entities
 
         public override bool IsPropertyChanged(string columnName)
         {
-            return HasDataChanged();
+            System.Reflection.FieldInfo field = typeof(t_zbzm_infoEntityData).GetField(columnName);
+            if (field == null || _originalData == null)
+                return HasDataChanged();
+            return !object.Equals(field.GetValue(_originalData), field.GetValue(entityData));
         }
 
 		/// <summary>
@@ -2365,40 +2368,40 @@ namespace SelviNix.Entities
 			// rmb_amt 3.5 gives '|3.5|' for that pair, and decimals are formatted in the current
 			// culture.
 			return string.Empty
-			+ zbzm_ID.ToString() + @"|"
-			+ ss_ym.ToString() + @"|"
-			+ sb_no.ToString() + @"|"
-			+ no.ToString() + @"|"
-			+ xm_name.ToString() + @"|"
+			+ zbzm_ID + @"|"
+			+ ss_ym + @"|"
+			+ sb_no + @"|"
+			+ no + @"|"
+			+ xm_name + @"|"
 			+ qnt.ToString() + @"|"
 			+ rmb_amt.ToString() + @"|"
-			+ jkgjj.ToString() + @"|"
+			+ jkgjj + @"|"
 			+ usd_amt.ToString() + @"|"
-			+ item_no.ToString() + @"|"
-			+ wjbh.ToString() + @"|"
-			+ zbsbmc.ToString() + @"|"
-			+ zbsbgg.ToString() + @"|"
+			+ item_no + @"|"
+			+ wjbh + @"|"
+			+ zbsbmc + @"|"
+			+ zbsbgg + @"|"
 			+ qd_qnt.ToString() + @"|"
 			+ qd_pri.ToString() + @"|"
 			+ qd_rmb_amt.ToString() + @"|"
 			+ qd_usd_amt.ToString() + @"|"
-			+ cmcode.ToString() + @"|"
-			+ cmname.ToString() + @"|"
-			+ note.ToString() + @"|"
-			+ sb_flag.ToString() + @"|"
-			+ sh_flag.ToString() + @"|"
-			+ flag.ToString() + @"|"
-			+ bsy.ToString() + @"|"
-			+ sb_rsv.ToString() + @"|"
-			+ AddUserID.ToString() + @"|"
-			+ AddTime.ToString() + @"|"
-			+ UpdateUserID.ToString() + @"|"
-			+ UpdateTime.ToString() + @"|"
-			+ zb_cpcode.ToString() + @"|"
-			+ zb_swcode.ToString() + @"|"
-			+ zb_nsrno.ToString() + @"|"
-			+ zb_cpname.ToString() + @"|"
-			+ byts_flag.ToString() + @"|";
+			+ cmcode + @"|"
+			+ cmname + @"|"
+			+ note + @"|"
+			+ sb_flag + @"|"
+			+ sh_flag + @"|"
+			+ flag + @"|"
+			+ bsy + @"|"
+			+ sb_rsv + @"|"
+			+ AddUserID + @"|"
+			+ AddTime + @"|"
+			+ UpdateUserID + @"|"
+			+ UpdateTime + @"|"
+			+ zb_cpcode + @"|"
+			+ zb_swcode + @"|"
+			+ zb_nsrno + @"|"
+			+ zb_cpname + @"|"
+			+ byts_flag + @"|";
         }
 
 		#endregion
@@ -2502,9 +2505,9 @@ namespace SelviNix.Entities
         /// </returns>
         public virtual bool Equals(IEntity obj)
         {
-            // An IEntity of another type makes this explicit cast throw InvalidCastException,
-            // while a null argument casts to null without error.
-            return this == (t_zbzm_infoBase)obj;
+            // An IEntity of another type converts to null and compares unequal, and a null
+            // argument also compares unequal.
+            return this == (obj as t_zbzm_infoBase);
         }
 
 		#endregion
