@@ -145,6 +145,45 @@ namespace SelviNix.Entities
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public t_ckznx_infoBase(string _ckznx_ID, string _ss_ym, string _sb_no, string _no, string _item_no, string _dpcode_ID, string _fpcode_ID, string _fp_dm, string _zyfp_no, System.Nullable<System.DateTime> _ghfprq, string _cmcode, string _cmname, string _cmunit, System.Nullable<decimal> _sl_1, System.Nullable<decimal> _je, System.Nullable<decimal> _zssl, System.Nullable<decimal> _se_1, string _reason, string _xhzyfp_no, System.Nullable<System.DateTime> _kpdate, string _fp_flag, System.Nullable<decimal> _qnt, System.Nullable<decimal> _amt, System.Nullable<decimal> _sl, System.Nullable<decimal> _se, string _note, string _dzsbh, System.Nullable<decimal> _pri, string _sb_flag, string _sh_flag, string _flag, string _sb_rsv, string _bsy, string _addUserID, string _addTime, string _updateUserID, string _updateTime, string _ycj_no, string _dpcode)
 			{
+				this.ckznx_ID = _ckznx_ID;
+				this.ss_ym = _ss_ym;
+				this.sb_no = _sb_no;
+				this.no = _no;
+				this.item_no = _item_no;
+				this.dpcode_ID = _dpcode_ID;
+				this.fpcode_ID = _fpcode_ID;
+				this.fp_dm = _fp_dm;
+				this.zyfp_no = _zyfp_no;
+				this.ghfprq = _ghfprq;
+				this.cmcode = _cmcode;
+				this.cmname = _cmname;
+				this.cmunit = _cmunit;
+				this.sl_1 = _sl_1;
+				this.je = _je;
+				this.zssl = _zssl;
+				this.se_1 = _se_1;
+				this.reason = _reason;
+				this.xhzyfp_no = _xhzyfp_no;
+				this.kpdate = _kpdate;
+				this.fp_flag = _fp_flag;
+				this.qnt = _qnt;
+				this.amt = _amt;
+				this.sl = _sl;
+				this.se = _se;
+				this.note = _note;
+				this.dzsbh = _dzsbh;
+				this.pri = _pri;
+				this.sb_flag = _sb_flag;
+				this.sh_flag = _sh_flag;
+				this.flag = _flag;
+				this.sb_rsv = _sb_rsv;
+				this.bsy = _bsy;
+				this.AddUserID = _addUserID;
+				this.AddTime = _addTime;
+				this.UpdateUserID = _updateUserID;
+				this.UpdateTime = _updateTime;
+				this.ycj_no = _ycj_no;
+				this.dpcode = _dpcode;
 			}
 		
 		#endregion
@@ -2002,8 +2041,9 @@ public override object ParentCollection
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public override void AcceptChanges()
 			{		
-				// Only the snapshot is dropped. EntityState and the current values are left
-				// unchanged.
+				// The base call resets EntityState; the snapshot is dropped and the current values
+				// are left as they are.
+				base.AcceptChanges();
 				_originalData = null;
 			}
 
