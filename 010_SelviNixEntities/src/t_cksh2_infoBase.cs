@@ -1570,8 +1570,8 @@ return entity;
 
 		public override void AcceptChanges()
 		{
-			// EntityState is copied too, but is not changed here, so after this call the entity
-			// keeps its current state.
+			// The base call resets EntityState first, and the snapshot copies the accepted state.
+			base.AcceptChanges();
 			this._originalData = this.entityData.Clone() as t_cksh2_infoEntityData;
 		}
 
