@@ -686,8 +686,8 @@ namespace SelviNix.Entities
 		///	</remarks> 
 		public override void AcceptChanges()
 		{
-			// Nothing happens while no snapshot exists: neither the snapshot nor EntityState is
-			// touched in that case.
+			// The base call resets EntityState; nothing else happens while no snapshot exists.
+			base.AcceptChanges();
 			if(_originalData != null)
 			{
 			if (this.HasDataChanged())
@@ -1046,6 +1046,8 @@ namespace SelviNix.Entities
 		///	</param>
 		protected virtual void Dispose(bool disposing)
 		{
+			if (disposing && disposedHandler != null)
+				disposedHandler(this, EventArgs.Empty);
 		}
 				
 		#endregion
