@@ -656,6 +656,7 @@ namespace SelviNix.Entities
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override void AcceptChanges()
 		{	
+			base.AcceptChanges();
 			// Update the original values
 			_originalData = (t_stdcm_infoEntityData)entityData.Clone();
 
