@@ -1437,10 +1437,10 @@ namespace SelviNix.Entities
 			// backup that is a different object from the live data causes the swap.
 			if (this.backupData != null && !this.entityData.Equals(this.backupData)) 
 			{
-			    // The backup object itself becomes the live data, carrying the Unchanged state it
-			    // was given by AcceptChanges. No property or column events are raised for the
-			    // restored values.
-			    this.entityData = this.backupData;
+			    // A copy of the backup becomes the live data, carrying the Unchanged state it was
+			    // given by AcceptChanges, so later edits leave the backup untouched. No property or
+			    // column events are raised for the restored values.
+			    this.entityData = (t_wuxx_infoEntityData)this.backupData.Clone();
 				// Called so the swap has a single notification point. It currently has an empty
 				// body.
 				OnEntityChanged();
