@@ -679,7 +679,7 @@ namespace SelviNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool Equals(object Object1)
         {
-            return true;
+            return ValueEquals(this, Object1 as t_xxcx_infoBase);
         }
 
 		/// <summary>
@@ -702,7 +702,7 @@ namespace SelviNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual bool Equals(t_xxcx_infoBase toObject)
         {
-            return true;
+            return ValueEquals(this, toObject);
         }
 
 		/// <summary>
@@ -714,6 +714,16 @@ namespace SelviNix.Entities
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static bool ValueEquals(t_xxcx_infoBase Object1, t_xxcx_infoBase Object2)
         {
+            if (Object.ReferenceEquals(Object1, Object2))
+                return true;
+            if (Object.ReferenceEquals(Object1, null) || Object.ReferenceEquals(Object2, null))
+                return false;
+            foreach (System.Reflection.PropertyInfo property in typeof(t_xxcx_infoBase).GetProperties())
+            {
+                if (property.IsDefined(typeof(DataObjectFieldAttribute), true)
+                    && !Object.Equals(property.GetValue(Object1, null), property.GetValue(Object2, null)))
+                    return false;
+            }
             return true;
         }
 		#endregion
