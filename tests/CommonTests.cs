@@ -9,7 +9,7 @@ using Xunit;
 
 namespace SelviNix.Tests
 {
-    /// <summary>The common part (006): zip jobs, the settings file and the document kinds' metadata.</summary>
+    /// <summary>The common part (SelviNix.Common): zip jobs, the settings file and the document kinds' metadata.</summary>
     [Collection("Common")]
     public class CommonTests
     {

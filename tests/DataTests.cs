@@ -11,7 +11,7 @@ using Xunit;
 namespace SelviNix.Tests
 {
     /// <summary>
-    /// The data layer (004, 002, 003) as the program joins it: DataRepository.Provider from the
+    /// The data layer (SelviNix.Data, SelviNix.Data.GenericClient, SelviNix.Services) as the program joins it: DataRepository.Provider from the
     /// program's app.config, on Data\线货通.mbdb created from the shipped schema, reached through
     /// the services. Each test keeps to rows of its own (keys with a fresh prefix).
     /// </summary>

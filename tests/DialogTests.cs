@@ -20,7 +20,7 @@ using Xunit;
 
 namespace SelviNix.Tests
 {
-    /// <summary>The dialogs and helpers of 001 that no menu opens: backup, restore, check list, purchase invoice, invoice files, rules, text box.</summary>
+    /// <summary>The dialogs and helpers of the main program that no menu opens: backup, restore, check list, purchase invoice, invoice files, rules, text box.</summary>
     [Collection("MainWindow")]
     public class DialogTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace SelviNix.Tests
 {
-    /// <summary>The entity library (010): change tracking, undo, copies, keys, lists and rules.</summary>
+    /// <summary>The entity library (SelviNix.Entities): change tracking, undo, copies, keys, lists and rules.</summary>
     public class EntityTests
     {
         static t_wuxx_info LoadedWuxx()

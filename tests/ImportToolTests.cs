@@ -12,7 +12,7 @@ using TssbDataImport = SelviNix.TSSB.DataImport;
 namespace SelviNix.Tests
 {
     /// <summary>
-    /// The import tool (007) as it is started from its folder inside the main program's folder,
+    /// The import tool as it is started from its folder inside the main program's folder,
     /// and its DataImport on the program's database.
     /// </summary>
     [Collection("Data")]
@@ -63,7 +63,7 @@ namespace SelviNix.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(target));
                 File.Copy(file, target);
             }
-            File.Copy(Path.Combine(dir, "009_SelviNixShKey", "SelviNix.ShKey.config.xml"), Settings(app));
+            File.Copy(Path.Combine(dir, "SelviNix.ShKey", "SelviNix.ShKey.config.xml"), Settings(app));
             File.SetLastWriteTime(Settings(app), new DateTime(2020, 1, 1));
             return app;
         }

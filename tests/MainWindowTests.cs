@@ -18,7 +18,7 @@ using Xunit;
 
 namespace SelviNix.Tests
 {
-    /// <summary>The main window (001 frmMain) as it starts, and the jobs of its own buttons.</summary>
+    /// <summary>The main window (frmMain) as it starts, and the jobs of its own buttons.</summary>
     [Collection("MainWindow")]
     public class MainWindowTests
     {

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace SelviNix.Tests
 {
-    /// <summary>The main window's document buttons open the list of their kind's records (001 frmt_dz_infoList).</summary>
+    /// <summary>The main window's document buttons open the list of their kind's records (frmt_dz_infoList).</summary>
     [Collection("MainWindow")]
     public class ModuleListTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace SelviNix.Tests
 {
-    /// <summary>The key helper (009) as it is started, and its settings file.</summary>
+    /// <summary>The key helper (SelviNix.ShKey) as it is started, and its settings file.</summary>
     [Collection("ShKey")]
     public class ShKeyTests
     {

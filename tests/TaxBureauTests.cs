@@ -13,7 +13,7 @@ using Xunit;
 namespace SelviNix.Tests
 {
     /// <summary>
-    /// The tax bureau jobs of WdSatHelper (006) against the stand-in service (stubs/TaxBureau), which
+    /// The tax bureau jobs of WdSatHelper (SelviNix.Common) against the stand-in service (stubs/TaxBureau), which
     /// each test starts on a free 127.0.0.1 port with an empty data folder and stops again.
     /// </summary>
     [Collection("Common")]
