@@ -66,21 +66,21 @@ namespace SelviNix.Entities
 		/// along when the entity is serialized.
 		/// </summary>
 		[NonSerialized]
-		private t_ckznx_infoEventHandler ls;
+		private t_ckznx_infoEventHandler columnChangingHandler;
 		
 		/// <summary>
 		/// Handler list behind ColumnChanged, also left out of serialization so a deserialized
 		/// entity starts with no subscribers.
 		/// </summary>
 		[NonSerialized]
-		private t_ckznx_infoEventHandler lt;
+		private t_ckznx_infoEventHandler columnChangedHandler;
 		
 		/// <summary>
 		/// Handler list behind CancelAddNew. OnCancelAddNew invokes it with this entity as the only
 		/// argument.
 		/// </summary>
 		[NonSerialized]
-		private t_ckznx_infoBase.CancelAddNewEventHandler lu;
+		private t_ckznx_infoBase.CancelAddNewEventHandler cancelAddNewHandler;
 		
 		/// <summary>
 		/// Site for the IComponent contract, stored and returned exactly as given. Unlike the
@@ -93,7 +93,7 @@ namespace SelviNix.Entities
 		/// entity's data has been cleared.
 		/// </summary>
 		[NonSerialized]
-		private EventHandler lv;
+		private EventHandler disposedHandler;
 		
 		/// <summary>
 		/// Cached key object. It is created on the first read of EntityId and reused after that
@@ -110,10 +110,10 @@ namespace SelviNix.Entities
 			/// </summary>
 			public event t_ckznx_infoEventHandler ColumnChanging
 			{
-				// Subscribers are combined into ls. OnColumnChanging raises them before the stored
+				// Subscribers are combined into columnChangingHandler. OnColumnChanging raises them before the stored
 				// value is replaced and passes them the old value.
-				[MethodImpl(MethodImplOptions.NoInlining)] add { ls += value; }
-				[MethodImpl(MethodImplOptions.NoInlining)] remove { ls -= value; }
+				[MethodImpl(MethodImplOptions.NoInlining)] add { columnChangingHandler += value; }
+				[MethodImpl(MethodImplOptions.NoInlining)] remove { columnChangingHandler -= value; }
 			}
 
 			/// <summary>
@@ -121,10 +121,10 @@ namespace SelviNix.Entities
 			/// </summary>
 			public event t_ckznx_infoEventHandler ColumnChanged
 			{
-				// Subscribers are combined into lt. OnColumnChanged raises them after the new
+				// Subscribers are combined into columnChangedHandler. OnColumnChanged raises them after the new
 				// value is stored and passes them that new value.
-				[MethodImpl(MethodImplOptions.NoInlining)] add { lt += value; }
-				[MethodImpl(MethodImplOptions.NoInlining)] remove { lt -= value; }
+				[MethodImpl(MethodImplOptions.NoInlining)] add { columnChangedHandler += value; }
+				[MethodImpl(MethodImplOptions.NoInlining)] remove { columnChangedHandler -= value; }
 			}
 		
 		#endregion
@@ -1771,9 +1771,9 @@ namespace SelviNix.Entities
 		public event CancelAddNewEventHandler CancelAddNew
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			add { lu+= value; }
+			add { cancelAddNewHandler+= value; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			remove { lu-= value; }
+			remove { cancelAddNewHandler-= value; }
 		}
 
 		/// <summary>
@@ -1784,8 +1784,8 @@ namespace SelviNix.Entities
 		{
 			// Raises nothing when no handler is attached. A handler receives only the entity, with
 			// no event arguments.
-			if (null != lu)
-				lu(this);
+			if (null != cancelAddNewHandler)
+				cancelAddNewHandler(this);
 		}
 		
 	    /// <summary>
@@ -2263,10 +2263,10 @@ public override object ParentCollection
 		public event EventHandler Disposed
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			add { lv+= value; }
+			add { disposedHandler+= value; }
 			
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			remove { lv-= value; }
+			remove { disposedHandler-= value; }
 		}
 
 		/// <summary>
@@ -2299,11 +2299,11 @@ public override object ParentCollection
 				entityTrackingKey = null;
 			
 				// Free other resources
-				if (null != lv) 
+				if (null != disposedHandler) 
 				{
-					// lv is not cleared afterwards, so a second Dispose call raises Disposed
+					// disposedHandler is not cleared afterwards, so a second Dispose call raises Disposed
 					// again.
-					lv(this, EventArgs.Empty);
+					disposedHandler(this, EventArgs.Empty);
 				}
 			}
 		}
@@ -2592,7 +2592,7 @@ public override object ParentCollection
 		{
 			// Copying the delegate to a local before the null test means a handler removed between
 			// the test and the call cannot leave a null delegate to invoke.
-			t_ckznx_infoEventHandler handler = ls;
+			t_ckznx_infoEventHandler handler = columnChangingHandler;
 			if (handler != null)
 			{
 				handler(this, new t_ckznx_infoEventArgs(column, value));
@@ -2607,7 +2607,7 @@ public override object ParentCollection
 		{
 			// The same local-copy pattern as ColumnChanging. A new event-args object is built for
 			// every raise and is not reused.
-			t_ckznx_infoEventHandler handler = lt;
+			t_ckznx_infoEventHandler handler = columnChangedHandler;
 			if (handler != null)
 			{
 				handler(this, new t_ckznx_infoEventArgs(column, value));

@@ -73,16 +73,16 @@ namespace SelviNix.Entities
 		/// Backing delegate for the ColumnChanging event. It is NonSerialized, so subscribers are
 		/// not written out when the entity is serialized.
 		/// </summary>
-		[NonSerialized] private t_qksm_infoEventHandler ct;
+		[NonSerialized] private t_qksm_infoEventHandler columnChangingHandler;
 		/// <summary>
 		/// Backing delegate for ColumnChanged, which is raised after the new value has been stored
 		/// in the holder.
 		/// </summary>
-		[NonSerialized] private t_qksm_infoEventHandler cu;
+		[NonSerialized] private t_qksm_infoEventHandler columnChangedHandler;
 		/// <summary>
 		/// Backing delegate for CancelAddNew, invoked only from OnCancelAddNew.
 		/// </summary>
-		[NonSerialized] private CancelAddNewEventHandler cv;
+		[NonSerialized] private CancelAddNewEventHandler cancelAddNewHandler;
 
 		/// <summary>
 		/// Set through Site. Dispose(true) uses it to remove this entity from the site's container.
@@ -91,7 +91,7 @@ namespace SelviNix.Entities
 		/// <summary>
 		/// Backing delegate for the Disposed event, invoked at the end of Dispose(true).
 		/// </summary>
-		[NonSerialized] private EventHandler cw;
+		[NonSerialized] private EventHandler disposedHandler;
 		/// <summary>
 		/// Built on the first read of EntityId and reused afterwards. Assigning null makes the next
 		/// read build a fresh key.
@@ -104,13 +104,13 @@ namespace SelviNix.Entities
 		/// Occurrs when the entity is changing.
 		///</summary>
 		public event t_qksm_infoEventHandler ColumnChanging
-		{ add { ct += value; } remove {ct -= value; }
+		{ add { columnChangingHandler += value; } remove {columnChangingHandler -= value; }
 		}
 		///<summary>
 		/// Occurs after the entity has changed.
 		///</summary>
 		public event t_qksm_infoEventHandler ColumnChanged
-		{ add { cu += value; } remove {cu -= value; }
+		{ add { columnChangedHandler += value; } remove {columnChangedHandler -= value; }
 		}
 		#endregion
 
@@ -879,7 +879,7 @@ namespace SelviNix.Entities
 		/// </summary>
 		public event CancelAddNewEventHandler CancelAddNew
 		{
-			add{ cv += value;} remove{ cv -= value;}
+			add{ cancelAddNewHandler += value;} remove{ cancelAddNewHandler -= value;}
 		}
 
 		/// <summary>
@@ -889,8 +889,8 @@ namespace SelviNix.Entities
 		{
 			// Handlers receive this entity and EventArgs.Empty. With no subscribers the call does
 			// nothing.
-			if (cv != null)
-			{ cv(this, System.EventArgs.Empty);}
+			if (cancelAddNewHandler != null)
+			{ cancelAddNewHandler(this, System.EventArgs.Empty);}
 		}
 
 		#endregion
@@ -1391,8 +1391,8 @@ namespace SelviNix.Entities
 		/// </summary>
 		public event EventHandler Disposed
 		{
-			add { cw += value; }
-			remove { cw -= value; }
+			add { disposedHandler += value; }
+			remove { disposedHandler -= value; }
 		}
 
 		/// <summary>
@@ -1425,9 +1425,9 @@ namespace SelviNix.Entities
 				}
 				// Both steps sit inside the disposing branch, so Dispose(false) does nothing at
 				// all.
-				if (cw != null)
+				if (disposedHandler != null)
 				{
-					cw(this, System.EventArgs.Empty);
+					disposedHandler(this, System.EventArgs.Empty);
 				}
 			}
 		}
@@ -1522,7 +1522,7 @@ namespace SelviNix.Entities
 		{
 			// Copies the delegate to a local before the null check, so a handler removed between
 			// the check and the call cannot leave a null to invoke.
-			t_qksm_infoEventHandler handler = ct;
+			t_qksm_infoEventHandler handler = columnChangingHandler;
 			if( handler != null ) handler(this, new t_qksm_infoEventArgs(column) );
 		}
 
@@ -1533,7 +1533,7 @@ namespace SelviNix.Entities
 		public virtual void OnColumnChanged(t_qksm_infoColumn column)
 		{
 			// Handlers receive only the column. They read the new value from the entity itself.
-			if( cu != null ) cu(this, new t_qksm_infoEventArgs(column) );
+			if( columnChangedHandler != null ) columnChangedHandler(this, new t_qksm_infoEventArgs(column) );
 		}
 
 		/// <summary>

@@ -60,22 +60,22 @@ namespace SelviNix.Entities
         /// serialized entity, so handlers do not travel with a serialized copy.
         /// </summary>
         [field:NonSerialized()]
-        private t_user_infoEventHandler kg;
+        private t_user_infoEventHandler columnChangingHandler;
 		
 		/// <summary>
-		/// Explicit add/remove accessors keep the delegate in the private field kg, so only this
+		/// Explicit add/remove accessors keep the delegate in the private field columnChangingHandler, so only this
 		/// class's OnColumnChanging methods can invoke it.
 		/// </summary>
 		public event t_user_infoEventHandler ColumnChanging
         {
             add
             {
-                this.kg += value;
+                this.columnChangingHandler += value;
             }
             
             remove
             {
-                this.kg -= value;
+                this.columnChangingHandler -= value;
             }
         }
 
@@ -84,22 +84,22 @@ namespace SelviNix.Entities
         /// are not persisted with the entity.
         /// </summary>
         [field:NonSerialized()]
-        private t_user_infoEventHandler kh;
+        private t_user_infoEventHandler columnChangedHandler;
 
         /// <summary>
-        /// Handlers are stored in kh and are invoked only from the OnColumnChanged overloads, after
+        /// Handlers are stored in columnChangedHandler and are invoked only from the OnColumnChanged overloads, after
         /// the base internal step and OnEntityChanged.
         /// </summary>
         public event t_user_infoEventHandler ColumnChanged
         {
             add
             {
-                this.kh += value;
+                this.columnChangedHandler += value;
             }
             
             remove
             {
-                this.kh -= value;
+                this.columnChangedHandler -= value;
             }
         }
 
@@ -427,7 +427,7 @@ namespace SelviNix.Entities
 		/// fields.
 		/// </summary>
 		[field:NonSerialized()]
-		private t_user_infoBase.CancelAddNewEventHandler ki;
+		private t_user_infoBase.CancelAddNewEventHandler cancelAddNewHandler;
         
         /// <summary>
         /// Occurs when the end-user has pressed the ESC button to cancel a new record from being added to a collection.
@@ -436,14 +436,14 @@ namespace SelviNix.Entities
         {
             add
             {
-                // Subscribers are stored in ki; OnCancelAddNew below has an empty body and does
-                // not invoke ki.
-                this.ki += value;
+                // Subscribers are stored in cancelAddNewHandler; OnCancelAddNew below has an empty body and does
+                // not invoke cancelAddNewHandler.
+                this.cancelAddNewHandler += value;
             }
 
             remove
             {
-                this.ki -= value;
+                this.cancelAddNewHandler -= value;
             }
         }
 
@@ -885,7 +885,7 @@ namespace SelviNix.Entities
 		/// Backing delegate for Disposed, excluded from serialization.
 		/// </summary>
 		[field:NonSerialized()]
-		EventHandler kj;
+		EventHandler disposedHandler;
         
         /// <summary>
         /// Occurs when the component is disposed by a call to the 
@@ -895,13 +895,13 @@ namespace SelviNix.Entities
         {
             add
             {
-                // Subscribers are stored in kj, which Dispose(true) below invokes.
-                this.kj += value;
+                // Subscribers are stored in disposedHandler, which Dispose(true) below invokes.
+                this.disposedHandler += value;
             }
             
             remove
             {
-                this.kj -= value;
+                this.disposedHandler -= value;
             }
         }
         
@@ -922,8 +922,8 @@ namespace SelviNix.Entities
         /// <param name="disposing"><c>true</c> to release both managed and unmanaged resources; <c>false</c> to release only unmanaged resources.</param>
         protected virtual void Dispose(bool disposing)
         {
-            if (disposing && this.kj != null)
-                this.kj(this, EventArgs.Empty);
+            if (disposing && this.disposedHandler != null)
+                this.disposedHandler(this, EventArgs.Empty);
         }
         #endregion
             
@@ -1055,14 +1055,14 @@ namespace SelviNix.Entities
             if (OnColumnChangingInternal(column))
 			{
 	            // The null test avoids invoking a delegate that has no subscribers.
-	            if (ReferenceEquals(this.kg, null))
+	            if (ReferenceEquals(this.columnChangingHandler, null))
 	            {
 		            // do nothing
 	            }
 	            else
 	            {
 		            // Raise the ColumnChanging Event handler (using the appropriately generated EventArgs subclass)
-					this.kg(this, (new t_user_infoEventArgs(this, column)));
+					this.columnChangingHandler(this, (new t_user_infoEventArgs(this, column)));
 	            }
 			}
         }
@@ -1081,14 +1081,14 @@ namespace SelviNix.Entities
 
 			// With no subscribers nothing is raised; otherwise the event args carry this entity
 			// and the column.
-			if (ReferenceEquals(this.kh, null))
+			if (ReferenceEquals(this.columnChangedHandler, null))
 			{
 		        // do nothing
 			}
 			else
 			{
 		         // Raise the ColumnChanged Event handler (using the appropriately generated EventArgs subclass)
-				this.kh(this, (new t_user_infoEventArgs(this, column)));
+				this.columnChangedHandler(this, (new t_user_infoEventArgs(this, column)));
 			}
         }
 		
@@ -1103,14 +1103,14 @@ namespace SelviNix.Entities
             // the internal check and in the event args.
             if(OnColumnChangingInternal(column, value))
 			{
-	            if (ReferenceEquals(this.kg, null))
+	            if (ReferenceEquals(this.columnChangingHandler, null))
 	            {
 		            // do nothing
 	            }
 	            else
 	            {
 		            // Raise the ColumnChanging Event handler (using the appropriately generated EventArgs subclass)
-					this.kg(this, (new t_user_infoEventArgs(this, column, value)));
+					this.columnChangingHandler(this, (new t_user_infoEventArgs(this, column, value)));
 	            }
 			}
         }
@@ -1129,14 +1129,14 @@ namespace SelviNix.Entities
 			this.OnEntityChanged();
        			
 			// The event is raised only when at least one handler is attached.
-			if (ReferenceEquals(this.kh, null))
+			if (ReferenceEquals(this.columnChangedHandler, null))
 			{
 		           // do nothing
 			}
 			else
 			{
 		        // Raise the ColumnChanged Event handler (using the appropriately generated EventArgs subclass)
-				this.kh(this, (new t_user_infoEventArgs(this, column, value)));
+				this.columnChangedHandler(this, (new t_user_infoEventArgs(this, column, value)));
 			}
         }
 		
