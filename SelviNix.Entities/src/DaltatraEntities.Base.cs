@@ -164,18 +164,18 @@ namespace SelviNix.Entities
 		private bool inTxn = false;
 		
 		// Events
-		[NonSerialized] private t_ywlxcode_infoEventHandler ee;
+		[NonSerialized] private t_ywlxcode_infoEventHandler columnChangingHandler;
 		/// <summary>
-		/// Handler list behind ColumnChanged, paired with ee for ColumnChanging; being
+		/// Handler list behind ColumnChanged, paired with columnChangingHandler for ColumnChanging; being
 		/// NonSerialized, subscribers are not carried through binary serialization and the field is
 		/// null after deserialization.
 		/// </summary>
-		[NonSerialized] private t_ywlxcode_infoEventHandler ef;
+		[NonSerialized] private t_ywlxcode_infoEventHandler columnChangedHandler;
 		
 		/// <summary>
 		/// Subscribers of CancelAddNew, raised only through OnCancelAddNew.
 		/// </summary>
-		[NonSerialized] private t_ywlxcode_infoBase.CancelAddNewEventHandler eg;
+		[NonSerialized] private t_ywlxcode_infoBase.CancelAddNewEventHandler cancelAddNewHandler;
 		
 		/// <summary>
 		/// Site handed in by a container through the IComponent Site property; this class only
@@ -185,7 +185,7 @@ namespace SelviNix.Entities
 		/// <summary>
 		/// Subscribers of Disposed, raised by Dispose(true).
 		/// </summary>
-		[NonSerialized] private System.EventHandler eh;
+		[NonSerialized] private System.EventHandler disposedHandler;
 		
 		/// <summary>
 		/// Key explicitly assigned through EntityId; while null, EntityId builds a new key from
@@ -203,8 +203,8 @@ namespace SelviNix.Entities
 			// Handlers are stored in private fields; the OnColumnChanging and OnColumnChanged
 			// methods in this class have empty bodies and do not invoke them, so these events are
 			// raised only where a subclass override does so.
-			add { ee += value; }
-			remove { ee -= value; }
+			add { columnChangingHandler += value; }
+			remove { columnChangingHandler -= value; }
 		}
 		
 		/// <summary>
@@ -212,8 +212,8 @@ namespace SelviNix.Entities
 		/// </summary>
 		public event t_ywlxcode_infoEventHandler ColumnChanged
 		{
-			add { ef += value; }
-			remove { ef -= value; }
+			add { columnChangedHandler += value; }
+			remove { columnChangedHandler -= value; }
 		}
 		#endregion
 		
@@ -256,19 +256,19 @@ namespace SelviNix.Entities
 			// constructor, so the result is marked dirty whenever any argument differs from its
 			// default; for example, passing an empty string for note and a null flag leaves those
 			// two columns untouched.
-			t_ywlxcode_info newControl = new t_ywlxcode_info();
-			newControl.ywlxcode_ID = _ywlxcode_ID;
-			newControl.ywlxcode = _ywlxcode;
-			newControl.ywlxname = _ywlxname;
-			newControl.note = _note;
-			newControl.tsflag = _tsflag;
-			newControl.flag = _flag;
-			newControl.codeNo = _codeNo;
-			newControl.AddUserID = _addUserID;
-			newControl.AddTime = _addTime;
-			newControl.UpdateUserID = _updateUserID;
-			newControl.UpdateTime = _updateTime;
-			return newControl;
+			t_ywlxcode_info newEntity = new t_ywlxcode_info();
+			newEntity.ywlxcode_ID = _ywlxcode_ID;
+			newEntity.ywlxcode = _ywlxcode;
+			newEntity.ywlxname = _ywlxname;
+			newEntity.note = _note;
+			newEntity.tsflag = _tsflag;
+			newEntity.flag = _flag;
+			newEntity.codeNo = _codeNo;
+			newEntity.AddUserID = _addUserID;
+			newEntity.AddTime = _addTime;
+			newEntity.UpdateUserID = _updateUserID;
+			newEntity.UpdateTime = _updateTime;
+			return newEntity;
 		}
 		#endregion
 		
@@ -724,8 +724,8 @@ namespace SelviNix.Entities
 		/// </summary>
 		public event CancelAddNewEventHandler CancelAddNew
 		{
-			add { eg += value; }
-			remove { eg -= value; }
+			add { cancelAddNewHandler += value; }
+			remove { cancelAddNewHandler -= value; }
 		}
 		
 		/// <summary>
@@ -735,8 +735,8 @@ namespace SelviNix.Entities
 		{
 			// Returns quietly when nothing is subscribed; otherwise raises CancelAddNew with this
 			// entity as sender and empty arguments.
-			if (this.eg == null) return;
-			eg(this, EventArgs.Empty);
+			if (this.cancelAddNewHandler == null) return;
+			cancelAddNewHandler(this, EventArgs.Empty);
 		}
 		#endregion
 		/// <summary>
@@ -796,9 +796,9 @@ namespace SelviNix.Entities
 		
 		private void OnEntityChanged()
 		{
-			if (this.ee != null)
+			if (this.columnChangingHandler != null)
 			{
-				ee(this, null);
+				columnChangingHandler(this, null);
 			}
 			
 		}
@@ -865,18 +865,18 @@ namespace SelviNix.Entities
 			// Null yields null.
 			if (x == null)
 				return null;
-			ICloneableEx first;
+			ICloneableEx cloneable;
 			// An object that implements It_ywlxcode_info but is not the concrete entity type is
 			// first passed to the static t_ywlxcode_info.Copy overload and the result is cloned;
 			// otherwise the object is used directly if it supports ICloneableEx. Objects with
 			// neither fall back to ICloneable, and that cast throws InvalidCastException if it is
 			// missing too.
 			if (x is It_ywlxcode_info && !(x is t_ywlxcode_info))
-				first = t_ywlxcode_info.Copy((It_ywlxcode_info)x);
+				cloneable = t_ywlxcode_info.Copy((It_ywlxcode_info)x);
 			else
-				first = x as ICloneableEx;
-			if (first != null)
-				return first.Clone(null);
+				cloneable = x as ICloneableEx;
+			if (cloneable != null)
+				return cloneable.Clone(null);
 			else
 				return ((ICloneable)x).Clone();
 		}
@@ -893,16 +893,16 @@ namespace SelviNix.Entities
 			// A source already present in the map returns its existing copy, which keeps shared
 			// references shared in the copied graph; otherwise it follows the same routing as the
 			// one-argument overload but passes the map on.
-			object obj1 = existingCopies[x];
-			if (obj1 != null)
-				return obj1;
-				ICloneableEx first;
+			object existingCopy = existingCopies[x];
+			if (existingCopy != null)
+				return existingCopy;
+				ICloneableEx cloneable;
 			if (x is It_ywlxcode_info && !(x is t_ywlxcode_info))
-				first = t_ywlxcode_info.Copy((It_ywlxcode_info)x);
+				cloneable = t_ywlxcode_info.Copy((It_ywlxcode_info)x);
 			else
-				first = x as ICloneableEx;
-			if (first != null)
-				return first.Clone(existingCopies);
+				cloneable = x as ICloneableEx;
+			if (cloneable != null)
+				return cloneable.Clone(existingCopies);
 			else
 				return ((ICloneable)x).Clone();
 		}
@@ -1198,8 +1198,8 @@ namespace SelviNix.Entities
 		///	</PermissionSet>
 		public event System.EventHandler Disposed 
 		{
-			add { this.eh += value; }
-			remove { this.eh -= value; }
+			add { this.disposedHandler += value; }
+			remove { this.disposedHandler -= value; }
 		}
 		
 		/// <summary>
@@ -1250,8 +1250,8 @@ namespace SelviNix.Entities
 			// released here.
 			if (disposing)
 			{
-				if (this.eh != null)
-					this.eh(this, System.EventArgs.Empty);
+				if (this.disposedHandler != null)
+					this.disposedHandler(this, System.EventArgs.Empty);
 			}
 		}
 		#endregion

@@ -54,9 +54,9 @@ namespace SelviNix.Entities
             // exactly, and invokes it with the value as its single argument.
             if (val.GetType().GetMethods().Any(x => x.Name == "op_Explicit"))
             {
-                MethodInfo my = val.GetType().GetMethods().FirstOrDefault(x => x.Name == "op_Explicit" && x.ReturnType == destinationType);
-                if (my != null)
-                    return my.Invoke(null, new object[] { val });
+                MethodInfo explicitOperator = val.GetType().GetMethods().FirstOrDefault(x => x.Name == "op_Explicit" && x.ReturnType == destinationType);
+                if (explicitOperator != null)
+                    return explicitOperator.Invoke(null, new object[] { val });
 
                 return null;
             }

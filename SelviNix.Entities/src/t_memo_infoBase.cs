@@ -804,10 +804,10 @@ namespace SelviNix.Entities
 			// (the private currentEntityState is not among them), and the first non-null value
 			// found returns true; a fresh entity with every column null returns false.
 			if(_originalData == null){
-				foreach (System.Reflection.FieldInfo pi in typeof(t_memo_infoEntityData).GetFields())
+				foreach (System.Reflection.FieldInfo field in typeof(t_memo_infoEntityData).GetFields())
 				{ 
 					object backingFieldObject = null;
-					switch(pi.Name)
+					switch(field.Name)
 					{
 						case "memo_ID" :
 							backingFieldObject = entityData.memo_ID; break;

@@ -3359,22 +3359,22 @@ namespace SelviNix.Entities
 			}
 			
 			// Any object that is not a t_tssb_ysbBase, null included, is unequal.
-			t_tssb_ysbBase Temp = Object1 as t_tssb_ysbBase;
-			if (Temp == null) 
+			t_tssb_ysbBase other = Object1 as t_tssb_ysbBase;
+			if (other == null) 
 			{
 				return false; 
 			}
 			
 			// A transient entity equals nothing but itself, which agrees with GetHashCode giving
 			// every transient entity the same hash of 0.
-			if (this.IsTransient || Temp.IsTransient) 
+			if (this.IsTransient || other.IsTransient) 
 			{
 				return false; 
 			}
 			
 			// Persisted entities are compared by EntityId, not by column values; the
 			// column-by-column comparison lives in the typed Equals overload below.
-			return (this.EntityId == Temp.EntityId);
+			return (this.EntityId == other.EntityId);
 		}
 		
 		/// <summary>

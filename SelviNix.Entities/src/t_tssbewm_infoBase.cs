@@ -393,29 +393,29 @@ namespace SelviNix.Entities
 		/// <returns>A <see cref="String"/> object.</returns>
 		public override string ToString()
 		{
-			StringWriter rdr = new StringWriter();
-			rdr.Write("  ");
-			rdr.Write("tssbewm_ID:");
-			rdr.WriteLine(this.tssbewm_ID == null ? "<null>" : this.tssbewm_ID.ToString());
-			rdr.Write("  ");
-			rdr.Write("sblx:");
-			rdr.WriteLine(this.sblx == null ? "<null>" : this.sblx.ToString());
-			rdr.Write("  ");
-			rdr.Write("sbympc:");
-			rdr.WriteLine(this.sbympc == null ? "<null>" : this.sbympc.ToString());
-			rdr.Write("  ");
-			rdr.Write("ewm:");
-			rdr.WriteLine(this.ewm == null ? "<null>" : this.ewm.ToString());
-			rdr.Write("  ");
-			rdr.Write("AddTime:");
-			rdr.WriteLine(this.AddTime == null ? "<null>" : this.AddTime.ToString());
-			rdr.Write("  ");
-			rdr.Write("UpdateTime:");
-			rdr.WriteLine(this.UpdateTime == null ? "<null>" : this.UpdateTime.ToString());
-			rdr.Write("  ");
-			rdr.Write("Update_flag:");
-			rdr.WriteLine(this.Update_flag == null ? "<null>" : this.Update_flag.ToString());
-			return rdr.ToString();
+			StringWriter writer = new StringWriter();
+			writer.Write("  ");
+			writer.Write("tssbewm_ID:");
+			writer.WriteLine(this.tssbewm_ID == null ? "<null>" : this.tssbewm_ID.ToString());
+			writer.Write("  ");
+			writer.Write("sblx:");
+			writer.WriteLine(this.sblx == null ? "<null>" : this.sblx.ToString());
+			writer.Write("  ");
+			writer.Write("sbympc:");
+			writer.WriteLine(this.sbympc == null ? "<null>" : this.sbympc.ToString());
+			writer.Write("  ");
+			writer.Write("ewm:");
+			writer.WriteLine(this.ewm == null ? "<null>" : this.ewm.ToString());
+			writer.Write("  ");
+			writer.Write("AddTime:");
+			writer.WriteLine(this.AddTime == null ? "<null>" : this.AddTime.ToString());
+			writer.Write("  ");
+			writer.Write("UpdateTime:");
+			writer.WriteLine(this.UpdateTime == null ? "<null>" : this.UpdateTime.ToString());
+			writer.Write("  ");
+			writer.Write("Update_flag:");
+			writer.WriteLine(this.Update_flag == null ? "<null>" : this.Update_flag.ToString());
+			return writer.ToString();
 		}
 		#endregion
 
