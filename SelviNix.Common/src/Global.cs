@@ -544,7 +544,7 @@ namespace SelviNix.Common
 
 
         /// <summary>
-        /// 取号规则，禅道BUG1251
+        /// 取号规则
         /// </summary>
         public static int SbNoOrderType
         {
@@ -554,7 +554,7 @@ namespace SelviNix.Common
         }
 
         /// <summary>
-        /// 小数点后两位与十分位合并，禅道BUG1305
+        /// 小数点后两位与十分位合并
         /// </summary>
         public static bool SmallAmountTrim
         {

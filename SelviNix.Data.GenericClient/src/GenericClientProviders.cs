@@ -1,5 +1,5 @@
 /*
- * The concrete generic-client providers of memo and user over their first-commit bases, and the
+ * The concrete generic-client providers of memo and user over their own bases, and the
  * missing base of the lsck provider, which keeps the connection string, stored-procedure flag and
  * provider name its constructor is given (its reads and writes are EntityProviderBase's).
  */

@@ -1,7 +1,7 @@
 /*
  * The aggregate provider the program's app.config names in its netTiersService section: it hands
  * each table to its generic-client provider, all on the provider's SQLite database, except memo and
- * shyc, whose first-commit providers call SQL Server stored procedures and get a database on
+ * shyc, whose own providers call SQL Server stored procedures and get a database on
  * DataRepository.ConnectionString through SqlClient. A table's provider is made on first use.
  */
 using System;

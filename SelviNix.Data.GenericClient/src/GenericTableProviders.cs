@@ -1,7 +1,7 @@
 /*
  * The generic client's provider of each table: Generict_X_infoProvider over the table's provider base,
  * whose reads and writes EntityProviderBase runs over the program's SQLite database. Where a
- * first-commit base declares lookups by column, they are answered by the columns named; the
+ * table's base declares lookups by column, they are answered by the columns named; the
  * batch operations some bases declare (declaration batches, invoices, commodity codes, ...) are
  * called by no part of the program and their SQL is not known, so they say so when called.
  */

@@ -1,7 +1,7 @@
 /*
  * The services of the tables the program's document kinds (SelviNix.Common.DzType) keep their records
  * in, which the module lists use; each is the generic ServiceBase over its table's provider. The
- * user and memo services stand over their first-commit bases.
+ * user and memo services stand over their own service bases.
  */
 using SelviNix.Entities;
 
