@@ -944,10 +944,10 @@ namespace SelviNix.Common
         /// <summary>
         /// 加密二维码字符串
         /// </summary>
-        /// <param name="string_0"></param>
+        /// <param name="ewmcode"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string GetEncryptEwmcode(string string_0)
+        public static string GetEncryptEwmcode(string ewmcode)
         {
             // Returns null for every input string.
             return null;

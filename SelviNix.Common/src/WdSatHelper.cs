@@ -657,16 +657,16 @@ namespace SelviNix.Common
 
             // Takes the most recently created file in the folder. The folder is shared, so this
             // relies on the new download being the newest file there.
-            FileInfo fi_oldest = (from f in dir.GetFiles() orderby f.CreationTime descending select f).FirstOrDefault();
+            FileInfo fi_newest = (from f in dir.GetFiles() orderby f.CreationTime descending select f).FirstOrDefault();
 
-            if (fi_oldest != null)
+            if (fi_newest != null)
             {
                 // A file counts only if it was created within the last 30 seconds. A file 12
                 // seconds old is returned; one 45 seconds old gives null, and so does an empty
                 // folder.
-                if ((DateTime.Now - fi_oldest.CreationTime).TotalSeconds <= 30)
+                if ((DateTime.Now - fi_newest.CreationTime).TotalSeconds <= 30)
                 {
-                    return fi_oldest.FullName;
+                    return fi_newest.FullName;
                 }
             }
             return null;

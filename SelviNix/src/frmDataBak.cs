@@ -45,15 +45,15 @@ namespace SelviNix
             var daltatraSql = Class.DBUtil.GetGlabContent(daltatraSqlTables);
             // The default name is the current date as yyyyMMdd followed by the .scftsbk extension.
             var badupName = DateTime.Now.ToString("yyyyMMdd") + ".scftsbk";
-            var sw = new SaveFileDialog();
+            var saveDialog = new SaveFileDialog();
             // 文件类型，确保类型一致
-            sw.Filter = "数据备份文件|*.scftsbk";
-            sw.AddExtension = true;
-            sw.FileName = badupName;
+            saveDialog.Filter = "数据备份文件|*.scftsbk";
+            saveDialog.AddExtension = true;
+            saveDialog.FileName = badupName;
 
-            if(sw.ShowDialog()==DialogResult.OK)
+            if(saveDialog.ShowDialog()==DialogResult.OK)
             {
-                var fileName = sw.FileName;
+                var fileName = saveDialog.FileName;
                 var fs = new FileStream(fileName, FileMode.Create);
                 var writer = new StreamWriter(fs);
                 for(int i=0;i<daltatraSql.Count;i++)
@@ -76,14 +76,14 @@ namespace SelviNix
         }
         private void btnPath_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog fb = new FolderBrowserDialog();
+            FolderBrowserDialog folderDialog = new FolderBrowserDialog();
             if (!string.IsNullOrWhiteSpace(txtPath.Text))
             {
-                fb.SelectedPath = txtPath.Text;
+                folderDialog.SelectedPath = txtPath.Text;
             }
-            if (fb.ShowDialog() == DialogResult.OK)
+            if (folderDialog.ShowDialog() == DialogResult.OK)
             {
-                txtPath.Text = fb.SelectedPath;
+                txtPath.Text = folderDialog.SelectedPath;
             }
         }
         #endregion

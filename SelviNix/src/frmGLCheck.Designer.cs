@@ -80,7 +80,7 @@ namespace SelviNix
             this.Controls.Add(this.panelControl1);
             this.Name = "frmGLCheck";
             this.Text = "核查";
-            this.Load += new EventHandler(this.frmHhcbCheck_Load);
+            this.Load += new EventHandler(this.frmGLCheck_Load);
             this.panelControl1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -27,7 +27,7 @@ namespace SelviNix
             checkDataList = _checkDataList;
         }
 
-        private void frmHhcbCheck_Load(object sender, EventArgs e)
+        private void frmGLCheck_Load(object sender, EventArgs e)
         {
             this.bindGlCheck();
         }
@@ -65,9 +65,9 @@ namespace SelviNix
                 }
             }
 
-            using (frmGLCheckAdd frmGLCheck = new frmGLCheckAdd(checkData))
+            using (frmGLCheckAdd detailForm = new frmGLCheckAdd(checkData))
             {
-                frmGLCheck.ShowDialog();
+                detailForm.ShowDialog();
             }
         }
     }

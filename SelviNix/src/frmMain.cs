@@ -432,7 +432,7 @@ namespace SelviNix {
             // The wait form is created before the second confirmation and closed at the end, also
             // when the copy fails (which is logged and shown), so it stays on screen during the
             // file dialog and the copy.
-            DevExpress.XtraEditors.WaitDialogForm fm = new DevExpress.XtraEditors.WaitDialogForm("请稍等", "正在还原数据中...");
+            DevExpress.XtraEditors.WaitDialogForm waitForm = new DevExpress.XtraEditors.WaitDialogForm("请稍等", "正在还原数据中...");
             try {
                 //最终确认一次
                 dr = MessageBox.Show("强制提示：是否要清空现有的数据库！清空后所有系统数据将清零！确定进行此操作吗？", "确认还原", MessageBoxButtons.YesNo);
@@ -464,7 +464,7 @@ namespace SelviNix {
                 MessageBox.Show("还原数据库失败：" + ex.Message, "提示");
             }
             finally {
-                fm.Close();
+                waitForm.Close();
             }
         }
 

@@ -1,8 +1,8 @@
 /*
  * A generic list form over a ServiceBase-derived service. Its filing type, Dztype, decides which
  * table description it uses, and that description is built once on first use and then cached. The
- * form also keeps a second selector, acq, which decides which grid's focused row counts as the
- * current period or batch: gvsb_ym or gvYd. The constructor sets acq to Zssb before it builds the
+ * form also keeps a second selector, periodSelector, which decides which grid's focused row counts as the
+ * current period or batch: gvsb_ym or gvYd. The constructor sets periodSelector to Zssb before it builds the
  * controls.
  */
 namespace SelviNix
@@ -33,7 +33,7 @@ using DevExpress.XtraGrid.Columns;
         /// Only CurrentSSYm reads this. Zssb means it uses gvsb_ym, and any other value means it
         /// uses gvYd.
         /// </summary>
-        private DzType acq;
+        private DzType periodSelector;
         /// <summary>
         /// Stays null until TableInfo is first read, and holds the result from then on.
         /// </summary>
@@ -113,14 +113,14 @@ using DevExpress.XtraGrid.Columns;
             {
                 // The explicit cast returns null when no row is focused. It throws if the focused
                 // row is not a DataRowView.
-                return this.acq == DzType.Zssb ? (DataRowView)this.gvsb_ym.GetFocusedRow() : (DataRowView)this.gvYd.GetFocusedRow();
+                return this.periodSelector == DzType.Zssb ? (DataRowView)this.gvsb_ym.GetFocusedRow() : (DataRowView)this.gvYd.GetFocusedRow();
             }
         }
 
         public frmt_dz_infoList()
         {
-            // With this default, CurrentSSYm reads gvsb_ym until acq is changed.
-            this.acq = DzType.Zssb;
+            // With this default, CurrentSSYm reads gvsb_ym until periodSelector is changed.
+            this.periodSelector = DzType.Zssb;
             this.InitializeComponent();
         }
 
