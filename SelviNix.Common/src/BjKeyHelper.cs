@@ -103,8 +103,7 @@ namespace SelviNix.Common
                 return;
             }
 
-            object a = new object();
-            a = browser.Document.InvokeScript("getSignedMessage", new Object[] { strServerRan, strServerCert });
+            object a = browser.Document.InvokeScript("getSignedMessage", new Object[] { strServerRan, strServerCert });
             strServerSignedData = a.ToString();
 
 
@@ -132,10 +131,10 @@ namespace SelviNix.Common
             // and to stop without raising ReadCard.
             try
             {
-                _xjgz = strCommonName.Split(':')[4].ToString();
-                _dlxm = strCommonName.Split(':')[3].ToString();
-                _dldm = strCommonName.Split(':')[2].ToString();
-                _jgdm = strCommonName.Split(':')[1].ToString();
+                _xjgz = strCommonName.Split(':')[4];
+                _dlxm = strCommonName.Split(':')[3];
+                _dldm = strCommonName.Split(':')[2];
+                _jgdm = strCommonName.Split(':')[1];
             }
             catch(Exception ex)
             {
@@ -313,8 +312,7 @@ namespace SelviNix.Common
         /// </summary>
         private void browser_DocumentCompletedSignFile(object sender, WebBrowserDocumentCompletedEventArgs e)
         {
-            object a = new object();
-            a = browser.Document.InvokeScript("sileSignetForJSON", new object[] { sourceFilePath });
+            object a = browser.Document.InvokeScript("sileSignetForJSON", new object[] { sourceFilePath });
             this.OnSignFile(this, new SignFileInfo(a.ToString()));
         }
     }

@@ -214,8 +214,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.qksm_ID;
-				return retVal;
+				return entityData.qksm_ID;
 			}
 		  	set
 			{
@@ -275,8 +274,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.sb_ym;
-				return retVal;
+				return entityData.sb_ym;
 			}
 		  	// DataObjectField declares a length of 6 for designers and data sources only. The
 		  	// setter itself stores a string of any length.
@@ -310,8 +308,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.sb_no;
-				return retVal;
+				return entityData.sb_no;
 			}
 		  	set
 			{
@@ -346,8 +343,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.sb_pc;
-				return retVal;
+				return entityData.sb_pc;
 			}
 		  	set
 			{
@@ -381,8 +377,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.ldlp_no;
-				return retVal;
+				return entityData.ldlp_no;
 			}
 		  	set
 			{
@@ -414,8 +409,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.smlx;
-				return retVal;
+				return entityData.smlx;
 			}
 		  	set
 			{
@@ -449,8 +443,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.smlxhy;
-				return retVal;
+				return entityData.smlxhy;
 			}
 		  	set
 			{
@@ -484,8 +477,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.reason;
-				return retVal;
+				return entityData.reason;
 			}
 		  	set
 			{
@@ -519,8 +511,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.note;
-				return retVal;
+				return entityData.note;
 			}
 		  	set
 			{
@@ -552,8 +543,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.flag;
-				return retVal;
+				return entityData.flag;
 			}
 		  	set
 			{
@@ -586,8 +576,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.sb_flag;
-				return retVal;
+				return entityData.sb_flag;
 			}
 		  	set
 			{
@@ -619,8 +608,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.sh_flag;
-				return retVal;
+				return entityData.sh_flag;
 			}
 		  	set
 			{
@@ -652,8 +640,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.AddUserID;
-				return retVal;
+				return entityData.AddUserID;
 			}
 		  	set
 			{
@@ -687,8 +674,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.AddTime;
-				return retVal;
+				return entityData.AddTime;
 			}
 		  	set
 			{
@@ -722,8 +708,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.UpdateUserID;
-				return retVal;
+				return entityData.UpdateUserID;
 			}
 		  	set
 			{
@@ -758,8 +743,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.UpdateTime;
-				return retVal;
+				return entityData.UpdateTime;
 			}
 		  	set
 			{
@@ -791,8 +775,7 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				System.String retVal = entityData.rsv_str;
-				return retVal;
+				return entityData.rsv_str;
 			}
 		  	set
 			{

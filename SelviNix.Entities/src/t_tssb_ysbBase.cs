@@ -86,9 +86,7 @@ namespace SelviNix.Entities
 				// MemberwiseClone copies every field, currentEntityState included, so a clone
 				// carries the entity state along with the values. This lets AcceptChanges
 				// snapshot, and CancelChanges restore, values and state together in one step.
-				object return_;
-				return_ = MemberwiseClone();
-				return return_;
+				return MemberwiseClone();
 			}
 			
 			/// <summary>
@@ -100,9 +98,7 @@ namespace SelviNix.Entities
 			{
 				// Produces the same shallow copy as Clone(). The dictionary is neither read nor
 				// updated, so separate callers never share a copy of this field bag.
-				object return_;
-				return_ = MemberwiseClone();
-				return return_;
+				return MemberwiseClone();
 			}
 			
 
