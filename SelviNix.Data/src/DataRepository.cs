@@ -324,7 +324,7 @@ namespace SelviNix.Data
 			get
 			{
 				// Returns the application's configured connection strings collection. Neither
-				// ConnectionString nor Ps reads from it.
+				// ConnectionString nor DefaultConnectionString reads from it.
 				return ConfigurationManager.ConnectionStrings;
 			}
 		}
@@ -337,19 +337,19 @@ namespace SelviNix.Data
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				// Forwards to Ps, so both properties always return the same text.
-				return Ps;
+				// Forwards to DefaultConnectionString, so both properties always return the same text.
+				return DefaultConnectionString;
 			}
 		}
 
 		#endregion ConnectionStrings
 
-		#region Ps
+		#region DefaultConnectionString
 
 		/// <summary>
 		/// Gets the default connection string.
 		/// </summary>
-		public static string Ps
+		public static string DefaultConnectionString
 		{
 			// Returns a literal fixed in the code rather than a configured value, so changing it
 			// means rebuilding the assembly. Nothing in this class passes it to a provider.
@@ -357,7 +357,7 @@ namespace SelviNix.Data
 			get { return "DataSource=db.example,22254;Connect Timeout=3600;Database=DALTATRA_Data;uid=<db-user>;PWD=<db-password>;pooling=false;"; }
 		}
 
-		#endregion Ps
+		#endregion DefaultConnectionString
 
 		#region OtherConnections
 
