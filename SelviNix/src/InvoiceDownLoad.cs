@@ -223,12 +223,12 @@ namespace SelviNix
             }
             // HSSFWorkbook reads only the binary .xls format, and only the first sheet is used.
             HSSFWorkbook workbook = new HSSFWorkbook(new FileStream(_FileName, FileMode.Open, FileAccess.Read));
-            ISheet sheetAt = workbook.GetSheetAt(0);
-            DataTable table2 = new DataTable();
+            ISheet sheet = workbook.GetSheetAt(0);
+            DataTable table = new DataTable();
             // The row at index 1 supplies the column names; the row at index 0 is never read.
-            IRow row = sheetAt.GetRow(1);
+            IRow row = sheet.GetRow(1);
             int lastCellNum = row.LastCellNum;
-            int lastRowNum = sheetAt.LastRowNum;
+            int lastRowNum = sheet.LastRowNum;
             for (int i = row.FirstCellNum; i < lastCellNum; i++)
             {
                 try
@@ -240,7 +240,7 @@ namespace SelviNix
                         break;
                     }
                     DataColumn column = new DataColumn(row.GetCell(i).StringCellValue);
-                    table2.Columns.Add(column);
+                    table.Columns.Add(column);
                 }
                 catch (Exception)
                 {
@@ -254,21 +254,21 @@ namespace SelviNix
                 // remaining rows load.
                 try
                 {
-                    row = sheetAt.GetRow(j);
-                    DataRow row2 = table2.NewRow();
+                    row = sheet.GetRow(j);
+                    DataRow dataRow = table.NewRow();
                     if (row == null)
                     {
                         // A missing row is created in the in-memory sheet so it can still be read
                         // as a row of empty cells.
-                        row = sheetAt.CreateRow(j);
+                        row = sheet.CreateRow(j);
                     }
                     // Only as many cells as there are header columns are copied; cells to the
                     // right of the last header are dropped.
-                    for (int k = Math.Max(0, (int)row.FirstCellNum); k < table2.Columns.Count; k++)
+                    for (int k = Math.Max(0, (int)row.FirstCellNum); k < table.Columns.Count; k++)
                     {
-                        row2[k] = row.GetCell(k);
+                        dataRow[k] = row.GetCell(k);
                     }
-                    table2.Rows.Add(row2);
+                    table.Rows.Add(dataRow);
                     continue;
                 }
                 catch (Exception)
@@ -276,7 +276,7 @@ namespace SelviNix
                 }
             }
             workbook.Close();
-            return table2;
+            return table;
         }
 
         /// <summary>
