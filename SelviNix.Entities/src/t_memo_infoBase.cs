@@ -275,7 +275,7 @@ namespace SelviNix.Entities
 		/// </summary>
 		/// <value>
 		/// This type is string.
-		///<br/> Max length: 20
+		///<br/> Max length: 21
 		/// </value>
 		[XmlElement(IsNullable=true)
 		, Description("")
