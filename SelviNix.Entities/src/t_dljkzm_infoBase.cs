@@ -135,42 +135,7 @@ namespace SelviNix.Entities
 		public static t_dljkzm_info Createt_dljkzm_info(string _dljkzm_ID, string _ss_ym, string _sb_no, string _no, string _nsrdj_no, string _wt_cpname, string _wt_cpcode, string _item_no, DateTime? _lj_date, string _bgd_no, string _dzbq_flag, string _cmcode, string _cmname, string _cmunit, decimal? _bg_qnt, decimal? _rmb_amt, decimal? _hgdz_amt, string _ht_no, string _xxbq_flag, string _note, string _dzsbh, string _sb_flag, string _sh_flag, string _flag, string _sb_rsv, string _bsy, string _addUserID, string _addTime, string _updateUserID, string _updateTime, string _sb_swname, string _ycj_no, string _hgdjc_no, string _jgdw)
 		{
 		    	
-			t_dljkzm_info _t_dljkzm_info = new t_dljkzm_info();
-			
-			_t_dljkzm_info.dljkzm_ID = _dljkzm_ID;
-			_t_dljkzm_info.ss_ym = _ss_ym;
-			_t_dljkzm_info.sb_no = _sb_no;
-			_t_dljkzm_info.no = _no;
-			_t_dljkzm_info.nsrdj_no = _nsrdj_no;
-			_t_dljkzm_info.wt_cpname = _wt_cpname;
-			_t_dljkzm_info.wt_cpcode = _wt_cpcode;
-			_t_dljkzm_info.item_no = _item_no;
-			_t_dljkzm_info.lj_date = _lj_date;
-			_t_dljkzm_info.bgd_no = _bgd_no;
-			_t_dljkzm_info.dzbq_flag = _dzbq_flag;
-			_t_dljkzm_info.cmcode = _cmcode;
-			_t_dljkzm_info.cmname = _cmname;
-			_t_dljkzm_info.cmunit = _cmunit;
-			_t_dljkzm_info.bg_qnt = _bg_qnt;
-			_t_dljkzm_info.rmb_amt = _rmb_amt;
-			_t_dljkzm_info.hgdz_amt = _hgdz_amt;
-			_t_dljkzm_info.ht_no = _ht_no;
-			_t_dljkzm_info.xxbq_flag = _xxbq_flag;
-			_t_dljkzm_info.note = _note;
-			_t_dljkzm_info.dzsbh = _dzsbh;
-			_t_dljkzm_info.sb_flag = _sb_flag;
-			_t_dljkzm_info.sh_flag = _sh_flag;
-			_t_dljkzm_info.flag = _flag;
-			_t_dljkzm_info.sb_rsv = _sb_rsv;
-			_t_dljkzm_info.bsy = _bsy;
-			_t_dljkzm_info.AddUserID = _addUserID;
-			_t_dljkzm_info.AddTime = _addTime;
-			_t_dljkzm_info.UpdateUserID = _updateUserID;
-			_t_dljkzm_info.UpdateTime = _updateTime;
-			_t_dljkzm_info.sb_swname = _sb_swname;
-			_t_dljkzm_info.ycj_no = _ycj_no;
-			_t_dljkzm_info.hgdjc_no = _hgdjc_no;
-			_t_dljkzm_info.jgdw = _jgdw;
+			t_dljkzm_info _t_dljkzm_info = new t_dljkzm_info(_dljkzm_ID, _ss_ym, _sb_no, _no, _nsrdj_no, _wt_cpname, _wt_cpcode, _item_no, _lj_date, _bgd_no, _dzbq_flag, _cmcode, _cmname, _cmunit, _bg_qnt, _rmb_amt, _hgdz_amt, _ht_no, _xxbq_flag, _note, _dzsbh, _sb_flag, _sh_flag, _flag, _sb_rsv, _bsy, _addUserID, _addTime, _updateUserID, _updateTime, _sb_swname, _ycj_no, _hgdjc_no, _jgdw);
 			return _t_dljkzm_info;
 		}
 		#endregion

@@ -1713,13 +1713,7 @@ namespace SelviNix.Entities
 				return true;
 			if (Object.ReferenceEquals(Object1, null) || Object.ReferenceEquals(Object2, null))
 				return false;
-			foreach (System.Reflection.PropertyInfo property in typeof(t_hwcksb_infoBase).GetProperties())
-			{
-				if (property.IsDefined(typeof(DataObjectFieldAttribute), true)
-					&& !Object.Equals(property.GetValue(Object1, null), property.GetValue(Object2, null)))
-					return false;
-			}
-			return true;
+			return EntityHelper.ColumnValuesEqual(typeof(t_hwcksb_infoBase), Object1, Object2);
 		}
 
 		/// <summary>

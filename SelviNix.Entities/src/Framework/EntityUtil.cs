@@ -175,10 +175,24 @@ namespace SelviNix.Entities
     }
 
     /// <summary>
-    /// Deep copies and enum parsing for the generated Bases.
+    /// Deep copies, enum parsing and column comparison for the generated Bases.
     /// </summary>
     public static class EntityHelper
     {
+        /// <summary>
+        /// True when every DataObjectField property of type reads the same value on a and b.
+        /// </summary>
+        public static bool ColumnValuesEqual(Type type, object a, object b)
+        {
+            foreach (PropertyInfo property in type.GetProperties())
+            {
+                if (property.IsDefined(typeof(System.ComponentModel.DataObjectFieldAttribute), true)
+                    && !Equals(property.GetValue(a, null), property.GetValue(b, null)))
+                    return false;
+            }
+            return true;
+        }
+
         public static T Clone<T>(T item)
         {
             return (T)SimpleDeepCopy.MakeCopyOf(item);
