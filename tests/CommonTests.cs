@@ -72,6 +72,7 @@ namespace SelviNix.Tests
             Assert.Equal(a, File.ReadAllBytes(P(dir, "out", "tree", "a.txt")));
             Assert.Equal(b, File.ReadAllBytes(P(dir, "out", "tree", "sub", "b.txt")));
             Assert.False(Directory.Exists(P(dir, "out", "tree", "aggregorbak")));
+            Assert.Equal(b, File.ReadAllBytes(P(dir, "tree", "aggregorbak", "old.txt")));
         }
 
         [Fact]
@@ -137,6 +138,26 @@ namespace SelviNix.Tests
             Assert.Equal(0, row["xh"]);
             Assert.Equal(DBNull.Value, row["tb"]);
             Assert.Equal(2, list.DataTable.Rows.Count);
+
+            // On an empty table the first row is numbered 1.
+            table.Rows.Clear();
+            OpHelper.ReadXml(Declaration("T01"), Codes("5299", "T01", "1", "某权利人"), table, out count, out toCount, out exCount);
+            Assert.Equal(0, exCount);
+            Assert.Equal(1, table.Rows[0]["sb_xh"]);
+        }
+
+        [Fact]
+        public void ReadXmlToSqlStrAddsOneRowForDocumentOfTwoSections()
+        {
+            DataTable table = BgdTable();
+            table.Rows.Clear();
+            int count, toCount, exCount;
+            OpHelper.ReadXmlToSqlStr(Declaration("T01"), Codes("5299", "T01", "1", "某权利人"), table, out count, out toCount, out exCount);
+            Assert.Equal(0, exCount);
+            Assert.Equal(1, table.Rows.Count);
+            Assert.Equal(1, table.Rows[0]["sb_xh"]);
+            Assert.Equal("530120", table.Rows[0]["bgd_no"]);
+            Assert.Equal("F77", table.Rows[0]["fp_no"]);
         }
 
         [Fact]

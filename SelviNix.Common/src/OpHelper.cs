@@ -144,9 +144,10 @@ namespace SelviNix.Common
                 DataRow BgdRow = _BgdTable.NewRow();
                 int _count = 0;
                 // The row is numbered one past the current maximum; with sb_xh values 1 to 4
-                // already present it gets 5. On an empty table max yields DBNull, and
-                // Convert.ToInt32 throws InvalidCastException, which the catch counts.
-                _count = Convert.ToInt32(_BgdTable.Compute("max(sb_xh)", "")) + 1;
+                // already present it gets 5. On an empty table max yields DBNull, which counts as
+                // 0, so the first row gets 1.
+                object maxXh = _BgdTable.Compute("max(sb_xh)", "");
+                _count = (maxXh == DBNull.Value ? 0 : Convert.ToInt32(maxXh)) + 1;
                 // These defaults are set before the XML is read, so an element with the same
                 // column name overwrites them; file_path is the exception because it is reset
                 // again below.
@@ -291,9 +292,9 @@ namespace SelviNix.Common
                 #region sb_xh默认值0
                 DataRow BgdRow = _BgdTable.NewRow();
                 int _count = 0;
-                // Numbering is max(sb_xh)+1 as in ReadXml; an empty table throws here and ends in
-                // the catch.
-                _count = Convert.ToInt32(_BgdTable.Compute("max(sb_xh)", "")) + 1;
+                // Numbering is max(sb_xh)+1 as in ReadXml; an empty table gives 1.
+                object maxXh = _BgdTable.Compute("max(sb_xh)", "");
+                _count = (maxXh == DBNull.Value ? 0 : Convert.ToInt32(maxXh)) + 1;
                 BgdRow["ca_id"] = 0;
                 BgdRow["sb_ym"] = "2014-07";
                 BgdRow["sb_xh"] = _count;
@@ -326,7 +327,8 @@ namespace SelviNix.Common
                     BgdRow["xh"] = 0;
                     BgdRow["file_path"] = "";
                     // The caller's table is changed here; this is the only effect of the method
-                    // visible after it returns.
+                    // visible after it returns. The one row is added once, with the first section.
+                    if (BgdRow.RowState == DataRowState.Detached)
                     _BgdTable.Rows.Add(BgdRow);
 
                 }

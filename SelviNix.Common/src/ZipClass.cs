@@ -301,8 +301,8 @@ using ICSharpCode.SharpZipLib.Zip ;
             string folderpath = Path.GetFileName(FolderToZip.ToString().TrimEnd(new char[] { '/', '\\' }));
             
           
+            // A folder named aggregorbak is left out of the archive and left on disk.
             if (folderpath == "aggregorbak") {
-                Directory.Delete(FolderToZip.ToString(), true);
                 return true; 
             }
            
