@@ -53,6 +53,11 @@ namespace SelviNix.Common
         /// Static, so every instance shares one browser and it survives between ReadCa calls.
         /// </summary>
         private static WebBrowser browser;
+        /// <summary>
+        /// The DocumentCompleted handler of the latest ReadCa call; the next call takes it off the
+        /// shared browser before adding its own.
+        /// </summary>
+        private static WebBrowserDocumentCompletedEventHandler documentCompletedHandler;
         private string sourceFilePath;
 
         /// <summary>
@@ -65,8 +70,9 @@ namespace SelviNix.Common
             {
                 browser = new WebBrowser();
             }
-            browser.DocumentCompleted +=
-                new WebBrowserDocumentCompletedEventHandler(browser_DocumentCompleted);
+            browser.DocumentCompleted -= documentCompletedHandler;
+            documentCompletedHandler = new WebBrowserDocumentCompletedEventHandler(browser_DocumentCompleted);
+            browser.DocumentCompleted += documentCompletedHandler;
             browser.ScriptErrorsSuppressed = true;
             // Cancelling NewWindow stops any popup the page opens from appearing as a separate
             // browser window.
