@@ -323,8 +323,8 @@ namespace SelviNix.Data
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-				// Returns the application's configured connection strings collection. Neither
-				// ConnectionString nor DefaultConnectionString reads from it.
+				// Returns the application's configured connection strings collection.
+				// DefaultConnectionString reads its entry from it.
 				return ConfigurationManager.ConnectionStrings;
 			}
 		}
@@ -351,10 +351,15 @@ namespace SelviNix.Data
 		/// </summary>
 		public static string DefaultConnectionString
 		{
-			// Returns a literal fixed in the code rather than a configured value, so changing it
-			// means rebuilding the assembly. Nothing in this class passes it to a provider.
+			// Read from the connectionStrings entry SelviNix.Data.DefaultConnectionString of the
+			// program's config, so no account is held in the assembly; null when the entry is missing.
+			// Nothing in this class passes it to a provider.
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return "DataSource=db.example,22254;Connect Timeout=3600;Database=DALTATRA_Data;uid=<db-user>;PWD=<db-password>;pooling=false;"; }
+			get
+			{
+				ConnectionStringSettings setting = ConnectionStrings["SelviNix.Data.DefaultConnectionString"];
+				return setting == null ? null : setting.ConnectionString;
+			}
 		}
 
 		#endregion DefaultConnectionString
