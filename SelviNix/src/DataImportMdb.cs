@@ -86,18 +86,22 @@ namespace SelviNix
                            column.ColumnName = colname;
                            switch (datatype)
                            {
-                               // Every Access type name listed in this group maps to an int
-                               // column.
+                               // Whole-number Access types map to an int column, and the
+                               // fractional ones to double or decimal, so no fraction is lost.
                                case "长整型":
                                case "整型":
                                case "短整型":
+                               case "字节":
+                               case "YESNO型":
+                                   column.DataType = typeof(int);
+                                   break;
                                case "双精度恒数":
                                case "单精度恒数":
                                case "浮点数":
-                               case "字节":
+                                   column.DataType = typeof(double);
+                                   break;
                                case "十进制数":
-                               case "YESNO型":
-                                   column.DataType = typeof(int);
+                                   column.DataType = typeof(decimal);
                                    break;
                                case "文本型":
                                case "备注型":
@@ -270,14 +274,16 @@ namespace SelviNix
                             column.ColumnName = item.Key;
                             switch (item.Value)
                             {
-                                // long, int, short and float map to int; bool maps to bool;
-                                // DateTime maps to DateTime; string and any unknown name map to
-                                // string.
+                                // long, int and short map to int; float maps to double; bool
+                                // maps to bool; DateTime maps to DateTime; string and any unknown
+                                // name map to string.
                                 case "long":
                                 case "int":
                                 case "short":
-                                case "float":
                                     column.DataType = typeof(int);
+                                    break;
+                                case "float":
+                                    column.DataType = typeof(double);
                                     break;
                                 case "string":
                                     column.DataType = typeof(string);
