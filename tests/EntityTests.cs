@@ -82,6 +82,74 @@ namespace SelviNix.Tests
         }
 
         [Fact]
+        public void AcceptedValuesAreTheOriginalThatEditsCompareAgainst()
+        {
+            var w = new t_wuxx_info { wuxx_ID = "W1", Originalwuxx_ID = "W1", sb_ym = "201901" };
+            w.AcceptChanges();
+            Assert.False(w.HasDataChanged());
+            w.sb_ym = "201902";
+            Assert.True(w.HasDataChanged());
+            Assert.True(w.IsPropertyChanged(t_wuxx_infoColumn.sb_ym));
+            Assert.Equal("201901", w.GetOriginalEntity().sb_ym);
+            w.AcceptChanges();
+            Assert.False(w.HasDataChanged());
+            Assert.Equal(EntityState.Unchanged, w.EntityState);
+
+            var z = new t_zbzm_info { zbzm_ID = "Z1", ss_ym = "201901" };
+            z.AcceptChanges();
+            Assert.False(z.HasDataChanged());
+            z.ss_ym = "201902";
+            Assert.True(z.HasDataChanged());
+
+            var m = new t_memo_info { memo_ID = "M1", yw_no = "Y1" };
+            m.AcceptChanges();
+            Assert.Equal("M1", m.Originalmemo_ID);
+            m.memo_ID = "M2";
+            Assert.Equal("M1", m.Originalmemo_ID);
+
+            // ckznx records the values at its first change, and CancelChanges puts them back.
+            var c = new t_ckznx_info { ckznx_ID = "C1", ss_ym = "201901" };
+            c.AcceptChanges();
+            Assert.False(c.HasDataChanged());
+            c.ss_ym = "201902";
+            Assert.True(c.HasDataChanged());
+            Assert.Equal("201901", c.GetOriginalEntity().ss_ym);
+            c.CancelChanges();
+            Assert.Equal("201901", c.ss_ym);
+            Assert.Equal(EntityState.Unchanged, c.EntityState);
+
+            // Before any AcceptChanges the key comes from the live ID.
+            var l = new t_lljghx_info { lljghx_ID = "L1" };
+            Assert.Equal("L1", l.EntityId.lljghx_ID);
+            Assert.NotNull(l.EntityTrackingKey);
+        }
+
+        [Fact]
+        public void GenericTypeConverterFallsBackInsteadOfThrowing()
+        {
+            var converter = new GenericTypeConverter();
+            var context = new PropertyContext { PropertyDescriptor = TypeDescriptor.GetProperties(typeof(string))["Length"] };
+            var invariant = System.Globalization.CultureInfo.InvariantCulture;
+            Assert.Null(converter.ConvertTo(null, invariant, null, typeof(string)));
+            Assert.Equal("5", converter.ConvertTo(context, invariant, 5, typeof(string)));
+            Assert.Equal("1.5", converter.ConvertTo(context, invariant, 1.5m, typeof(string)));
+            Assert.Equal(7L, converter.ConvertTo(context, invariant, 7, typeof(long)));
+            // ChangeType cannot make a char of a decimal; decimal's explicit operator can.
+            Assert.Equal('A', converter.ConvertTo(context, invariant, 65m, typeof(char)));
+            Assert.Null(converter.ConvertTo(context, invariant, 5, typeof(System.Guid)));
+        }
+
+        class PropertyContext : ITypeDescriptorContext
+        {
+            public PropertyDescriptor PropertyDescriptor { get; set; }
+            public IContainer Container { get { return null; } }
+            public object Instance { get { return null; } }
+            public void OnComponentChanged() { }
+            public bool OnComponentChanging() { return true; }
+            public object GetService(System.Type serviceType) { return null; }
+        }
+
+        [Fact]
         public void CancelEditRestoresValuesBeforeBeginEdit()
         {
             var j = new t_jljg_info { jljg_ID = "J1", ss_ym = "201901" };

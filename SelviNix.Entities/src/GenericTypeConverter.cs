@@ -2,8 +2,10 @@
  * Converts a value to a requested type for property editing by trying a series of strategies in
  * order. It returns the value unchanged when no conversion is needed. Next, when a bound property
  * is known, it uses Convert.ChangeType. Finally it tries an explicit conversion operator declared
- * on the value's type, and returns null when none applies.
+ * on the value's type, and when none applies returns the value's text for a string target, else
+ * null.
  */
+using System;
 using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Globalization;
@@ -30,7 +32,7 @@ namespace SelviNix.Entities
 
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object val, System.Type destinationType)
         {
-            if (val.GetType() == destinationType)
+            if (val == null || val.GetType() == destinationType)
                 return val;
 
             if (destinationType == typeof(object))
@@ -38,14 +40,18 @@ namespace SelviNix.Entities
 
             // The ChangeType path runs only when bound to a property and the target is neither
             // string nor the property's own type; for example, an int property asked for as long
-            // gives a long.
+            // gives a long. A target ChangeType cannot reach goes on to the explicit operators.
             if (context != null && context.PropertyDescriptor != null)
             {
                 if (destinationType != typeof(string))
                 {
                     if (context.PropertyDescriptor.PropertyType != destinationType)
                     {
-                        return System.Convert.ChangeType(val, destinationType);
+                        try
+                        {
+                            return System.Convert.ChangeType(val, destinationType);
+                        }
+                        catch (InvalidCastException) { }
                     }
                 }
             }
@@ -57,11 +63,9 @@ namespace SelviNix.Entities
                 MethodInfo explicitOperator = val.GetType().GetMethods().FirstOrDefault(x => x.Name == "op_Explicit" && x.ReturnType == destinationType);
                 if (explicitOperator != null)
                     return explicitOperator.Invoke(null, new object[] { val });
-
-                return null;
             }
 
-            return null;
+            return destinationType == typeof(string) ? System.Convert.ToString(val, culture) : null;
         }
 
         #endregion

@@ -2091,8 +2091,7 @@ public override object ParentCollection
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public bool HasDataChanged()
 			{
-				// Reads only the snapshot, not EntityState. An entity that a setter has marked
-				// Changed still reports false if no snapshot is held.
+				// Reads only the snapshot, not EntityState, which the first setter call records.
 				return !(_originalData == null);
 			}
 			
@@ -2590,6 +2589,10 @@ public override object ParentCollection
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void OnColumnChanging(t_ckznx_infoColumn column, object value)
 		{
+			// Every setter calls this before it stores a new value, so the first change since the
+			// last AcceptChanges or CancelChanges records the values as they were.
+			if (_originalData == null)
+				_originalData = entityData.Clone() as t_ckznx_infoEntityData;
 			// Copying the delegate to a local before the null test means a handler removed between
 			// the test and the call cannot leave a null delegate to invoke.
 			t_ckznx_infoEventHandler handler = columnChangingHandler;

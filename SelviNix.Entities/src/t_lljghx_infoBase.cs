@@ -5,7 +5,7 @@
  * OnPropertyChanging, stores it in the current data object only when that call returns true, and
  * then raises OnPropertyChanged. CancelChanges and CancelEdit swap in a snapshot, while
  * IsPropertyChanged, HasDataChanged, Equals, GetHashCode and EntityId read the original snapshot,
- * so AcceptChanges must run before them. Copy and the Clone overloads duplicate both current and
+ * so AcceptChanges must run before them; EntityId uses the live ID until then. Copy and the Clone overloads duplicate both current and
  * original data, and a dictionary of existing copies maps each source to exactly one copy.
  */
 #region using directives
@@ -1667,11 +1667,11 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				// A new key is built on every read from the original snapshot. This needs
-				// AcceptChanges to have run, and edits to lljghx_ID that are not yet accepted are
-				// not reflected in the key.
+				// A new key is built on every read from the original snapshot, so edits to
+				// lljghx_ID that are not yet accepted are not reflected in the key. Before the
+				// first AcceptChanges the live lljghx_ID is used.
 				_entityId = new SelviNix.Entities.t_lljghx_infoKey();
-				_entityId.Set(t_lljghx_infoColumn.lljghx_ID, _originalData.lljghx_ID);
+				_entityId.Set(t_lljghx_infoColumn.lljghx_ID, (_originalData ?? entityData).lljghx_ID);
 				
 				return _entityId;
 			}
@@ -1700,9 +1700,8 @@ namespace SelviNix.Entities
 		{
 			get
 			{
-				// Only an exact t_lljghx_info rebuilds the key, from EntityId, on every read, so
-				// that path also needs the original snapshot. Subclasses get the stored value,
-				// which stays null until something assigns it.
+				// Only an exact t_lljghx_info rebuilds the key, from EntityId, on every read.
+				// Subclasses get the stored value, which stays null until something assigns it.
 				if ( this.GetType() == typeof(t_lljghx_info) )
 				{
 					this.entityTrackingKey = StringUtil.ToUpperFirstLetter(this.EntityId.ToString());

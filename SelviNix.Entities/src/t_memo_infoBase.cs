@@ -38,8 +38,8 @@ namespace SelviNix.Entities
 		private t_memo_infoBase.t_memo_infoEntityData entityData;
 		/// <summary>
 		/// Snapshot read by Originalmemo_ID, HasDataChanged and AcceptChanges; nothing in this
-		/// class assigns it outside AcceptChanges, which only refreshes it when it is already
-		/// non-null, so while it is null Originalmemo_ID reads as null.
+		/// class assigns it outside AcceptChanges, which takes it on the first call and refreshes
+		/// it later, so until then Originalmemo_ID reads as null.
 		/// </summary>
 		private t_memo_infoBase.t_memo_infoEntityData _originalData;
 		/// <summary>
@@ -686,8 +686,10 @@ namespace SelviNix.Entities
 		///	</remarks> 
 		public override void AcceptChanges()
 		{
-			// The base call resets EntityState; nothing else happens while no snapshot exists.
+			// The base call resets EntityState; the first call takes the snapshot.
 			base.AcceptChanges();
+			if(_originalData == null)
+				this._originalData = (t_memo_infoEntityData)this.entityData.Clone();
 			if(_originalData != null)
 			{
 			if (this.HasDataChanged())

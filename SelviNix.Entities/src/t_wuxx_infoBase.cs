@@ -3,9 +3,9 @@
  * nested data object. Each property setter skips equal values, raises PropertyChanging and
  * ColumnChanging with the old value, stores the new value, moves an Unchanged row to Changed, and
  * then raises ColumnChanged and PropertyChanged. AcceptChanges copies the live data into a backup
- * marked Unchanged, and CancelChanges puts that backup back. IsPropertyChanged, HasDataChanged and
- * GetOriginalEntity compare against a separate original snapshot and report nothing while it is
- * null. EntityId and EntityTrackingKey are built lazily from Originalwuxx_ID.
+ * marked Unchanged and into the original snapshot, and CancelChanges puts that backup back.
+ * IsPropertyChanged, HasDataChanged and GetOriginalEntity compare against that snapshot and report
+ * nothing while it is null. EntityId and EntityTrackingKey are built lazily from Originalwuxx_ID.
  */
 #region Using Directives
 using System;
@@ -41,8 +41,8 @@ namespace SelviNix.Entities
 		t_wuxx_infoBase.t_wuxx_infoEntityData entityData;
 		/// <summary>
 		/// Snapshot that IsPropertyChanged, HasDataChanged and GetOriginalEntity compare against.
-		/// While it is null they report no change or return null. AcceptChanges only takes a backup
-		/// when it is null, and CancelChanges clears it.
+		/// While it is null they report no change or return null. AcceptChanges takes it with the
+		/// backup when it is null or the row is not Unchanged, and CancelChanges clears it.
 		/// </summary>
 		t_wuxx_infoBase.t_wuxx_infoEntityData _originalData;
 		/// <summary>
@@ -1458,8 +1458,8 @@ namespace SelviNix.Entities
 		public override void AcceptChanges()
 		{
 			// Make sure we don't have already a copy of 
-			// the original data
-			if ( _originalData == null)
+			// the original data, unless the row has changed since it was taken
+			if ( _originalData == null || this.EntityState != EntityState.Unchanged)
 			{			
 				// The state is set to Unchanged before cloning, so the backup carries Unchanged. A
 				// later CancelChanges therefore returns the row to Unchanged along with its saved
@@ -1467,6 +1467,8 @@ namespace SelviNix.Entities
 				this.entityData.EntityState = EntityState.Unchanged;
 				// Force a clone
 				this.backupData = EntityHelper.Clone<t_wuxx_infoEntityData>(this.entityData);
+				// The snapshot the change checks compare against.
+				this._originalData = EntityHelper.Clone<t_wuxx_infoEntityData>(this.entityData);
 			}
         }
         
@@ -1586,7 +1588,7 @@ namespace SelviNix.Entities
 			if(_originalData == null) {return false;}
 			else
 			{
-				if (_originalData.Originalwuxx_ID != null		) { return true; }
+				if (_originalData.Originalwuxx_ID != null && !_originalData.Originalwuxx_ID.Equals(entityData.wuxx_ID)) { return true; }
 				 // Each pair checks one column and returns true at the first difference found.
 				 // Example: if the original sb_ym is null and the current one is "202401", the
 				 // method returns true here without checking later columns. Both null moves on to

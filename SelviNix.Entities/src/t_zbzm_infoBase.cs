@@ -4,8 +4,9 @@
  * setter follows the same path: raise ColumnChanging, report a real change to the base class,
  * store the value, raise ColumnChanged and finish with ApplyPropertyChange; an assignment equal to
  * the stored value stops after the first step. AcceptChanges clones the live data into a snapshot
- * that CancelChanges later copies back in. Originalzbzm_ID travels with the data so an original
- * entity can be rebuilt from the key. Equality comes in three forms: reference comparison through
+ * that CancelChanges later copies back in, and that the original entity is copied from.
+ * Originalzbzm_ID travels with the data so that, before any snapshot, an original entity can be
+ * rebuilt from the key. Equality comes in three forms: reference comparison through
  * Equals(object), column-by-column comparison through ValueEquals, and a hash and tracking key
  * built from zbzm_ID alone.
  */
@@ -2186,6 +2187,9 @@ namespace SelviNix.Entities
 			// Goes through the setter. A null Originalzbzm_ID matches the null field and returns
 			// early, raising only ColumnChanging, which has no subscribers yet.
 			retEntity.zbzm_ID = this.Originalzbzm_ID;
+			// Once AcceptChanges has taken a snapshot, the original row is a copy of it.
+			if (_originalData != null)
+				((t_zbzm_infoBase)retEntity).entityData = (t_zbzm_infoEntityData)_originalData.Clone();
 			// The returned object is new and shares no data object with this instance.
 			return retEntity;
 			
