@@ -5,8 +5,9 @@
  * OnPropertyChanging, stores it in the current data object only when that call returns true, and
  * then raises OnPropertyChanged. CancelChanges and CancelEdit swap in a snapshot, while
  * IsPropertyChanged, HasDataChanged, Equals, GetHashCode and EntityId read the original snapshot,
- * so AcceptChanges must run before them; EntityId uses the live ID until then. Copy and the Clone overloads duplicate both current and
- * original data, and a dictionary of existing copies maps each source to exactly one copy.
+ * so AcceptChanges must run before them; EntityId uses the live ID until then. Copy and the Clone
+ * overloads duplicate both current and original data, and a dictionary of existing copies maps
+ * each source to exactly one copy.
  */
 #region using directives
 
