@@ -569,7 +569,10 @@ namespace SelviNix.Entities
 				copy.entityData.AddTime = this.entityData.AddTime;
 				copy.entityData.UpdateTime = this.entityData.UpdateTime;
 				copy.entityData.Update_flag = this.entityData.Update_flag;
-				((IEntity)copy).AcceptChanges();
+				// The copy keeps the state and the original values, so a new or changed entity's copy
+				// is still saved, under its original ID.
+				copy.entityData.EntityState = this.entityData.EntityState;
+				copy._originalData = this._originalData == null ? null : (t_tssbewm_infoEntityData)this._originalData.Clone();
 			}
 			return copy;
 		}
