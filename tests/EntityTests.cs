@@ -122,6 +122,12 @@ namespace SelviNix.Tests
             var l = new t_lljghx_info { lljghx_ID = "L1" };
             Assert.Equal("L1", l.EntityId.lljghx_ID);
             Assert.NotNull(l.EntityTrackingKey);
+
+            // hwcksb's setters store nothing, so none of its columns ever changes.
+            var h = new t_hwcksb_info();
+            Assert.False(h.IsPropertyChanged(t_hwcksb_infoColumn.sb_ym));
+            Assert.False(h.IsPropertyChanged("sb_ym"));
+            Assert.False(h.HasDataChanged());
         }
 
         [Fact]
@@ -188,6 +194,12 @@ namespace SelviNix.Tests
             Assert.True(u.Equals(clone));
             clone.User_Name = "Bob";
             Assert.Equal("Ann", u.User_Name);
+
+            // A copy keeps the state and the original ID, so it is saved where the entity would be.
+            var t = new t_tssbewm_info { tssbewm_ID = "T2", Originaltssbewm_ID = "T1" };
+            t_tssbewm_info tcopy = t.Copy();
+            Assert.Equal(EntityState.Changed, tcopy.EntityState);
+            Assert.Equal("T1", tcopy.Originaltssbewm_ID);
         }
 
         [Fact]

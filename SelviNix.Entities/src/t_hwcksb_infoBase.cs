@@ -4,7 +4,7 @@
  * nullability and length. The class also has members for IEditableObject editing, copying, change
  * queries, equality, ordering, component lifetime and column-change events. Every column getter
  * returns null and every setter discards its value, and the factory and copy methods return null.
- * The change checks return true, equality compares the column values, and the hash and
+ * The change checks return false, equality compares the column values, and the hash and
  * comparison return zero. Only the
  * auto-properties Site, EntityId, EntityState and EntityTrackingKey keep an assigned value, while
  * the nested t_hwcksb_infoEntityData class holds one public field per column.
@@ -1616,9 +1616,8 @@ namespace SelviNix.Entities
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool IsPropertyChanged(t_hwcksb_infoColumn column)
 		{
-			// This returns true for every column argument. Code that writes back only changed
-			// columns therefore treats all of them as changed.
-			return true;
+			// The setters store nothing, so no column ever differs from what was read.
+			return false;
 		}
 		/// <summary>
 		/// Determines whether the specified column has been changed/modified.
@@ -1629,9 +1628,9 @@ namespace SelviNix.Entities
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override bool IsPropertyChanged(string columnName)
 		{
-			// The string overload returns true for any name, including null or a name that matches
+			// The string overload returns false for any name, including null or a name that matches
 			// no column, because the name is never looked up.
-			return true;
+			return false;
 		}
 
 		/// <summary>
@@ -1643,9 +1642,8 @@ namespace SelviNix.Entities
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public bool HasDataChanged()
 		{
-			// This always reports a change, so a save guarded by if (HasDataChanged()) always
-			// runs.
-			return true;
+			// The setters store nothing, so the data never differs from what was read.
+			return false;
 		}
 
 		// Returns a copy of the entity containing the original data,
